@@ -1,0 +1,1 @@
+-- The schema of the program's own database; the jobs add their objects.

@@ -1,0 +1,20 @@
+using System;
+using System.Windows.Forms;
+
+namespace DiversityCollection
+{
+    static class Program
+    {
+        /// <summary>
+        /// The main entry point of the application
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            DiversityWorkbench.Settings.ConnectionString = Properties.Settings.Default.DiversityCollection_TestConnectionString;
+            Application.Run(new Forms.FormCollectionSpecimen());
+        }
+    }
+}

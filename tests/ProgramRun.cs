@@ -1,6 +1,8 @@
 using System;
 using System.Configuration;
+using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -35,6 +37,8 @@ namespace DiversityCollection.Tests
         {
             lock (Gate)
             {
+                Messages.Clear();
+                Application.Idle += CloseMessageBoxes;
                 Exception failure = null;
                 bool started = false;
                 EventHandler idle = null;
@@ -54,9 +58,51 @@ namespace DiversityCollection.Tests
                 Application.Idle += idle;
                 typeof(Forms.FormCollectionSpecimen).Assembly.EntryPoint.Invoke(null, null);
                 Application.Idle -= idle;
+                Application.Idle -= CloseMessageBoxes;
                 if (failure != null) throw new Exception("Step failed: " + failure.Message, failure);
                 Assert.True(started, "the main window was not shown");
             }
+        }
+
+        /// <summary>
+        /// Caption and text of each message box the program showed during Run, which closed it
+        /// </summary>
+        public static readonly List<string> Messages = new List<string>();
+
+        static void CloseMessageBoxes(object sender, EventArgs e)
+        {
+            foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.Visible).ToList())
+            {
+                object text = box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(box);
+                Messages.Add(box.Text + ": " + text);
+                box.Close();
+            }
+        }
+
+        /// <summary>
+        /// Runs <paramref name="action"/> once, on the first shown window of type T; a modal window
+        /// blocks the step that opened it, so its action is registered before.
+        /// </summary>
+        public static void WhenShown<T>(Action<T> action) where T : Form
+        {
+            EventHandler idle = null;
+            idle = (s, e) =>
+            {
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (form == null) return;
+                Application.Idle -= idle;
+                try { action(form); }
+                finally { if (!form.IsDisposed) form.Close(); }
+            };
+            Application.Idle += idle;
+        }
+
+        /// <summary>
+        /// The control of the given name on the window
+        /// </summary>
+        public static T Control<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
         }
 
         /// <summary>

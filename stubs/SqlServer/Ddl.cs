@@ -1,4 +1,5 @@
 // Stand-in for Microsoft SQL Server: CREATE/ALTER/DROP of tables, views, indexes, procedures and functions.
+using System.Text.RegularExpressions;
 using Microsoft.Data.Sqlite;
 
 namespace SqlServerStandIn;
@@ -149,6 +150,8 @@ sealed partial class Session
     {
         var (_, table, j) = ObjectName(t, 2);
         var tr = new Translator(this);
+        int def = t.FindIndex(j, x => x.Is("DEFAULT")), forAt = t.FindIndex(j, x => x.Is("FOR"));
+        if (t[j].Is("ADD") && def > j && forAt > def) { SetDefault(table, t[forAt + 1].Text, tr.Expr(t, def + 1, forAt)); return; }
         if (t[j].Is("ADD") && !(t[j + 1].Is("CONSTRAINT") || t[j + 1].Is("PRIMARY") || t[j + 1].Is("UNIQUE") || t[j + 1].Is("FOREIGN") || t[j + 1].Is("CHECK") || t[j + 1].Is("DEFAULT")))
         {
             foreach (var (a, b) in Lexer.SplitCommas(t, j + 1, t.Count))
@@ -161,12 +164,30 @@ sealed partial class Session
         else Console.Error.WriteLine($"note: ALTER TABLE {table} {t[j].Text} ... ignored");
     }
 
+    /// <summary>ALTER TABLE ... ADD DEFAULT x FOR col: SQLite's documented writable_schema edit of the stored CREATE TABLE.</summary>
+    void SetDefault(string table, string col, string expr)
+    {
+        using var cmd = C.CreateCommand();
+        cmd.CommandText = "SELECT sql FROM main.sqlite_master WHERE type = 'table' AND name = @t COLLATE NOCASE";
+        cmd.Parameters.AddWithValue("@t", table);
+        if (cmd.ExecuteScalar() is not string sql) throw new SqlError(4902, $"Cannot find the object \"{table}\" because it does not exist or you do not have permissions.");
+        var m = Regex.Match(sql, Regex.Escape(Translator.Q(col)) + @" [^\s,()]+(\([0-9, ]+\))?", RegexOptions.IgnoreCase);
+        int next = sql.IndexOf(", ", m.Index, StringComparison.Ordinal);
+        if (!m.Success || sql.Substring(m.Index, (next < 0 ? sql.Length : next) - m.Index).Contains(" DEFAULT ")) return;
+        cmd.Parameters.AddWithValue("@s", sql.Insert(m.Index + m.Length, $" DEFAULT ({expr})"));
+        cmd.CommandText = "PRAGMA writable_schema = ON; UPDATE main.sqlite_master SET sql = @s WHERE type = 'table' AND name = @t COLLATE NOCASE; PRAGMA writable_schema = OFF;";
+        long version;
+        using (var v = C.CreateCommand()) { v.CommandText = "PRAGMA schema_version"; version = (long)v.ExecuteScalar(); }
+        cmd.ExecuteNonQuery();
+        NonQuery($"PRAGMA schema_version = {version + 1}");
+    }
+
     static string ColumnSql(Translator tr, List<Token> t, int a, int b)
     {
         var def = new List<Token> { new(TK.Word, "CREATE", 0), new(TK.Word, "TABLE", 0), new(TK.Name, "x", 0), new(TK.Op, "(", 0) };
         def.AddRange(t.GetRange(a, b - a));
         def.Add(new Token(TK.Op, ")", 0));
-        string sql = tr.CreateTable(def);
+        string sql = tr.CreateTable(def).Split("; CREATE")[0];
         return sql.Substring(sql.IndexOf('(') + 1, sql.Length - sql.IndexOf('(') - 2);
     }
 

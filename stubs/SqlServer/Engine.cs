@@ -66,7 +66,8 @@ sealed partial class Session : IDisposable
     {
         if (TranCount > 0) { try { NonQuery("ROLLBACK"); } catch (SqliteException) { } }
         TranCount = 0; NoCount = FmtOnly = false;
-        if (!Db.Equals(LoginDb, StringComparison.OrdinalIgnoreCase)) { Db = LoginDb; Open(); }
+        Db = LoginDb;
+        Open();   // a fresh SQLite connection also drops the #temp tables, as sp_reset_connection does
     }
 
     void NonQuery(string sql) { using var cmd = C.CreateCommand(); cmd.CommandText = sql; cmd.ExecuteNonQuery(); }
@@ -74,18 +75,18 @@ sealed partial class Session : IDisposable
     /// <summary>Registers functions and cross-database views that were defined since this connection last looked.</summary>
     void Sync()
     {
-        if (version == Catalog.Version) return;
+        if (version == Catalog.Version || funcDepth > 0) return;
         lock (Catalog.Lock)
         {
             version = Catalog.Version;
-            foreach (var d in Catalog.Dbs.Values)
+            foreach (var d in Catalog.Dbs.Values.OrderBy(d => d.Name.Equals(Db, StringComparison.OrdinalIgnoreCase)))
             {
                 foreach (var f in d.Funcs.Values.Where(f => f.Kind == "scalar"))
                 {
                     var fd = f;
                     Func<object[], object> body = args => Sqlite(CallScalar(fd, args));
                     C.CreateFunction(d.Name + "__" + f.Name, body, false);
-                    if (d.Name.Equals(Db, StringComparison.OrdinalIgnoreCase)) C.CreateFunction(f.Name, body, false);
+                    C.CreateFunction(f.Name, body, false);
                 }
                 foreach (var (name, sql) in d.TempViews)
                 {
@@ -107,9 +108,9 @@ sealed partial class Session : IDisposable
     public string FuncSqlName(FuncDef f) => f.Db.Equals(Db, StringComparison.OrdinalIgnoreCase) ? f.Name : f.Db + "__" + f.Name;
 
     // ---- batches ----
-    public void Batch(string sql, Frame vars = null)
+    public void Batch(string sql)
     {
-        frame = vars ?? new Frame();
+        frame = new Frame();
         LastFailed = false;
         int line = 0;
         try
@@ -147,7 +148,8 @@ sealed partial class Session : IDisposable
         if (m.Contains("syntax error")) { int a = m.IndexOf('"'), b = m.LastIndexOf('"'); return new SqlError(102, $"Incorrect syntax near '{(b > a ? m.Substring(a + 1, b - a - 1) : m)}'."); }
         if (m.Contains("UNIQUE constraint failed")) return new SqlError(2627, $"Violation of PRIMARY KEY constraint. Cannot insert duplicate key ({Tail("failed:")}). The statement has been terminated.", 14);
         if (m.Contains("NOT NULL constraint failed")) return new SqlError(515, $"Cannot insert the value NULL into column '{Tail("failed:")}'; column does not allow nulls. The statement has been terminated.");
-        if (m.Contains("already exists")) return new SqlError(2714, $"There is already an object named {Tail("table").Replace(" already exists", "")} in the database.");
+        if (e is ArgumentOutOfRangeException or IndexOutOfRangeException) return new SqlError(102, "Incorrect syntax near the end of the statement.");
+        if (m.Contains("already exists")) return new SqlError(2714, $"There is already an object named '{m.Split(' ')[1].Trim('"')}' in the database.");
         return new SqlError(50000, m);
     }
 
@@ -262,19 +264,21 @@ sealed partial class Session : IDisposable
                 string old = Db; Db = Catalog.Dbs[db].Name; Open();
                 W.EnvChange(1, Db, old);
                 break;
-            case "SAVE": case "GRANT": case "DENY": case "REVOKE": case "WAITFOR": case "COMMITTED": break;
+            case "SAVE": case "GRANT": case "DENY": case "REVOKE": case "WAITFOR": break;
             default: Query(t); break;
         }
     }
 
     void Query(List<Token> t)
     {
-        var tr = new Translator(this);
-        string sql = tr.Statement(t);
+        t = Translator.AliasEquals(t);
+        int mark = pendingDrops.Count;
         string w = t[0].Up;
         if (FmtOnly && w != "SELECT") return;
         try
         {
+            var tr = new Translator(this);
+            string sql = tr.Statement(t);
             var (names, decl, rows, changes) = Run(sql, tr.Vars);
             if (names.Count > 0)
             {
@@ -294,8 +298,8 @@ sealed partial class Session : IDisposable
         }
         finally
         {
-            foreach (var d in pendingDrops) NonQuery($"DROP TABLE IF EXISTS temp.{Translator.Q(d)}");
-            pendingDrops.Clear();
+            foreach (var d in pendingDrops.Skip(mark)) NonQuery($"DROP TABLE IF EXISTS temp.{Translator.Q(d)}");
+            pendingDrops.RemoveRange(mark, pendingDrops.Count - mark);
         }
     }
 
@@ -356,7 +360,6 @@ sealed partial class Session : IDisposable
                 frame.Vars[name] = new Var { Type = "table", Value = real };
                 continue;
             }
-            var (type, _, _) = Translator.ParseType(t, ti);
             int eq = ti; while (eq < b && !t[eq].IsOp("=")) eq++;
             var v = new Var { Type = TypeText(t, ti) };
             frame.Vars[name] = v;

@@ -14,8 +14,13 @@ sealed partial class Session
         void F2(string n, Func<object, object, object> f, bool det = true) => C.CreateFunction<object, object, object>(n, (a, b) => f(Fmt.Sql(a), Fmt.Sql(b)) ?? DBNull.Value, det);
         void F3(string n, Func<object, object, object, object> f) => C.CreateFunction<object, object, object, object>(n, (a, b, c) => f(Fmt.Sql(a), Fmt.Sql(b), Fmt.Sql(c)) ?? DBNull.Value, true);
         void FN(string n, Func<object[], object> f, bool det = true) => C.CreateFunction<object>(n, a => f(a.Select(Fmt.Sql).ToArray()) ?? DBNull.Value, det);
+        // T-SQL's default collation: comparisons and LIKE ignore case (also beyond ASCII); LIKE knows [a-z] classes
+        C.CreateCollation("NOCASE", (a, b) => string.Compare(a, b, StringComparison.OrdinalIgnoreCase));
+        F2("like", (p, s) => p == null || s == null ? null : Fmt.Like(Fmt.Str(p), null).IsMatch(Fmt.Str(s)) ? 1L : 0L);
+        F3("like", (p, s, e) => p == null || s == null ? null : Fmt.Like(Fmt.Str(p), Fmt.Str(e)).IsMatch(Fmt.Str(s)) ? 1L : 0L);
         F2("__add", Fmt.Add);
         F2("__sub", Fmt.Sub);
+        F2("__div", (a, b) => Fmt.Arith(a, b, '/'));
         C.CreateFunction("__now", () => Fmt.Iso(DateTime.Now), false);
         C.CreateFunction("__utcnow", () => Fmt.Iso(DateTime.UtcNow), false);
         C.CreateFunction("__newid", () => Guid.NewGuid().ToString().ToUpperInvariant(), false);
@@ -40,8 +45,7 @@ sealed partial class Session
         F2("__patindex", (p, s) =>
         {
             if (p == null || s == null) return null;
-            string pat = Regex.Escape(Fmt.Str(p).Trim('%')).Replace("%", ".*").Replace("_", ".").Replace("\\[", "[");
-            var m = Regex.Match(Fmt.Str(s), pat, RegexOptions.IgnoreCase | RegexOptions.Singleline);
+            var m = Fmt.Like(Fmt.Str(p).Trim('%'), null, false).Match(Fmt.Str(s));
             return m.Success ? m.Index + 1L : 0L;
         });
         F2("__right", (s, n) => s == null || n == null ? null : Fmt.Str(s) is var x ? x.Substring(Math.Max(0, x.Length - Convert.ToInt32(n))) : null);
@@ -106,6 +110,37 @@ static class Fmt
             case double x: d = new DateTime(1900, 1, 1).AddDays(x); return true;
             default: return false;
         }
+    }
+
+    static readonly System.Collections.Concurrent.ConcurrentDictionary<string, Regex> LikeCache = new();
+
+    public static Regex Like(string pattern, string escape, bool anchored = true) => LikeCache.GetOrAdd(pattern + "\0" + escape + anchored, _ =>
+    {
+        var sb = new StringBuilder(anchored ? "^" : "");
+        for (int i = 0; i < pattern.Length; i++)
+        {
+            char c = pattern[i];
+            if (escape != null && escape.Length > 0 && c == escape[0] && i + 1 < pattern.Length) sb.Append(Regex.Escape(pattern[++i].ToString()));
+            else if (c == '%') sb.Append(".*");
+            else if (c == '_') sb.Append('.');
+            else if (c == '[' && pattern.IndexOf(']', i + 1) is int e && e > i + 1)
+            {
+                string set = pattern.Substring(i + 1, e - i - 1);
+                sb.Append('[').Append(set.Replace("\\", "\\\\")).Append(']');
+                i = e;
+            }
+            else sb.Append(Regex.Escape(c.ToString()));
+        }
+        return new Regex(sb.Append(anchored ? "$" : "").ToString(), RegexOptions.IgnoreCase | RegexOptions.Singleline | RegexOptions.CultureInvariant);
+    });
+
+    public static bool TryTime(object v, out TimeSpan t)
+    {
+        t = default;
+        if (v is string s && TimeSpan.TryParse(s, Inv, out t)) return true;
+        if (!TryDate(v, out var d)) return false;
+        t = d.TimeOfDay;
+        return true;
     }
 
     public static string Str(object v) => Sql(v) switch
@@ -198,6 +233,7 @@ static class Fmt
                 string str = v is string ? (string)v : Str(v);
                 return len > 0 && str.Length > len ? str[..len] : str;
             case "uniqueidentifier": return v is byte[] g && g.Length == 16 ? new Guid(g).ToString().ToUpperInvariant() : Str(v);
+            case "time": return TryTime(v, out var ts) ? ts.ToString(@"hh\:mm\:ss\.fffffff", Inv) : Str(v);
             default: return v;
         }
     }

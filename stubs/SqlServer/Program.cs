@@ -36,8 +36,8 @@ foreach (var (name, script) in dbs.Where(d => d.script != null))
     {
         n++;
         session.Batch(batch);
-        if (session.W.Take() is var tokens && Array.IndexOf(tokens, (byte)0xAA) >= 0 && session.LastFailed)
-            Console.Error.WriteLine($"  in {script}, batch {n}: {batch.Trim().Split('\n')[0]}");
+        session.W.Take();
+        if (session.LastFailed) Console.Error.WriteLine($"  in {script}, batch {n}: {batch.Trim().Split('\n')[0]}");
     }
 }
 

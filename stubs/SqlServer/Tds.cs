@@ -11,7 +11,7 @@ namespace SqlServerStandIn;
 sealed class Column
 {
     public string Name; public byte Type; public int Size; public byte Scale; public bool Max;
-    const byte IntN = 0x26, BitN = 0x68, FltN = 0x6D, DecN = 0x6A, DateN = 0x6F, Guid = 0x24, NVarChar = 0xE7, VarBin = 0xA5;
+    const byte TimeN = 0x29, IntN = 0x26, BitN = 0x68, FltN = 0x6D, DecN = 0x6A, DateN = 0x6F, Guid = 0x24, NVarChar = 0xE7, VarBin = 0xA5;
 
     public static Column Decide(string name, string decl, string hint, List<object[]> rows, int i)
     {
@@ -34,6 +34,7 @@ sealed class Column
                 c.Scale = (byte)(t is "money" or "smallmoney" ? 4 : Math.Min(10, vals.Select(v => v is double d ? Math.Max(0, d.ToString("R", CultureInfo.InvariantCulture).Split('.').ElementAtOrDefault(1)?.Length ?? 0) : 0).DefaultIfEmpty(0).Max()));
                 break;
             case "datetime": case "smalldatetime": case "datetime2": case "date": case "datetimeoffset": c.Set(DateN, 8); break;
+            case "time": c.Set(TimeN, 5); break;
             case "uniqueidentifier" when vals.All(v => System.Guid.TryParse(Fmt.Str(v), out _)): c.Set(Guid, 16); break;
             case "binary": case "varbinary": case "image": case "timestamp": case "rowversion":
                 c.Set(VarBin, 8000); c.Max = vals.Any(v => (v as byte[])?.Length > 8000); break;
@@ -57,6 +58,7 @@ sealed class Column
         switch (Type)
         {
             case DecN: w.Write((byte)17); w.Write((byte)38); w.Write(Scale); break;
+            case TimeN: w.Write((byte)7); break;
             case NVarChar: w.Write((ushort)(Max ? 0xFFFF : Size)); w.Write(TokenWriter.Collation); break;
             case VarBin: w.Write((ushort)(Max ? 0xFFFF : Size)); break;
             default: w.Write((byte)Size); break;
@@ -106,6 +108,7 @@ sealed class Column
                     var ticks = (uint)Math.Round(dt.TimeOfDay.TotalMilliseconds * 0.3);
                     return BitConverter.GetBytes(days).Concat(BitConverter.GetBytes(ticks)).ToArray();
                 case Guid: return System.Guid.Parse(Fmt.Str(v)).ToByteArray();
+                case TimeN: return Fmt.TryTime(v, out var ts) ? BitConverter.GetBytes(ts.Ticks)[..5] : null;
                 case VarBin: return v as byte[] ?? Encoding.UTF8.GetBytes(Fmt.Str(v));
                 default: return Encoding.Unicode.GetBytes(Fmt.Str(v));
             }
@@ -252,7 +255,8 @@ sealed class TdsConnection
                     W.Error(new SqlError(50000, "The SQL Server stand-in failed on this request: " + e.Message), 1);
                     W.Done(TokenWriter.DONE, TokenWriter.ERROR, 0);
                 }
-                Send(W.Take());
+                var response = W.Take();
+                if (response.Length > 0) Send(response);
             }
         }
         catch (IOException) { }
@@ -485,7 +489,7 @@ sealed class TdsConnection
             {
                 if (d[p++] != 0) { p += 1 + d[p] * 2; p += 1 + d[p] * 2; p += 2 + BitConverter.ToUInt16(d, p) * 2; }
                 var raw = Plp(d, ref p);
-                return (raw == null ? null : Encoding.Unicode.GetString(raw), "xml");
+                return (raw == null ? null : Encoding.Unicode.GetString(raw).TrimStart('\uFEFF'), "xml");
             }
             default: throw new SqlError(8016, $"The parameter type 0x{t:X2} is not supported by the SQL Server stand-in.");
         }

@@ -72,7 +72,8 @@ sealed class Translator
     string Update()
     {
         int n = T.Count, i = 1;
-        if (T[i].Is("TOP")) i = Lexer.Close(T, i + 1) + 1;
+        string top = null;
+        if (T[i].Is("TOP")) { int e = Lexer.Close(T, i + 1); top = Emit(i + 2, e); i = e + 1; }
         string alias = T[i].Kind == TK.Var ? T[i].Text : null;
         var (target, set) = Target(i);
         if (alias == null) { var (parts, _) = Chain(i); alias = parts[^1]; }
@@ -90,6 +91,7 @@ sealed class Translator
             if (op != "=") val = op == "+=" ? $"__add({col}, {val})" : op == "-=" ? $"__sub({col}, {val})" : $"({col} {op[0]} {val})";
             sets.Add(from < 0 ? $"{col} = {val}" : $"{col} = (SELECT {val} FROM {fromSql} WHERE {Q(alias)}.rowid = __u.rowid{(whereSql != null ? " AND (" + whereSql + ")" : "")} LIMIT 1)");
         }
+        if (from < 0 && top != null) return $"UPDATE {target} SET {string.Join(", ", sets)} WHERE rowid IN (SELECT rowid FROM {target}{(whereSql != null ? " WHERE " + whereSql : "")} LIMIT {top})";
         if (from < 0) return $"UPDATE {target} SET {string.Join(", ", sets)}" + (whereSql != null ? " WHERE " + whereSql : "");
         string real = FindTable(from + 1, where >= 0 ? where : end, alias) ?? target;
         return $"UPDATE {real} AS __u SET {string.Join(", ", sets)} WHERE __u.rowid IN (SELECT {Q(alias)}.rowid FROM {fromSql}{(whereSql != null ? " WHERE " + whereSql : "")})";
@@ -98,11 +100,13 @@ sealed class Translator
     string Delete()
     {
         int n = T.Count, i = 1;
-        if (T[i].Is("TOP")) i = Lexer.Close(T, i + 1) + 1;
+        string top = null;
+        if (T[i].Is("TOP")) { int e = Lexer.Close(T, i + 1); top = Emit(i + 2, e); i = e + 1; }
         if (T[i].Is("FROM")) i++;
         string alias = T[i].Text;
         var (target, j) = Target(i);
         if (T[i].Kind != TK.Var) { var (parts, _) = Chain(i); alias = parts[^1]; }
+        if (top != null) return $"DELETE FROM {target} WHERE rowid IN (SELECT rowid FROM {target} {Emit(j, n)} LIMIT {top})";
         if (j >= n || !T[j].Is("FROM")) return "DELETE FROM " + target + " " + Emit(j, n);
         int where = Find(j + 1, n, "WHERE");
         string fromSql = Emit(j + 1, where >= 0 ? where : n);
@@ -214,7 +218,7 @@ sealed class Translator
             if (t.Is("COLLATE")) { i += 2; continue; }
             if (t.Is("OPTION") && i + 1 < b && T[i + 1].IsOp("(")) { i = Lexer.Close(T, i + 1) + 1; continue; }
             if (OperandAt(i, a)) { var part = new StringBuilder(); i = Additive(i, b, part); Add(sb, part.ToString()); continue; }
-            Add(sb, t.Kind == TK.Word ? t.Up : t.Text == "==" ? "=" : t.Text);
+            Add(sb, t.Kind == TK.Word ? t.Up : t.Text == "!<" ? ">=" : t.Text == "!>" ? "<=" : t.Text);
             i++;
         }
         if (limit != null) sb.Append(" LIMIT ").Append(limit);
@@ -239,12 +243,16 @@ sealed class Translator
 
     int Term(int i, int b, StringBuilder sb)
     {
-        i = Factor(i, b, sb);
+        var acc = new StringBuilder();
+        i = Factor(i, b, acc);
         while (i + 1 < b && T[i].Kind == TK.Op && T[i].Text is "*" or "/" or "%" or "&" or "|")
         {
-            sb.Append(' ').Append(T[i].Text).Append(' ');
-            i = Factor(i + 1, b, sb);
+            string op = T[i].Text;
+            var r = new StringBuilder();
+            i = Factor(i + 1, b, r);
+            acc = op == "/" ? new StringBuilder($"__div({acc}, {r})") : acc.Append(' ').Append(op).Append(' ').Append(r);
         }
+        sb.Append(acc);
         return i;
     }
 
@@ -277,7 +285,7 @@ sealed class Translator
             }
         }
         var (parts, j) = Chain(i);
-        if (j + 1 < T.Count && T[j].IsOp(".") && T[j + 1].IsOp("*")) { sb.Append(string.Join(".", TableSql(parts)) + ".*"); return j + 2; }
+        if (j + 1 < T.Count && T[j].IsOp(".") && T[j + 1].IsOp("*")) { sb.Append(TableSql(parts) + ".*"); return j + 2; }
         if (j < T.Count && T[j].IsOp("(")) return Function(parts, j, sb);
         if (parts.Count == 1 && t.Kind == TK.Word && !t.Text.StartsWith('#')) sb.Append(t.Text);
         else sb.Append(TableSql(parts));
@@ -431,6 +439,26 @@ sealed class Translator
         return x;
     }
 
+    /// <summary>SELECT name = expr (T-SQL's alias form) becomes SELECT expr AS name.</summary>
+    public static List<Token> AliasEquals(List<Token> t)
+    {
+        if (!t[0].Is("SELECT") || !t.Any(x => x.IsOp("="))) return t;
+        int i = 1, end = i;
+        if (t[i].Is("DISTINCT") || t[i].Is("ALL")) i++;
+        if (t[i].Is("TOP")) { i++; i = t[i].IsOp("(") ? Lexer.Close(t, i) + 1 : i + 1; }
+        for (end = i; end < t.Count && !(t[end].Kind == TK.Word && t[end].Up is "FROM" or "INTO" or "WHERE" or "GROUP" or "ORDER" or "UNION" or "EXCEPT" or "INTERSECT" or "OPTION");)
+            end = t[end].IsOp("(") || t[end].Is("CASE") ? Lexer.Close(t, end) + 1 : end + 1;
+        var r = t.GetRange(0, i);
+        foreach (var (a, b) in Lexer.SplitCommas(t, i, end))
+        {
+            if (r.Count > i) r.Add(new Token(TK.Op, ",", 0));
+            if (b - a > 2 && t[a].IsName && t[a + 1].IsOp("=")) { r.AddRange(t.GetRange(a + 2, b - a - 2)); r.Add(new Token(TK.Word, "AS", 0)); r.Add(new Token(TK.Name, t[a].Text, 0)); }
+            else r.AddRange(t.GetRange(a, b - a));
+        }
+        r.AddRange(t.GetRange(end, t.Count - end));
+        return r;
+    }
+
     /// <summary>Per output column of a SELECT, the T-SQL type its expression makes (CAST, CONVERT, GETDATE ...), or null.</summary>
     public static List<string> SelectHints(List<Token> t)
     {
@@ -461,6 +489,7 @@ sealed class Translator
             else if ((call && f.Is("SCOPE_IDENTITY")) || f.Text.Equals("@@IDENTITY", StringComparison.OrdinalIgnoreCase)) h = "numeric";
             else if (call && f.Kind == TK.Word && f.Up is "COUNT" or "LEN" or "DATEDIFF" or "CHARINDEX" or "DATEPART") h = "int";
             else if (f.Is("CURRENT_TIMESTAMP")) h = "datetime";
+            else if (call && f.Is("NEWID")) h = "uniqueidentifier";
             hints.Add(h);
         }
         return hints;
@@ -479,6 +508,7 @@ sealed class Translator
         foreach (var (a, b) in defs)
             for (int k = a; k < b; k++) if (t[k].Is("IDENTITY")) identity = t[a].Text;
         var outDefs = new List<string>();
+        DateCols.Clear();
         foreach (var (a0, b) in defs)
         {
             int a = a0;
@@ -496,8 +526,16 @@ sealed class Translator
             if (t[a].Is("FOREIGN") || t[a].Is("CHECK") || t[a].Is("INDEX")) continue;
             outDefs.Add(ColumnDef(a, b, identity));
         }
-        return $"CREATE {(temp ? "TEMP " : "")}TABLE {TableSql(name)} ({string.Join(", ", outDefs)})";
+        string tq = TableSql(name), sql = $"CREATE {(temp ? "TEMP " : "")}TABLE {tq} ({string.Join(", ", outDefs)})";
+        if (DateCols.Count == 0 || tq.Contains('.')) return sql;
+        // datetime values are kept as 'yyyy-MM-dd HH:mm:ss.fff' whatever text an INSERT or UPDATE gave
+        string sets = string.Join(", ", DateCols.Select(c => $"{Q(c.col)} = coalesce(__datetime({Q(c.col)}, NULL, {(c.dateOnly ? 1 : 0)}), {Q(c.col)})"));
+        string trig = (temp ? "TEMP " : "") + "TRIGGER ";
+        return $"{sql}; CREATE {trig}{Q(name[^1] + "__dates_i")} AFTER INSERT ON {tq} BEGIN UPDATE {tq} SET {sets} WHERE rowid = new.rowid; END; " +
+               $"CREATE {trig}{Q(name[^1] + "__dates_u")} AFTER UPDATE OF {string.Join(", ", DateCols.Select(c => Q(c.col)))} ON {tq} BEGIN UPDATE {tq} SET {sets} WHERE rowid = new.rowid; END";
     }
+
+    public readonly List<(string col, bool dateOnly)> DateCols = new();
 
     public string ColumnDef(int a, int b, string identity)
     {
@@ -507,6 +545,7 @@ sealed class Translator
         int k = a + 2;
         if (k < b && T[k].IsOp("(")) k = Lexer.Close(T, k) + 1;
         if (identity != null && T[a].Text.Equals(identity, StringComparison.OrdinalIgnoreCase)) return col + " INTEGER PRIMARY KEY AUTOINCREMENT";
+        if (type is "datetime" or "smalldatetime" or "datetime2" or "date") DateCols.Add((T[a].Text, type == "date"));
         var sb = new StringBuilder(col).Append(' ').Append(SqlType(type, len, scale));
         string collate = TextTypes.Contains(type) ? " COLLATE NOCASE" : "";
         for (; k < b; k++)

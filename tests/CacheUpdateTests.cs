@@ -79,6 +79,7 @@ namespace DiversityCollection.Tests
             string user = Db.Scalar("SELECT MAX(ID) FROM UserProxy").ToString();
             Db.Execute("UPDATE CacheTables SET UpdateBlocked = 1, LogUpdatedBy = '" + user + "', LogUpdatedWhen = '2026-03-01 10:30:00' WHERE TableName = 'CollectionPathCache'");
             Db.Execute("INSERT INTO CollectionHierarchyCache (CollectionID, AncestorCollectionID, HierarchyLevel) VALUES (99, 99, 0)");
+            System.IO.File.Delete(DiversityWorkbench.ExceptionHandling.ErrorLogFile);
             bool updated = true;
 
             ProgramRun.Run(main =>

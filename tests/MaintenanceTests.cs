@@ -120,6 +120,23 @@ namespace DiversityCollection.Tests
             });
         }
 
+        [Fact]
+        public void RemovalWithADayCountRemovesOnlyOlderEventsOnce()
+        {
+            InsertEvent("E1", "sa", DateTime.Now.AddDays(-40).ToString("yyyy-MM-dd"), false);
+            InsertEvent("E2", "sa", DateTime.Now.AddDays(-5).ToString("yyyy-MM-dd"), false);
+            OpenMaintenance("tabPageRemoveOrphanedData", "tabPageOrphanedEvent", form =>
+            {
+                ProgramRun.Control<CheckBox>(form, "checkBoxUnrelatedEventDataRestrictDate").Checked = false;
+                ProgramRun.Control<Button>(form, "buttonFindUnrelatedEventData").PerformClick();
+                MaintenanceWizzards.MaintenanceFunctions.NumberDaysDataToDeleteDelete = 30;
+                ProgramRun.Control<Button>(form, "buttonDeleteUnrelatedEventData").PerformClick();
+                Assert.Equal("Deleted 1 older than 30 days", ProgramRun.Control<Label>(form, "labelUnrelatedEventDataResult").Text);
+            });
+            Assert.Equal(new[] { "E2" }, RemainingEvents());
+            Assert.Equal(-1, MaintenanceWizzards.MaintenanceFunctions.NumberDaysDataToDeleteDelete);
+        }
+
         static string[] Rows(string sql)
         {
             return Db.Table(sql).Rows.Cast<DataRow>().Select(r => r[0].ToString()).OrderBy(v => v).ToArray();

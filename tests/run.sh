@@ -9,7 +9,7 @@ port=$(grep -oP '127\.0\.0\.1,\K[0-9]+' tests/App.config)
 work=$(mktemp -d)
 stubs/SqlServer/start.sh "$port" > "$work/sqlserver.log" 2>&1 &
 server=$!
-display=:$((90 + RANDOM % 9))
+for n in $(seq 90 120); do [ -e "/tmp/.X$n-lock" ] || { display=:$n; break; }; done
 Xvfb "$display" -screen 0 1280x1024x24 > /dev/null 2>&1 &
 xvfb=$!
 trap 'kill $server $xvfb 2> /dev/null; rm -rf "$work"' EXIT

@@ -122,16 +122,18 @@ namespace DiversityCollection
                 using (SqlConnection con = new SqlConnection(DiversityWorkbench.Settings.ConnectionString))
                 {
                     con.Open();
+                    SqlCommand cmd = new SqlCommand("DELETE FROM " + Table + " WHERE 1 = 1", con);
+                    for (int i = 0; i < KeyColumns.Length; i++)
+                    {
+                        cmd.CommandText += " AND " + KeyColumns[i] + " = @Key" + i.ToString();
+                        cmd.Parameters.Add(new SqlParameter("@Key" + i.ToString(), null));
+                    }
                     foreach (TabPage page in tabControl.TabPages)
                     {
                         foreach (DataRow R in ((DataTable)page.Tag).Rows)
                         {
-                            SqlCommand cmd = new SqlCommand("DELETE FROM " + Table + " WHERE 1 = 1", con);
                             for (int i = 0; i < KeyColumns.Length; i++)
-                            {
-                                cmd.CommandText += " AND " + KeyColumns[i] + " = @Key" + i.ToString();
-                                cmd.Parameters.AddWithValue("@Key" + i.ToString(), R[KeyColumns[i]]);
-                            }
+                                cmd.Parameters[i].Value = R[KeyColumns[i]];
                             Count += cmd.ExecuteNonQuery();
                         }
                     }

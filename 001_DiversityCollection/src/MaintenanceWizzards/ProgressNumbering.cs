@@ -62,13 +62,14 @@ namespace DiversityCollection.MaintenanceWizzards
                     if (NumberOfDays == 0)
                         return true;
                     con.Open();
+                    SqlCommand delete = new SqlCommand("", con);
+                    foreach (string Table in EventDependentTables)
+                        delete.CommandText += "DELETE FROM " + Table + " WHERE CollectionEventID = @ID; ";
+                    delete.CommandText += "DELETE FROM CollectionEvent WHERE CollectionEventID = @ID";
+                    SqlParameter ID = delete.Parameters.Add("@ID", SqlDbType.Int);
                     foreach (DataRow R in dt.Rows)
                     {
-                        SqlCommand delete = new SqlCommand("", con);
-                        foreach (string Table in EventDependentTables)
-                            delete.CommandText += "DELETE FROM " + Table + " WHERE CollectionEventID = @ID; ";
-                        delete.CommandText += "DELETE FROM CollectionEvent WHERE CollectionEventID = @ID";
-                        delete.Parameters.AddWithValue("@ID", R["CollectionEventID"]);
+                        ID.Value = R["CollectionEventID"];
                         delete.ExecuteNonQuery();
                     }
                 }

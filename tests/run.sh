@@ -1,11 +1,14 @@
 #!/usr/bin/env bash
-# Builds everything, starts the SQL Server stand-in on the port of the tests' settings (App.config)
+# Builds everything, starts the SQL Server stand-in on the first free port from that of the tests' settings (App.config)
 # and an Xvfb display, runs every test under Mono and ends with the line "N passed, N failed".
 set -euo pipefail
 cd "$(dirname "$0")/.."
 dotnet build 003_WpfSamplingPlotPageProperties -nologo -v q
 dotnet build tests -nologo -v q
+# a free port for the stand-in, written into the built tests' settings, so that several runs can go side by side
 port=$(grep -oP '127\.0\.0\.1,\K[0-9]+' tests/App.config)
+while (exec 3<> "/dev/tcp/127.0.0.1/$port") 2> /dev/null; do port=$((port + 1)); done
+sed -i "s/127\.0\.0\.1,[0-9]*/127.0.0.1,$port/" tests/bin/Debug/net48/DiversityCollection.Tests.dll.config
 work=$(mktemp -d)
 stubs/SqlServer/start.sh "$port" > "$work/sqlserver.log" 2>&1 &
 server=$!

@@ -59,7 +59,28 @@ sealed partial class Session : IDisposable
         foreach (var d in Catalog.Dbs.Values)
             if (!d.Name.Equals(Db, StringComparison.OrdinalIgnoreCase)) NonQuery($"ATTACH DATABASE '{d.Path.Replace("'", "''")}' AS {Translator.Q(d.Name)}");
         RegisterBuiltins();
+        CatalogViews();
         version = -1;
+    }
+
+    /// <summary>sys.databases and, per database, INFORMATION_SCHEMA.TABLES and .COLUMNS as TEMP views.</summary>
+    void CatalogViews()
+    {
+        NonQuery("CREATE TEMP VIEW \"sys.databases\" AS " + string.Join(" UNION ALL ", Catalog.Dbs.Values.Select((d, i) =>
+            $"SELECT '{d.Name.Replace("'", "''")}' AS name, {i + 1} AS database_id")));
+        foreach (var d in Catalog.Dbs.Values)
+        {
+            bool main = d.Name.Equals(Db, StringComparison.OrdinalIgnoreCase);
+            string schema = main ? "main" : Translator.Q(d.Name), cat = d.Name.Replace("'", "''"), pre = main ? "" : d.Name + ".";
+            string tables = $"FROM {schema}.sqlite_master m WHERE m.type IN ('table', 'view') AND m.name NOT LIKE 'sqlite%'";
+            NonQuery($"CREATE TEMP VIEW {Translator.Q(pre + "information_schema.tables")} AS SELECT '{cat}' AS TABLE_CATALOG, 'dbo' AS TABLE_SCHEMA, m.name AS TABLE_NAME, " +
+                     $"CASE m.type WHEN 'table' THEN 'BASE TABLE' ELSE 'VIEW' END AS TABLE_TYPE {tables}");
+            NonQuery($"CREATE TEMP VIEW {Translator.Q(pre + "information_schema.columns")} AS SELECT '{cat}' AS TABLE_CATALOG, 'dbo' AS TABLE_SCHEMA, m.name AS TABLE_NAME, " +
+                     "p.name AS COLUMN_NAME, p.cid + 1 AS ORDINAL_POSITION, p.dflt_value AS COLUMN_DEFAULT, CASE WHEN p.\"notnull\" = 1 OR p.pk > 0 THEN 'NO' ELSE 'YES' END AS IS_NULLABLE, " +
+                     "lower(CASE WHEN instr(p.type, '(') > 0 THEN substr(p.type, 1, instr(p.type, '(') - 1) ELSE p.type END) AS DATA_TYPE, " +
+                     "CASE WHEN lower(p.type) IN ('nvarchar', 'varchar', 'varbinary') THEN -1 WHEN instr(p.type, '(') = 0 THEN NULL ELSE CAST(substr(p.type, instr(p.type, '(') + 1) AS INTEGER) END AS CHARACTER_MAXIMUM_LENGTH " +
+                     $"FROM {schema}.sqlite_master m JOIN pragma_table_info(m.name, '{(main ? "main" : cat)}') p WHERE m.type IN ('table', 'view') AND m.name NOT LIKE 'sqlite%'");
+        }
     }
 
     public void Reset()

@@ -156,6 +156,8 @@ sealed class Translator
             OtherDb = true;
             return Q(p[0]) + "." + rest;
         }
+        if (p.Count >= 2 && (p[^2].Equals("sys", StringComparison.OrdinalIgnoreCase) || p[^2].Equals("INFORMATION_SCHEMA", StringComparison.OrdinalIgnoreCase)))
+            return Q((p.Count >= 3 && S.IsDb(p[0]) && !S.Db.Equals(p[0], StringComparison.OrdinalIgnoreCase) ? p[0] + "." : "") + p[^2].ToLowerInvariant() + "." + p[^1].ToLowerInvariant());
         if (p.Count >= 2 && (p[0].Equals("dbo", StringComparison.OrdinalIgnoreCase) || p[0] == "")) p = p.Skip(1).ToList();
         return string.Join(".", p.Select(Q));
     }

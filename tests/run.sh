@@ -5,8 +5,8 @@ set -euo pipefail
 cd "$(dirname "$0")/.."
 dotnet build 003_WpfSamplingPlotPageProperties -nologo -v q
 dotnet build tests -nologo -v q
-# a free port for the stand-in, written into the built tests' settings, so that several runs can go side by side
-port=$(grep -oP '127\.0\.0\.1,\K[0-9]+' tests/App.config)
+# a free port for the stand-in (from $TEST_PORT if set), written into the built tests' settings, so that runs can go side by side
+port=${TEST_PORT:-$(grep -oP '127\.0\.0\.1,\K[0-9]+' tests/App.config)}
 while (exec 3<> "/dev/tcp/127.0.0.1/$port") 2> /dev/null; do port=$((port + 1)); done
 sed -i "s/127\.0\.0\.1,[0-9]*/127.0.0.1,$port/" tests/bin/Debug/net48/DiversityCollection.Tests.dll.config
 work=$(mktemp -d)

@@ -17,7 +17,7 @@ namespace DiversityCollection.Tests
                 quit.PerformClick();
             });
             Assert.True(shown.IsDisposed);
-            Assert.Equal("127.0.0.1,14331", new System.Data.SqlClient.SqlConnectionStringBuilder(DiversityWorkbench.Settings.ConnectionString).DataSource);
+            Assert.Equal(ProgramRun.ConnectionString, DiversityWorkbench.Settings.ConnectionString);
         }
     }
 }

@@ -27,6 +27,7 @@ namespace DiversityCollection.Tests
         static ProgramRun()
         {
             Properties.Settings.Default["DiversityCollection_TestConnectionString"] = ConnectionString;
+            Properties.Settings.Default["WebservicesBaseAddress"] = Setting("WebservicesBaseAddress");
         }
 
         /// <summary>
@@ -118,6 +119,15 @@ namespace DiversityCollection.Tests
                 items = item.DropDownItems;
             }
             return item;
+        }
+
+        /// <summary>
+        /// The value of the named setting of the tests' settings (App.config)
+        /// </summary>
+        public static string Setting(string name)
+        {
+            return ((ClientSettingsSection)ConfigurationManager.GetSection("applicationSettings/DiversityCollection.Properties.Settings"))
+                .Settings.Get(name).Value.ValueXml.InnerText;
         }
     }
 }

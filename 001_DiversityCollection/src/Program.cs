@@ -14,6 +14,7 @@ namespace DiversityCollection
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             DiversityWorkbench.Settings.ConnectionString = Properties.Settings.Default.DiversityCollection_TestConnectionString;
+            DiversityWorkbench.Settings.WebservicesBaseAddress = Properties.Settings.Default.WebservicesBaseAddress;
             Application.Run(new Forms.FormCollectionSpecimen());
         }
     }

@@ -21,5 +21,14 @@ namespace DiversityCollection.Properties {
                 return ((string)(this["DiversityCollection_TestConnectionString"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:14332/")]
+        public string WebservicesBaseAddress {
+            get {
+                return ((string)(this["WebservicesBaseAddress"]));
+            }
+        }
     }
 }

@@ -5,6 +5,8 @@ set -euo pipefail
 cd "$(dirname "$0")/.."
 dotnet build 003_WpfSamplingPlotPageProperties -nologo -v q
 dotnet build tests -nologo -v q
+dotnet build examples/CatalogueOfLifeControl -nologo -v q
+dotnet build examples/SamplingPlotResources -nologo -v q
 # a free port for the stand-in (from $TEST_PORT if set), written into the built tests' settings, so that runs can go side by side
 port=${TEST_PORT:-$(grep -oP '127\.0\.0\.1,\K[0-9]+' tests/App.config)}
 while (exec 3<> "/dev/tcp/127.0.0.1/$port") 2> /dev/null; do port=$((port + 1)); done

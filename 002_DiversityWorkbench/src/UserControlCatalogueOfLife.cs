@@ -57,6 +57,19 @@ namespace DiversityWorkbench
                 try
                 {
                     this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
+                    this._DtQueryResult = null;
+                    this.listBoxCoL.Items.Clear();
+                    DataTable dt = new DataTable();
+                    new WebserviceCatalogueOfLife().getQueryResults(this.textBoxCoLGenus.Text, this.textBoxCoLSpecies.Text, this.textBoxCoLCommonName.Text,
+                        this.textBoxCoLDistribution.Text, this.comboBoxCoLStatus.Text, this.comboBoxCoLDatabase.Text, ref dt);
+                    this._DtQueryResult = dt;
+                    foreach (DataRow r in dt.Rows)
+                        this.listBoxCoL.Items.Add(r["Name"]);
+                    this.splitContainerCoL.Panel1Collapsed = true;
+                }
+                catch (System.Net.WebException)
+                {
+                    this.splitContainerCoL.Panel1Collapsed = false;
                 }
                 catch (Exception ex)
                 {
@@ -73,6 +86,7 @@ namespace DiversityWorkbench
 
         private void buttonFilter_Click(object sender, EventArgs e)
         {
+            this.QueryItem();
         }
 
         #region Logistic

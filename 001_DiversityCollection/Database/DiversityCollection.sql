@@ -198,3 +198,86 @@ CREATE TABLE [dbo].[ExternalIdentifier] (
     CONSTRAINT [PK_ExternalIdentifier] PRIMARY KEY ([ID])
 )
 GO
+
+-- Payments of a transaction
+CREATE TABLE [dbo].[TransactionPayment] (
+    [TransactionID] int NOT NULL,
+    [PaymentID] int IDENTITY(1,1) NOT NULL,
+    [Amount] float NULL,
+    [ForeignAmount] float NULL,
+    [ForeignCurrency] nvarchar(50) NULL,
+    [Identifier] nvarchar(50) NULL,
+    [PaymentURI] varchar(255) NULL,
+    [PayerName] nvarchar(255) NULL,
+    [PayerAgentURI] varchar(255) NULL,
+    [RecipientName] nvarchar(255) NULL,
+    [RecipientAgentURI] varchar(255) NULL,
+    [PaymentDate] datetime NULL,
+    [PaymentDateSupplement] nvarchar(255) NULL,
+    [Notes] nvarchar(max) NULL,
+    CONSTRAINT [PK_TransactionPayment] PRIMARY KEY ([TransactionID], [PaymentID])
+)
+GO
+
+-- Methods, arranged in a hierarchy by MethodParentID
+CREATE TABLE [dbo].[Method] (
+    [MethodID] int IDENTITY(1,1) NOT NULL,
+    [MethodParentID] int NULL,
+    [OnlyHierarchy] bit NULL,
+    [DisplayText] nvarchar(50) NULL,
+    [Description] nvarchar(max) NULL,
+    [MethodURI] varchar(255) NULL,
+    [Notes] nvarchar(max) NULL,
+    [ForCollectionEvent] bit NULL,
+    CONSTRAINT [PK_Method] PRIMARY KEY ([MethodID])
+)
+GO
+
+-- Tasks, arranged in a hierarchy by TaskParentID
+CREATE TABLE [dbo].[Task] (
+    [TaskID] int IDENTITY(1,1) NOT NULL,
+    [TaskParentID] int NULL,
+    [DisplayText] nvarchar(50) NULL,
+    [Description] nvarchar(max) NULL,
+    [Notes] nvarchar(max) NULL,
+    [TaskURI] varchar(255) NULL,
+    [Type] nvarchar(50) NULL,
+    [ModuleTitle] nvarchar(50) NULL,
+    [ModuleType] nvarchar(50) NULL,
+    [SpecimenPartType] nvarchar(50) NULL,
+    [ResultType] nvarchar(50) NULL,
+    [DateType] nvarchar(50) NULL,
+    [DateBeginType] nvarchar(50) NULL,
+    [DateEndType] nvarchar(50) NULL,
+    [NumberType] nvarchar(50) NULL,
+    [BoolType] nvarchar(50) NULL,
+    [DescriptionType] nvarchar(50) NULL,
+    [NotesType] nvarchar(50) NULL,
+    [UriType] nvarchar(50) NULL,
+    CONSTRAINT [PK_Task] PRIMARY KEY ([TaskID])
+)
+GO
+
+-- Images of a collection task
+CREATE TABLE [dbo].[CollectionTaskImage] (
+    [CollectionTaskID] int NOT NULL,
+    [URI] varchar(255) NOT NULL,
+    [ImageType] nvarchar(50) NULL,
+    [Notes] nvarchar(max) NULL,
+    [Description] xml NULL,
+    [Title] nvarchar(500) NULL,
+    [IPR] nvarchar(500) NULL,
+    [CreatorAgent] nvarchar(500) NULL,
+    [CreatorAgentURI] varchar(255) NULL,
+    [CopyrightStatement] nvarchar(500) NULL,
+    [LicenseType] nvarchar(500) NULL,
+    [InternalNotes] nvarchar(500) NULL,
+    [LicenseHolder] nvarchar(500) NULL,
+    [LicenseHolderAgentURI] nvarchar(500) NULL,
+    [LicenseYear] nvarchar(50) NULL,
+    [DisplayOrder] smallint NULL,
+    [DataWithholdingReason] nvarchar(255) NULL,
+    [LogInsertedWhen] datetime NULL,
+    CONSTRAINT [PK_CollectionTaskImage] PRIMARY KEY ([CollectionTaskID], [URI])
+)
+GO

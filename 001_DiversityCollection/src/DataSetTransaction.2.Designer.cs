@@ -82,32 +82,32 @@ namespace DiversityCollection {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.af != null)) {
-                    this.af(this, new CollectionSpecimenPartListRowChangeEvent(((CollectionSpecimenPartListRow)(e.Row)), e.Action));
+                if ((this.CollectionSpecimenPartListRowChanged != null)) {
+                    this.CollectionSpecimenPartListRowChanged(this, new CollectionSpecimenPartListRowChangeEvent(((CollectionSpecimenPartListRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.ae != null)) {
-                    this.ae(this, new CollectionSpecimenPartListRowChangeEvent(((CollectionSpecimenPartListRow)(e.Row)), e.Action));
+                if ((this.CollectionSpecimenPartListRowChanging != null)) {
+                    this.CollectionSpecimenPartListRowChanging(this, new CollectionSpecimenPartListRowChangeEvent(((CollectionSpecimenPartListRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.ah != null)) {
-                    this.ah(this, new CollectionSpecimenPartListRowChangeEvent(((CollectionSpecimenPartListRow)(e.Row)), e.Action));
+                if ((this.CollectionSpecimenPartListRowDeleted != null)) {
+                    this.CollectionSpecimenPartListRowDeleted(this, new CollectionSpecimenPartListRowChangeEvent(((CollectionSpecimenPartListRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.ag != null)) {
-                    this.ag(this, new CollectionSpecimenPartListRowChangeEvent(((CollectionSpecimenPartListRow)(e.Row)), e.Action));
+                if ((this.CollectionSpecimenPartListRowDeleting != null)) {
+                    this.CollectionSpecimenPartListRowDeleting(this, new CollectionSpecimenPartListRowChangeEvent(((CollectionSpecimenPartListRow)(e.Row)), e.Action));
                 }
             }
             

@@ -30,5 +30,14 @@ namespace DiversityCollection.Properties {
                 return ((string)(this["WebservicesBaseAddress"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=127.0.0.1,14330;Initial Catalog=DiversityCollectionCache;User ID=sa;Password=sa")]
+        public string DiversityCollectionCache_TestConnectionString {
+            get {
+                return ((string)(this["DiversityCollectionCache_TestConnectionString"]));
+            }
+        }
     }
 }

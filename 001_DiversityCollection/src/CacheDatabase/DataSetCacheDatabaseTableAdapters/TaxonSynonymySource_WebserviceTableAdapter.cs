@@ -16,17 +16,17 @@ namespace DiversityCollection.CacheDatabase.DataSetCacheDatabaseTableAdapters {
         /// writes changes back. SourceView acts as the key, and update and delete check the
         /// original column values before they change anything.
         /// </summary>
-        private global::Microsoft.Data.SqlClient.SqlDataAdapter _adapter;
+        private global::System.Data.SqlClient.SqlDataAdapter _adapter;
         
-        private global::Microsoft.Data.SqlClient.SqlConnection _connection;
+        private global::System.Data.SqlClient.SqlConnection _connection;
         
         /// <summary>
         /// The transaction is only stored and passed on to the commands. Nothing in this class
         /// commits or rolls it back; that stays with whoever created it.
         /// </summary>
-        private global::Microsoft.Data.SqlClient.SqlTransaction _transaction;
+        private global::System.Data.SqlClient.SqlTransaction _transaction;
         
-        private global::Microsoft.Data.SqlClient.SqlCommand[] _commandCollection;
+        private global::System.Data.SqlClient.SqlCommand[] _commandCollection;
         
         private bool _clearBeforeFill;
         
@@ -40,7 +40,7 @@ namespace DiversityCollection.CacheDatabase.DataSetCacheDatabaseTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-        protected internal global::Microsoft.Data.SqlClient.SqlDataAdapter Adapter {
+        protected internal global::System.Data.SqlClient.SqlDataAdapter Adapter {
             // The adapter is created on first access, and InitAdapter builds the table mapping,
             // all three commands and their parameter lists in one go. Changes made to those
             // commands after that first access persist for the life of this instance.
@@ -54,7 +54,7 @@ namespace DiversityCollection.CacheDatabase.DataSetCacheDatabaseTableAdapters {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-        internal global::Microsoft.Data.SqlClient.SqlConnection Connection {
+        internal global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -79,7 +79,7 @@ namespace DiversityCollection.CacheDatabase.DataSetCacheDatabaseTableAdapters {
                 }
                 for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
                     if ((this.CommandCollection[i] != null)) {
-                        ((global::Microsoft.Data.SqlClient.SqlCommand)(this.CommandCollection[i])).Connection = value;
+                        ((global::System.Data.SqlClient.SqlCommand)(this.CommandCollection[i])).Connection = value;
                     }
                 }
             }
@@ -87,7 +87,7 @@ namespace DiversityCollection.CacheDatabase.DataSetCacheDatabaseTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-        internal global::Microsoft.Data.SqlClient.SqlTransaction Transaction {
+        internal global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -124,7 +124,7 @@ namespace DiversityCollection.CacheDatabase.DataSetCacheDatabaseTableAdapters {
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-        protected global::Microsoft.Data.SqlClient.SqlCommand[] CommandCollection {
+        protected global::System.Data.SqlClient.SqlCommand[] CommandCollection {
             get {
                 if ((this._commandCollection == null)) {
                     this.InitCommandCollection();
@@ -150,7 +150,7 @@ namespace DiversityCollection.CacheDatabase.DataSetCacheDatabaseTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         private void InitAdapter() {
-            this._adapter = new global::Microsoft.Data.SqlClient.SqlDataAdapter();
+            this._adapter = new global::System.Data.SqlClient.SqlDataAdapter();
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             // "Table" is the name a data adapter gives the first result set. Mapping it to
             // TaxonSynonymySource_Webservice lets Fill, GetData and Update(dataSet) work with the
@@ -183,7 +183,7 @@ namespace DiversityCollection.CacheDatabase.DataSetCacheDatabaseTableAdapters {
             // row by RowState and binds values from the row. The typed Delete, Insert and Update
             // methods instead write Value into the same command objects. Two calls on one instance
             // running at the same time would therefore overwrite each other's values.
-            this._adapter.DeleteCommand = new global::Microsoft.Data.SqlClient.SqlCommand();
+            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
             // The WHERE clause is an optimistic-concurrency check. The row is deleted only if
             // every listed column still holds the value it had when the row was read. Each
@@ -216,7 +216,7 @@ namespace DiversityCollection.CacheDatabase.DataSetCacheDatabaseTableAdapters {
             // compared column, in the order of the WHERE clause, 27 parameters in all. Example:
             // Source uses 1 and 2, SourceID uses 3 and 4, and DatabaseName uses 25 and 26. Adding
             // or moving a parameter here shifts every later index in Delete(...).
-            global::Microsoft.Data.SqlClient.SqlParameter parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            global::System.Data.SqlClient.SqlParameter parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@Original_SourceView";
             parameter.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             parameter.IsNullable = true;
@@ -227,7 +227,7 @@ namespace DiversityCollection.CacheDatabase.DataSetCacheDatabaseTableAdapters {
             // located by its old key.
             parameter.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@IsNull_Source";
             parameter.DbType = global::System.Data.DbType.Int32;
             parameter.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -241,14 +241,14 @@ namespace DiversityCollection.CacheDatabase.DataSetCacheDatabaseTableAdapters {
             // up the same way.
             parameter.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@Original_Source";
             parameter.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             parameter.IsNullable = true;
             parameter.SourceColumn = "Source";
             parameter.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@IsNull_SourceID";
             parameter.DbType = global::System.Data.DbType.Int32;
             parameter.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -257,7 +257,7 @@ namespace DiversityCollection.CacheDatabase.DataSetCacheDatabaseTableAdapters {
             parameter.SourceVersion = global::System.Data.DataRowVersion.Original;
             parameter.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@Original_SourceID";
             parameter.DbType = global::System.Data.DbType.Int32;
             parameter.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -265,7 +265,7 @@ namespace DiversityCollection.CacheDatabase.DataSetCacheDatabaseTableAdapters {
             parameter.SourceColumn = "SourceID";
             parameter.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@IsNull_Subsets";
             parameter.DbType = global::System.Data.DbType.Int32;
             parameter.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -274,14 +274,14 @@ namespace DiversityCollection.CacheDatabase.DataSetCacheDatabaseTableAdapters {
             parameter.SourceVersion = global::System.Data.DataRowVersion.Original;
             parameter.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@Original_Subsets";
             parameter.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             parameter.IsNullable = true;
             parameter.SourceColumn = "Subsets";
             parameter.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@IsNull_IncludeInTransfer";
             parameter.DbType = global::System.Data.DbType.Int32;
             parameter.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -290,7 +290,7 @@ namespace DiversityCollection.CacheDatabase.DataSetCacheDatabaseTableAdapters {
             parameter.SourceVersion = global::System.Data.DataRowVersion.Original;
             parameter.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@Original_IncludeInTransfer";
             parameter.DbType = global::System.Data.DbType.Boolean;
             parameter.SqlDbType = global::System.Data.SqlDbType.Bit;
@@ -298,7 +298,7 @@ namespace DiversityCollection.CacheDatabase.DataSetCacheDatabaseTableAdapters {
             parameter.SourceColumn = "IncludeInTransfer";
             parameter.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@IsNull_LastUpdatedWhen";
             parameter.DbType = global::System.Data.DbType.Int32;
             parameter.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -307,7 +307,7 @@ namespace DiversityCollection.CacheDatabase.DataSetCacheDatabaseTableAdapters {
             parameter.SourceVersion = global::System.Data.DataRowVersion.Original;
             parameter.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@Original_LastUpdatedWhen";
             parameter.DbType = global::System.Data.DbType.DateTime;
             parameter.SqlDbType = global::System.Data.SqlDbType.DateTime;
@@ -315,7 +315,7 @@ namespace DiversityCollection.CacheDatabase.DataSetCacheDatabaseTableAdapters {
             parameter.SourceColumn = "LastUpdatedWhen";
             parameter.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@IsNull_CompareLogDate";
             parameter.DbType = global::System.Data.DbType.Int32;
             parameter.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -324,7 +324,7 @@ namespace DiversityCollection.CacheDatabase.DataSetCacheDatabaseTableAdapters {
             parameter.SourceVersion = global::System.Data.DataRowVersion.Original;
             parameter.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@Original_CompareLogDate";
             // CompareLogDate is compared and written as a bit, which matches the bool? arguments
             // that the typed methods take for it.
@@ -334,7 +334,7 @@ namespace DiversityCollection.CacheDatabase.DataSetCacheDatabaseTableAdapters {
             parameter.SourceColumn = "CompareLogDate";
             parameter.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@IsNull_TransferDays";
             parameter.DbType = global::System.Data.DbType.Int32;
             parameter.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -343,7 +343,7 @@ namespace DiversityCollection.CacheDatabase.DataSetCacheDatabaseTableAdapters {
             parameter.SourceVersion = global::System.Data.DataRowVersion.Original;
             parameter.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@Original_TransferDays";
             // TransferDays is sent as non-Unicode varchar (AnsiString), unlike the other text
             // columns of this table, which go as nvarchar. The insert and update commands use the
@@ -354,7 +354,7 @@ namespace DiversityCollection.CacheDatabase.DataSetCacheDatabaseTableAdapters {
             parameter.SourceColumn = "TransferDays";
             parameter.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@IsNull_TransferTime";
             parameter.DbType = global::System.Data.DbType.Int32;
             parameter.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -363,7 +363,7 @@ namespace DiversityCollection.CacheDatabase.DataSetCacheDatabaseTableAdapters {
             parameter.SourceVersion = global::System.Data.DataRowVersion.Original;
             parameter.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@Original_TransferTime";
             parameter.DbType = global::System.Data.DbType.Time;
             parameter.SqlDbType = global::System.Data.SqlDbType.Time;
@@ -371,7 +371,7 @@ namespace DiversityCollection.CacheDatabase.DataSetCacheDatabaseTableAdapters {
             parameter.SourceColumn = "TransferTime";
             parameter.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@IsNull_TransferIsExecutedBy";
             parameter.DbType = global::System.Data.DbType.Int32;
             parameter.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -380,14 +380,14 @@ namespace DiversityCollection.CacheDatabase.DataSetCacheDatabaseTableAdapters {
             parameter.SourceVersion = global::System.Data.DataRowVersion.Original;
             parameter.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@Original_TransferIsExecutedBy";
             parameter.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             parameter.IsNullable = true;
             parameter.SourceColumn = "TransferIsExecutedBy";
             parameter.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@IsNull_LastCheckedWhen";
             parameter.DbType = global::System.Data.DbType.Int32;
             parameter.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -396,7 +396,7 @@ namespace DiversityCollection.CacheDatabase.DataSetCacheDatabaseTableAdapters {
             parameter.SourceVersion = global::System.Data.DataRowVersion.Original;
             parameter.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@Original_LastCheckedWhen";
             parameter.DbType = global::System.Data.DbType.DateTime;
             parameter.SqlDbType = global::System.Data.SqlDbType.DateTime;
@@ -404,7 +404,7 @@ namespace DiversityCollection.CacheDatabase.DataSetCacheDatabaseTableAdapters {
             parameter.SourceColumn = "LastCheckedWhen";
             parameter.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@IsNull_Version";
             parameter.DbType = global::System.Data.DbType.Int32;
             parameter.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -413,7 +413,7 @@ namespace DiversityCollection.CacheDatabase.DataSetCacheDatabaseTableAdapters {
             parameter.SourceVersion = global::System.Data.DataRowVersion.Original;
             parameter.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@Original_Version";
             parameter.DbType = global::System.Data.DbType.Int32;
             parameter.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -421,7 +421,7 @@ namespace DiversityCollection.CacheDatabase.DataSetCacheDatabaseTableAdapters {
             parameter.SourceColumn = "Version";
             parameter.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@IsNull_LinkedServerName";
             parameter.DbType = global::System.Data.DbType.Int32;
             parameter.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -430,14 +430,14 @@ namespace DiversityCollection.CacheDatabase.DataSetCacheDatabaseTableAdapters {
             parameter.SourceVersion = global::System.Data.DataRowVersion.Original;
             parameter.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@Original_LinkedServerName";
             parameter.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             parameter.IsNullable = true;
             parameter.SourceColumn = "LinkedServerName";
             parameter.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@IsNull_DatabaseName";
             parameter.DbType = global::System.Data.DbType.Int32;
             parameter.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -446,7 +446,7 @@ namespace DiversityCollection.CacheDatabase.DataSetCacheDatabaseTableAdapters {
             parameter.SourceVersion = global::System.Data.DataRowVersion.Original;
             parameter.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@Original_DatabaseName";
             parameter.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             parameter.IsNullable = true;
@@ -455,7 +455,7 @@ namespace DiversityCollection.CacheDatabase.DataSetCacheDatabaseTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(parameter);
             // The insert has no concurrency check and writes all sixteen columns. Its parameters
             // set no SourceVersion, so the adapter binds each one from the row's current values.
-            this._adapter.InsertCommand = new global::Microsoft.Data.SqlClient.SqlCommand();
+            this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
             // The SELECT after the INSERT reads the new row back by its SourceView. When the
             // insert runs through Adapter.Update, values set by the server, such as defaults, flow
@@ -467,111 +467,111 @@ SELECT SourceView, Source, SourceID, Subsets, TransferProtocol, IncludeInTransfe
             // The order of parameters added here fixes the indexes that Insert(...) writes to:
             // SourceView at 0 through DatabaseName at 15, in the column order of the INSERT
             // statement.
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@SourceView";
             parameter.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             parameter.IsNullable = true;
             parameter.SourceColumn = "SourceView";
             this._adapter.InsertCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@Source";
             parameter.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             parameter.IsNullable = true;
             parameter.SourceColumn = "Source";
             this._adapter.InsertCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@SourceID";
             parameter.DbType = global::System.Data.DbType.Int32;
             parameter.SqlDbType = global::System.Data.SqlDbType.Int;
             parameter.IsNullable = true;
             parameter.SourceColumn = "SourceID";
             this._adapter.InsertCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@Subsets";
             parameter.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             parameter.IsNullable = true;
             parameter.SourceColumn = "Subsets";
             this._adapter.InsertCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@TransferProtocol";
             parameter.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             parameter.IsNullable = true;
             parameter.SourceColumn = "TransferProtocol";
             this._adapter.InsertCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@IncludeInTransfer";
             parameter.DbType = global::System.Data.DbType.Boolean;
             parameter.SqlDbType = global::System.Data.SqlDbType.Bit;
             parameter.IsNullable = true;
             parameter.SourceColumn = "IncludeInTransfer";
             this._adapter.InsertCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@LastUpdatedWhen";
             parameter.DbType = global::System.Data.DbType.DateTime;
             parameter.SqlDbType = global::System.Data.SqlDbType.DateTime;
             parameter.IsNullable = true;
             parameter.SourceColumn = "LastUpdatedWhen";
             this._adapter.InsertCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@CompareLogDate";
             parameter.DbType = global::System.Data.DbType.Boolean;
             parameter.SqlDbType = global::System.Data.SqlDbType.Bit;
             parameter.IsNullable = true;
             parameter.SourceColumn = "CompareLogDate";
             this._adapter.InsertCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@TransferDays";
             parameter.DbType = global::System.Data.DbType.AnsiString;
             parameter.SqlDbType = global::System.Data.SqlDbType.VarChar;
             parameter.IsNullable = true;
             parameter.SourceColumn = "TransferDays";
             this._adapter.InsertCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@TransferTime";
             parameter.DbType = global::System.Data.DbType.Time;
             parameter.SqlDbType = global::System.Data.SqlDbType.Time;
             parameter.IsNullable = true;
             parameter.SourceColumn = "TransferTime";
             this._adapter.InsertCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@TransferIsExecutedBy";
             parameter.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             parameter.IsNullable = true;
             parameter.SourceColumn = "TransferIsExecutedBy";
             this._adapter.InsertCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@TransferErrors";
             parameter.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             parameter.IsNullable = true;
             parameter.SourceColumn = "TransferErrors";
             this._adapter.InsertCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@LastCheckedWhen";
             parameter.DbType = global::System.Data.DbType.DateTime;
             parameter.SqlDbType = global::System.Data.SqlDbType.DateTime;
             parameter.IsNullable = true;
             parameter.SourceColumn = "LastCheckedWhen";
             this._adapter.InsertCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@Version";
             parameter.DbType = global::System.Data.DbType.Int32;
             parameter.SqlDbType = global::System.Data.SqlDbType.Int;
             parameter.IsNullable = true;
             parameter.SourceColumn = "Version";
             this._adapter.InsertCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@LinkedServerName";
             parameter.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             parameter.IsNullable = true;
             parameter.SourceColumn = "LinkedServerName";
             this._adapter.InsertCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@DatabaseName";
             parameter.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             parameter.IsNullable = true;
             parameter.SourceColumn = "DatabaseName";
             this._adapter.InsertCommand.Parameters.Add(parameter);
-            this._adapter.UpdateCommand = new global::Microsoft.Data.SqlClient.SqlCommand();
+            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
             // The SET list writes all sixteen columns, including SourceView itself. The WHERE part
             // repeats the concurrency check of the delete command on the original values. The
@@ -587,105 +587,105 @@ SELECT SourceView, Source, SourceID, Subsets, TransferProtocol, IncludeInTransfe
             // holds @Original_SourceView. Indexes 17 to 42 hold the (IsNull, Original) pairs, in
             // the same order as in the delete command. Example: Original_Source uses 17 and 18,
             // and Original_DatabaseName uses 41 and 42.
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@SourceView";
             parameter.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             parameter.IsNullable = true;
             parameter.SourceColumn = "SourceView";
             this._adapter.UpdateCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@Source";
             parameter.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             parameter.IsNullable = true;
             parameter.SourceColumn = "Source";
             this._adapter.UpdateCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@SourceID";
             parameter.DbType = global::System.Data.DbType.Int32;
             parameter.SqlDbType = global::System.Data.SqlDbType.Int;
             parameter.IsNullable = true;
             parameter.SourceColumn = "SourceID";
             this._adapter.UpdateCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@Subsets";
             parameter.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             parameter.IsNullable = true;
             parameter.SourceColumn = "Subsets";
             this._adapter.UpdateCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@TransferProtocol";
             parameter.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             parameter.IsNullable = true;
             parameter.SourceColumn = "TransferProtocol";
             this._adapter.UpdateCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@IncludeInTransfer";
             parameter.DbType = global::System.Data.DbType.Boolean;
             parameter.SqlDbType = global::System.Data.SqlDbType.Bit;
             parameter.IsNullable = true;
             parameter.SourceColumn = "IncludeInTransfer";
             this._adapter.UpdateCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@LastUpdatedWhen";
             parameter.DbType = global::System.Data.DbType.DateTime;
             parameter.SqlDbType = global::System.Data.SqlDbType.DateTime;
             parameter.IsNullable = true;
             parameter.SourceColumn = "LastUpdatedWhen";
             this._adapter.UpdateCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@CompareLogDate";
             parameter.DbType = global::System.Data.DbType.Boolean;
             parameter.SqlDbType = global::System.Data.SqlDbType.Bit;
             parameter.IsNullable = true;
             parameter.SourceColumn = "CompareLogDate";
             this._adapter.UpdateCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@TransferDays";
             parameter.DbType = global::System.Data.DbType.AnsiString;
             parameter.SqlDbType = global::System.Data.SqlDbType.VarChar;
             parameter.IsNullable = true;
             parameter.SourceColumn = "TransferDays";
             this._adapter.UpdateCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@TransferTime";
             parameter.DbType = global::System.Data.DbType.Time;
             parameter.SqlDbType = global::System.Data.SqlDbType.Time;
             parameter.IsNullable = true;
             parameter.SourceColumn = "TransferTime";
             this._adapter.UpdateCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@TransferIsExecutedBy";
             parameter.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             parameter.IsNullable = true;
             parameter.SourceColumn = "TransferIsExecutedBy";
             this._adapter.UpdateCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@TransferErrors";
             parameter.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             parameter.IsNullable = true;
             parameter.SourceColumn = "TransferErrors";
             this._adapter.UpdateCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@LastCheckedWhen";
             parameter.DbType = global::System.Data.DbType.DateTime;
             parameter.SqlDbType = global::System.Data.SqlDbType.DateTime;
             parameter.IsNullable = true;
             parameter.SourceColumn = "LastCheckedWhen";
             this._adapter.UpdateCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@Version";
             parameter.DbType = global::System.Data.DbType.Int32;
             parameter.SqlDbType = global::System.Data.SqlDbType.Int;
             parameter.IsNullable = true;
             parameter.SourceColumn = "Version";
             this._adapter.UpdateCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@LinkedServerName";
             parameter.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             parameter.IsNullable = true;
             parameter.SourceColumn = "LinkedServerName";
             this._adapter.UpdateCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@DatabaseName";
             parameter.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             parameter.IsNullable = true;
@@ -694,14 +694,14 @@ SELECT SourceView, Source, SourceID, Subsets, TransferProtocol, IncludeInTransfe
             // This is index 16, the first of the original-value parameters. Everything from here
             // on must stay in the order Update(...) expects, or values land in the wrong place of
             // the WHERE clause.
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@Original_SourceView";
             parameter.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             parameter.IsNullable = true;
             parameter.SourceColumn = "SourceView";
             parameter.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@IsNull_Source";
             parameter.DbType = global::System.Data.DbType.Int32;
             parameter.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -710,14 +710,14 @@ SELECT SourceView, Source, SourceID, Subsets, TransferProtocol, IncludeInTransfe
             parameter.SourceVersion = global::System.Data.DataRowVersion.Original;
             parameter.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@Original_Source";
             parameter.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             parameter.IsNullable = true;
             parameter.SourceColumn = "Source";
             parameter.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@IsNull_SourceID";
             parameter.DbType = global::System.Data.DbType.Int32;
             parameter.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -726,7 +726,7 @@ SELECT SourceView, Source, SourceID, Subsets, TransferProtocol, IncludeInTransfe
             parameter.SourceVersion = global::System.Data.DataRowVersion.Original;
             parameter.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@Original_SourceID";
             parameter.DbType = global::System.Data.DbType.Int32;
             parameter.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -734,7 +734,7 @@ SELECT SourceView, Source, SourceID, Subsets, TransferProtocol, IncludeInTransfe
             parameter.SourceColumn = "SourceID";
             parameter.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@IsNull_Subsets";
             parameter.DbType = global::System.Data.DbType.Int32;
             parameter.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -743,14 +743,14 @@ SELECT SourceView, Source, SourceID, Subsets, TransferProtocol, IncludeInTransfe
             parameter.SourceVersion = global::System.Data.DataRowVersion.Original;
             parameter.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@Original_Subsets";
             parameter.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             parameter.IsNullable = true;
             parameter.SourceColumn = "Subsets";
             parameter.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@IsNull_IncludeInTransfer";
             parameter.DbType = global::System.Data.DbType.Int32;
             parameter.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -759,7 +759,7 @@ SELECT SourceView, Source, SourceID, Subsets, TransferProtocol, IncludeInTransfe
             parameter.SourceVersion = global::System.Data.DataRowVersion.Original;
             parameter.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@Original_IncludeInTransfer";
             parameter.DbType = global::System.Data.DbType.Boolean;
             parameter.SqlDbType = global::System.Data.SqlDbType.Bit;
@@ -767,7 +767,7 @@ SELECT SourceView, Source, SourceID, Subsets, TransferProtocol, IncludeInTransfe
             parameter.SourceColumn = "IncludeInTransfer";
             parameter.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@IsNull_LastUpdatedWhen";
             parameter.DbType = global::System.Data.DbType.Int32;
             parameter.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -776,7 +776,7 @@ SELECT SourceView, Source, SourceID, Subsets, TransferProtocol, IncludeInTransfe
             parameter.SourceVersion = global::System.Data.DataRowVersion.Original;
             parameter.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@Original_LastUpdatedWhen";
             parameter.DbType = global::System.Data.DbType.DateTime;
             parameter.SqlDbType = global::System.Data.SqlDbType.DateTime;
@@ -784,7 +784,7 @@ SELECT SourceView, Source, SourceID, Subsets, TransferProtocol, IncludeInTransfe
             parameter.SourceColumn = "LastUpdatedWhen";
             parameter.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@IsNull_CompareLogDate";
             parameter.DbType = global::System.Data.DbType.Int32;
             parameter.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -793,7 +793,7 @@ SELECT SourceView, Source, SourceID, Subsets, TransferProtocol, IncludeInTransfe
             parameter.SourceVersion = global::System.Data.DataRowVersion.Original;
             parameter.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@Original_CompareLogDate";
             parameter.DbType = global::System.Data.DbType.Boolean;
             parameter.SqlDbType = global::System.Data.SqlDbType.Bit;
@@ -801,7 +801,7 @@ SELECT SourceView, Source, SourceID, Subsets, TransferProtocol, IncludeInTransfe
             parameter.SourceColumn = "CompareLogDate";
             parameter.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@IsNull_TransferDays";
             parameter.DbType = global::System.Data.DbType.Int32;
             parameter.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -810,7 +810,7 @@ SELECT SourceView, Source, SourceID, Subsets, TransferProtocol, IncludeInTransfe
             parameter.SourceVersion = global::System.Data.DataRowVersion.Original;
             parameter.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@Original_TransferDays";
             parameter.DbType = global::System.Data.DbType.AnsiString;
             parameter.SqlDbType = global::System.Data.SqlDbType.VarChar;
@@ -818,7 +818,7 @@ SELECT SourceView, Source, SourceID, Subsets, TransferProtocol, IncludeInTransfe
             parameter.SourceColumn = "TransferDays";
             parameter.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@IsNull_TransferTime";
             parameter.DbType = global::System.Data.DbType.Int32;
             parameter.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -827,7 +827,7 @@ SELECT SourceView, Source, SourceID, Subsets, TransferProtocol, IncludeInTransfe
             parameter.SourceVersion = global::System.Data.DataRowVersion.Original;
             parameter.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@Original_TransferTime";
             parameter.DbType = global::System.Data.DbType.Time;
             parameter.SqlDbType = global::System.Data.SqlDbType.Time;
@@ -835,7 +835,7 @@ SELECT SourceView, Source, SourceID, Subsets, TransferProtocol, IncludeInTransfe
             parameter.SourceColumn = "TransferTime";
             parameter.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@IsNull_TransferIsExecutedBy";
             parameter.DbType = global::System.Data.DbType.Int32;
             parameter.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -844,14 +844,14 @@ SELECT SourceView, Source, SourceID, Subsets, TransferProtocol, IncludeInTransfe
             parameter.SourceVersion = global::System.Data.DataRowVersion.Original;
             parameter.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@Original_TransferIsExecutedBy";
             parameter.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             parameter.IsNullable = true;
             parameter.SourceColumn = "TransferIsExecutedBy";
             parameter.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@IsNull_LastCheckedWhen";
             parameter.DbType = global::System.Data.DbType.Int32;
             parameter.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -860,7 +860,7 @@ SELECT SourceView, Source, SourceID, Subsets, TransferProtocol, IncludeInTransfe
             parameter.SourceVersion = global::System.Data.DataRowVersion.Original;
             parameter.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@Original_LastCheckedWhen";
             parameter.DbType = global::System.Data.DbType.DateTime;
             parameter.SqlDbType = global::System.Data.SqlDbType.DateTime;
@@ -868,7 +868,7 @@ SELECT SourceView, Source, SourceID, Subsets, TransferProtocol, IncludeInTransfe
             parameter.SourceColumn = "LastCheckedWhen";
             parameter.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@IsNull_Version";
             parameter.DbType = global::System.Data.DbType.Int32;
             parameter.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -877,7 +877,7 @@ SELECT SourceView, Source, SourceID, Subsets, TransferProtocol, IncludeInTransfe
             parameter.SourceVersion = global::System.Data.DataRowVersion.Original;
             parameter.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@Original_Version";
             parameter.DbType = global::System.Data.DbType.Int32;
             parameter.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -885,7 +885,7 @@ SELECT SourceView, Source, SourceID, Subsets, TransferProtocol, IncludeInTransfe
             parameter.SourceColumn = "Version";
             parameter.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@IsNull_LinkedServerName";
             parameter.DbType = global::System.Data.DbType.Int32;
             parameter.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -894,14 +894,14 @@ SELECT SourceView, Source, SourceID, Subsets, TransferProtocol, IncludeInTransfe
             parameter.SourceVersion = global::System.Data.DataRowVersion.Original;
             parameter.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@Original_LinkedServerName";
             parameter.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             parameter.IsNullable = true;
             parameter.SourceColumn = "LinkedServerName";
             parameter.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@IsNull_DatabaseName";
             parameter.DbType = global::System.Data.DbType.Int32;
             parameter.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -910,7 +910,7 @@ SELECT SourceView, Source, SourceID, Subsets, TransferProtocol, IncludeInTransfe
             parameter.SourceVersion = global::System.Data.DataRowVersion.Original;
             parameter.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(parameter);
-            parameter = new global::Microsoft.Data.SqlClient.SqlParameter();
+            parameter = new global::System.Data.SqlClient.SqlParameter();
             parameter.ParameterName = "@Original_DatabaseName";
             parameter.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             parameter.IsNullable = true;
@@ -922,7 +922,7 @@ SELECT SourceView, Source, SourceID, Subsets, TransferProtocol, IncludeInTransfe
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         private void InitConnection() {
-            this._connection = new global::Microsoft.Data.SqlClient.SqlConnection();
+            this._connection = new global::System.Data.SqlClient.SqlConnection();
             // The connection string comes from the application setting named here, read when the
             // connection is first needed. Assigning Connection replaces the whole connection, and
             // with it the string, for every command.
@@ -933,8 +933,8 @@ SELECT SourceView, Source, SourceID, Subsets, TransferProtocol, IncludeInTransfe
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         private void InitCommandCollection() {
             // A single command sits at index 0 and is shared by Fill and GetData.
-            this._commandCollection = new global::Microsoft.Data.SqlClient.SqlCommand[1];
-            this._commandCollection[0] = new global::Microsoft.Data.SqlClient.SqlCommand();
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
             // The query has no WHERE clause, so Fill and GetData load every row of
             // TaxonSynonymySource. The selected names must stay the same as the source names in

@@ -22,13 +22,13 @@ namespace DiversityCollection.Datasets.DataSetMethodTableAdapters {
         /// values are shared by all calls on one instance, so calls on the same instance must not
         /// overlap.
         /// </summary>
-        private global::Microsoft.Data.SqlClient.SqlDataAdapter _adapter;
+        private global::System.Data.SqlClient.SqlDataAdapter _adapter;
         
-        private global::Microsoft.Data.SqlClient.SqlConnection _connection;
+        private global::System.Data.SqlClient.SqlConnection _connection;
         
-        private global::Microsoft.Data.SqlClient.SqlTransaction _transaction;
+        private global::System.Data.SqlClient.SqlTransaction _transaction;
         
-        private global::Microsoft.Data.SqlClient.SqlCommand[] _commandCollection;
+        private global::System.Data.SqlClient.SqlCommand[] _commandCollection;
 
         private bool _clearBeforeFill;
         
@@ -40,7 +40,7 @@ namespace DiversityCollection.Datasets.DataSetMethodTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-        protected internal global::Microsoft.Data.SqlClient.SqlDataAdapter Adapter {
+        protected internal global::System.Data.SqlClient.SqlDataAdapter Adapter {
             get {
                 // The adapter and its three commands are built on first use, so creating the
                 // component does not touch the database.
@@ -53,7 +53,7 @@ namespace DiversityCollection.Datasets.DataSetMethodTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-        internal global::Microsoft.Data.SqlClient.SqlConnection Connection {
+        internal global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 // The connection is created from the settings on first access; a connection
                 // assigned through the setter replaces it.
@@ -80,7 +80,7 @@ namespace DiversityCollection.Datasets.DataSetMethodTableAdapters {
                 }
                 for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
                     if ((this.CommandCollection[i] != null)) {
-                        ((global::Microsoft.Data.SqlClient.SqlCommand)(this.CommandCollection[i])).Connection = value;
+                        ((global::System.Data.SqlClient.SqlCommand)(this.CommandCollection[i])).Connection = value;
                     }
                 }
             }
@@ -88,7 +88,7 @@ namespace DiversityCollection.Datasets.DataSetMethodTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-        internal global::Microsoft.Data.SqlClient.SqlTransaction Transaction {
+        internal global::System.Data.SqlClient.SqlTransaction Transaction {
             // This stays null unless a caller assigns a transaction; until then commands run
             // outside any explicit transaction.
             get {
@@ -120,7 +120,7 @@ namespace DiversityCollection.Datasets.DataSetMethodTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-        protected global::Microsoft.Data.SqlClient.SqlCommand[] CommandCollection {
+        protected global::System.Data.SqlClient.SqlCommand[] CommandCollection {
             // The select command is built on first access with the connection current at that
             // moment; a later assignment to Connection updates it through the setter.
             get {
@@ -149,7 +149,7 @@ namespace DiversityCollection.Datasets.DataSetMethodTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         private void InitAdapter() {
-            this._adapter = new global::Microsoft.Data.SqlClient.SqlDataAdapter();
+            this._adapter = new global::System.Data.SqlClient.SqlDataAdapter();
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             // "Table" is the name the adapter gives the first result set of a Fill, and this
             // mapping redirects it to the typed "Method" table. The column mappings pair identical
@@ -166,7 +166,7 @@ namespace DiversityCollection.Datasets.DataSetMethodTableAdapters {
             tableMapping.ColumnMappings.Add("Notes", "Notes");
             tableMapping.ColumnMappings.Add("ForCollectionEvent", "ForCollectionEvent");
             this._adapter.TableMappings.Add(tableMapping);
-            this._adapter.DeleteCommand = new global::Microsoft.Data.SqlClient.SqlCommand();
+            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
             // The row is deleted only if MethodID and every compared column still hold the values
             // read earlier. Description and Notes are not compared, so a concurrent change to only
@@ -188,7 +188,7 @@ namespace DiversityCollection.Datasets.DataSetMethodTableAdapters {
             // original value for each of MethodParentID, OnlyHierarchy, DisplayText, MethodURI and
             // ForCollectionEvent, at indexes 1 to 10. Inserting or removing a parameter here
             // shifts every later index there.
-            global::Microsoft.Data.SqlClient.SqlParameter sqlParameter1 = new global::Microsoft.Data.SqlClient.SqlParameter();
+            global::System.Data.SqlClient.SqlParameter sqlParameter1 = new global::System.Data.SqlClient.SqlParameter();
             sqlParameter1.ParameterName = "@Original_MethodID";
             sqlParameter1.DbType = global::System.Data.DbType.Int32;
             sqlParameter1.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -198,7 +198,7 @@ namespace DiversityCollection.Datasets.DataSetMethodTableAdapters {
             // was read from the database, not against the edited value.
             sqlParameter1.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(sqlParameter1);
-            global::Microsoft.Data.SqlClient.SqlParameter sqlParameter2 = new global::Microsoft.Data.SqlClient.SqlParameter();
+            global::System.Data.SqlClient.SqlParameter sqlParameter2 = new global::System.Data.SqlClient.SqlParameter();
             // The flag is sent as an Int holding 1 or 0, and the WHERE clause compares it with 1.
             sqlParameter2.ParameterName = "@IsNull_MethodParentID";
             sqlParameter2.DbType = global::System.Data.DbType.Int32;
@@ -211,7 +211,7 @@ namespace DiversityCollection.Datasets.DataSetMethodTableAdapters {
             // branch of the WHERE clause for the value parameter that follows.
             sqlParameter2.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(sqlParameter2);
-            global::Microsoft.Data.SqlClient.SqlParameter sqlParameter3 = new global::Microsoft.Data.SqlClient.SqlParameter();
+            global::System.Data.SqlClient.SqlParameter sqlParameter3 = new global::System.Data.SqlClient.SqlParameter();
             sqlParameter3.ParameterName = "@Original_MethodParentID";
             sqlParameter3.DbType = global::System.Data.DbType.Int32;
             sqlParameter3.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -219,7 +219,7 @@ namespace DiversityCollection.Datasets.DataSetMethodTableAdapters {
             sqlParameter3.SourceColumn = "MethodParentID";
             sqlParameter3.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(sqlParameter3);
-            global::Microsoft.Data.SqlClient.SqlParameter sqlParameter4 = new global::Microsoft.Data.SqlClient.SqlParameter();
+            global::System.Data.SqlClient.SqlParameter sqlParameter4 = new global::System.Data.SqlClient.SqlParameter();
             sqlParameter4.ParameterName = "@IsNull_OnlyHierarchy";
             sqlParameter4.DbType = global::System.Data.DbType.Int32;
             sqlParameter4.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -228,7 +228,7 @@ namespace DiversityCollection.Datasets.DataSetMethodTableAdapters {
             sqlParameter4.SourceVersion = global::System.Data.DataRowVersion.Original;
             sqlParameter4.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(sqlParameter4);
-            global::Microsoft.Data.SqlClient.SqlParameter sqlParameter5 = new global::Microsoft.Data.SqlClient.SqlParameter();
+            global::System.Data.SqlClient.SqlParameter sqlParameter5 = new global::System.Data.SqlClient.SqlParameter();
             sqlParameter5.ParameterName = "@Original_OnlyHierarchy";
             sqlParameter5.DbType = global::System.Data.DbType.Boolean;
             sqlParameter5.SqlDbType = global::System.Data.SqlDbType.Bit;
@@ -236,7 +236,7 @@ namespace DiversityCollection.Datasets.DataSetMethodTableAdapters {
             sqlParameter5.SourceColumn = "OnlyHierarchy";
             sqlParameter5.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(sqlParameter5);
-            global::Microsoft.Data.SqlClient.SqlParameter sqlParameter6 = new global::Microsoft.Data.SqlClient.SqlParameter();
+            global::System.Data.SqlClient.SqlParameter sqlParameter6 = new global::System.Data.SqlClient.SqlParameter();
             sqlParameter6.ParameterName = "@IsNull_DisplayText";
             sqlParameter6.DbType = global::System.Data.DbType.Int32;
             sqlParameter6.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -245,14 +245,14 @@ namespace DiversityCollection.Datasets.DataSetMethodTableAdapters {
             sqlParameter6.SourceVersion = global::System.Data.DataRowVersion.Original;
             sqlParameter6.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(sqlParameter6);
-            global::Microsoft.Data.SqlClient.SqlParameter sqlParameter7 = new global::Microsoft.Data.SqlClient.SqlParameter();
+            global::System.Data.SqlClient.SqlParameter sqlParameter7 = new global::System.Data.SqlClient.SqlParameter();
             sqlParameter7.ParameterName = "@Original_DisplayText";
             sqlParameter7.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             sqlParameter7.IsNullable = true;
             sqlParameter7.SourceColumn = "DisplayText";
             sqlParameter7.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(sqlParameter7);
-            global::Microsoft.Data.SqlClient.SqlParameter sqlParameter8 = new global::Microsoft.Data.SqlClient.SqlParameter();
+            global::System.Data.SqlClient.SqlParameter sqlParameter8 = new global::System.Data.SqlClient.SqlParameter();
             sqlParameter8.ParameterName = "@IsNull_MethodURI";
             sqlParameter8.DbType = global::System.Data.DbType.Int32;
             sqlParameter8.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -261,7 +261,7 @@ namespace DiversityCollection.Datasets.DataSetMethodTableAdapters {
             sqlParameter8.SourceVersion = global::System.Data.DataRowVersion.Original;
             sqlParameter8.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(sqlParameter8);
-            global::Microsoft.Data.SqlClient.SqlParameter sqlParameter9 = new global::Microsoft.Data.SqlClient.SqlParameter();
+            global::System.Data.SqlClient.SqlParameter sqlParameter9 = new global::System.Data.SqlClient.SqlParameter();
             sqlParameter9.ParameterName = "@Original_MethodURI";
             sqlParameter9.DbType = global::System.Data.DbType.AnsiString;
             sqlParameter9.SqlDbType = global::System.Data.SqlDbType.VarChar;
@@ -269,7 +269,7 @@ namespace DiversityCollection.Datasets.DataSetMethodTableAdapters {
             sqlParameter9.SourceColumn = "MethodURI";
             sqlParameter9.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(sqlParameter9);
-            global::Microsoft.Data.SqlClient.SqlParameter sqlParameter10 = new global::Microsoft.Data.SqlClient.SqlParameter();
+            global::System.Data.SqlClient.SqlParameter sqlParameter10 = new global::System.Data.SqlClient.SqlParameter();
             sqlParameter10.ParameterName = "@IsNull_ForCollectionEvent";
             sqlParameter10.DbType = global::System.Data.DbType.Int32;
             sqlParameter10.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -278,7 +278,7 @@ namespace DiversityCollection.Datasets.DataSetMethodTableAdapters {
             sqlParameter10.SourceVersion = global::System.Data.DataRowVersion.Original;
             sqlParameter10.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(sqlParameter10);
-            global::Microsoft.Data.SqlClient.SqlParameter sqlParameter11 = new global::Microsoft.Data.SqlClient.SqlParameter();
+            global::System.Data.SqlClient.SqlParameter sqlParameter11 = new global::System.Data.SqlClient.SqlParameter();
             sqlParameter11.ParameterName = "@Original_ForCollectionEvent";
             sqlParameter11.DbType = global::System.Data.DbType.Boolean;
             sqlParameter11.SqlDbType = global::System.Data.SqlDbType.Bit;
@@ -286,7 +286,7 @@ namespace DiversityCollection.Datasets.DataSetMethodTableAdapters {
             sqlParameter11.SourceColumn = "ForCollectionEvent";
             sqlParameter11.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(sqlParameter11);
-            this._adapter.InsertCommand = new global::Microsoft.Data.SqlClient.SqlCommand();
+            this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
             // The SELECT after the INSERT reads the new row back through SCOPE_IDENTITY(). That
             // function returns the identity produced in this batch's own scope, not one produced
@@ -298,53 +298,53 @@ SELECT MethodID, MethodParentID, OnlyHierarchy, DisplayText, Description, Method
             // Insert(...) reads the seven insert parameters by index 0 to 6, in the column order
             // of the INSERT statement. No SourceVersion is set, so the adapter takes the current
             // row values.
-            global::Microsoft.Data.SqlClient.SqlParameter sqlParameter12 = new global::Microsoft.Data.SqlClient.SqlParameter();
+            global::System.Data.SqlClient.SqlParameter sqlParameter12 = new global::System.Data.SqlClient.SqlParameter();
             sqlParameter12.ParameterName = "@MethodParentID";
             sqlParameter12.DbType = global::System.Data.DbType.Int32;
             sqlParameter12.SqlDbType = global::System.Data.SqlDbType.Int;
             sqlParameter12.IsNullable = true;
             sqlParameter12.SourceColumn = "MethodParentID";
             this._adapter.InsertCommand.Parameters.Add(sqlParameter12);
-            global::Microsoft.Data.SqlClient.SqlParameter sqlParameter13 = new global::Microsoft.Data.SqlClient.SqlParameter();
+            global::System.Data.SqlClient.SqlParameter sqlParameter13 = new global::System.Data.SqlClient.SqlParameter();
             sqlParameter13.ParameterName = "@OnlyHierarchy";
             sqlParameter13.DbType = global::System.Data.DbType.Boolean;
             sqlParameter13.SqlDbType = global::System.Data.SqlDbType.Bit;
             sqlParameter13.IsNullable = true;
             sqlParameter13.SourceColumn = "OnlyHierarchy";
             this._adapter.InsertCommand.Parameters.Add(sqlParameter13);
-            global::Microsoft.Data.SqlClient.SqlParameter sqlParameter14 = new global::Microsoft.Data.SqlClient.SqlParameter();
+            global::System.Data.SqlClient.SqlParameter sqlParameter14 = new global::System.Data.SqlClient.SqlParameter();
             sqlParameter14.ParameterName = "@DisplayText";
             sqlParameter14.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             sqlParameter14.IsNullable = true;
             sqlParameter14.SourceColumn = "DisplayText";
             this._adapter.InsertCommand.Parameters.Add(sqlParameter14);
-            global::Microsoft.Data.SqlClient.SqlParameter sqlParameter15 = new global::Microsoft.Data.SqlClient.SqlParameter();
+            global::System.Data.SqlClient.SqlParameter sqlParameter15 = new global::System.Data.SqlClient.SqlParameter();
             sqlParameter15.ParameterName = "@Description";
             sqlParameter15.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             sqlParameter15.IsNullable = true;
             sqlParameter15.SourceColumn = "Description";
             this._adapter.InsertCommand.Parameters.Add(sqlParameter15);
-            global::Microsoft.Data.SqlClient.SqlParameter sqlParameter16 = new global::Microsoft.Data.SqlClient.SqlParameter();
+            global::System.Data.SqlClient.SqlParameter sqlParameter16 = new global::System.Data.SqlClient.SqlParameter();
             sqlParameter16.ParameterName = "@MethodURI";
             sqlParameter16.DbType = global::System.Data.DbType.AnsiString;
             sqlParameter16.SqlDbType = global::System.Data.SqlDbType.VarChar;
             sqlParameter16.IsNullable = true;
             sqlParameter16.SourceColumn = "MethodURI";
             this._adapter.InsertCommand.Parameters.Add(sqlParameter16);
-            global::Microsoft.Data.SqlClient.SqlParameter sqlParameter17 = new global::Microsoft.Data.SqlClient.SqlParameter();
+            global::System.Data.SqlClient.SqlParameter sqlParameter17 = new global::System.Data.SqlClient.SqlParameter();
             sqlParameter17.ParameterName = "@Notes";
             sqlParameter17.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             sqlParameter17.IsNullable = true;
             sqlParameter17.SourceColumn = "Notes";
             this._adapter.InsertCommand.Parameters.Add(sqlParameter17);
-            global::Microsoft.Data.SqlClient.SqlParameter sqlParameter18 = new global::Microsoft.Data.SqlClient.SqlParameter();
+            global::System.Data.SqlClient.SqlParameter sqlParameter18 = new global::System.Data.SqlClient.SqlParameter();
             sqlParameter18.ParameterName = "@ForCollectionEvent";
             sqlParameter18.DbType = global::System.Data.DbType.Boolean;
             sqlParameter18.SqlDbType = global::System.Data.SqlDbType.Bit;
             sqlParameter18.IsNullable = true;
             sqlParameter18.SourceColumn = "ForCollectionEvent";
             this._adapter.InsertCommand.Parameters.Add(sqlParameter18);
-            this._adapter.UpdateCommand = new global::Microsoft.Data.SqlClient.SqlCommand();
+            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
             // This uses the same concurrency check as the delete: the SET applies only while
             // MethodID and the compared columns still equal their original values, and Description
@@ -359,53 +359,53 @@ SELECT MethodID, MethodParentID, OnlyHierarchy, DisplayText, Description, Method
             // and 7 is the original MethodID. Indexes 8 to 17 are the IsNull flag and original
             // value pairs, and 18 is @MethodID for the read-back SELECT. Keep this order in step
             // with those indexes.
-            global::Microsoft.Data.SqlClient.SqlParameter sqlParameter19 = new global::Microsoft.Data.SqlClient.SqlParameter();
+            global::System.Data.SqlClient.SqlParameter sqlParameter19 = new global::System.Data.SqlClient.SqlParameter();
             sqlParameter19.ParameterName = "@MethodParentID";
             sqlParameter19.DbType = global::System.Data.DbType.Int32;
             sqlParameter19.SqlDbType = global::System.Data.SqlDbType.Int;
             sqlParameter19.IsNullable = true;
             sqlParameter19.SourceColumn = "MethodParentID";
             this._adapter.UpdateCommand.Parameters.Add(sqlParameter19);
-            global::Microsoft.Data.SqlClient.SqlParameter sqlParameter20 = new global::Microsoft.Data.SqlClient.SqlParameter();
+            global::System.Data.SqlClient.SqlParameter sqlParameter20 = new global::System.Data.SqlClient.SqlParameter();
             sqlParameter20.ParameterName = "@OnlyHierarchy";
             sqlParameter20.DbType = global::System.Data.DbType.Boolean;
             sqlParameter20.SqlDbType = global::System.Data.SqlDbType.Bit;
             sqlParameter20.IsNullable = true;
             sqlParameter20.SourceColumn = "OnlyHierarchy";
             this._adapter.UpdateCommand.Parameters.Add(sqlParameter20);
-            global::Microsoft.Data.SqlClient.SqlParameter sqlParameter21 = new global::Microsoft.Data.SqlClient.SqlParameter();
+            global::System.Data.SqlClient.SqlParameter sqlParameter21 = new global::System.Data.SqlClient.SqlParameter();
             sqlParameter21.ParameterName = "@DisplayText";
             sqlParameter21.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             sqlParameter21.IsNullable = true;
             sqlParameter21.SourceColumn = "DisplayText";
             this._adapter.UpdateCommand.Parameters.Add(sqlParameter21);
-            global::Microsoft.Data.SqlClient.SqlParameter sqlParameter22 = new global::Microsoft.Data.SqlClient.SqlParameter();
+            global::System.Data.SqlClient.SqlParameter sqlParameter22 = new global::System.Data.SqlClient.SqlParameter();
             sqlParameter22.ParameterName = "@Description";
             sqlParameter22.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             sqlParameter22.IsNullable = true;
             sqlParameter22.SourceColumn = "Description";
             this._adapter.UpdateCommand.Parameters.Add(sqlParameter22);
-            global::Microsoft.Data.SqlClient.SqlParameter sqlParameter23 = new global::Microsoft.Data.SqlClient.SqlParameter();
+            global::System.Data.SqlClient.SqlParameter sqlParameter23 = new global::System.Data.SqlClient.SqlParameter();
             sqlParameter23.ParameterName = "@MethodURI";
             sqlParameter23.DbType = global::System.Data.DbType.AnsiString;
             sqlParameter23.SqlDbType = global::System.Data.SqlDbType.VarChar;
             sqlParameter23.IsNullable = true;
             sqlParameter23.SourceColumn = "MethodURI";
             this._adapter.UpdateCommand.Parameters.Add(sqlParameter23);
-            global::Microsoft.Data.SqlClient.SqlParameter sqlParameter24 = new global::Microsoft.Data.SqlClient.SqlParameter();
+            global::System.Data.SqlClient.SqlParameter sqlParameter24 = new global::System.Data.SqlClient.SqlParameter();
             sqlParameter24.ParameterName = "@Notes";
             sqlParameter24.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             sqlParameter24.IsNullable = true;
             sqlParameter24.SourceColumn = "Notes";
             this._adapter.UpdateCommand.Parameters.Add(sqlParameter24);
-            global::Microsoft.Data.SqlClient.SqlParameter sqlParameter25 = new global::Microsoft.Data.SqlClient.SqlParameter();
+            global::System.Data.SqlClient.SqlParameter sqlParameter25 = new global::System.Data.SqlClient.SqlParameter();
             sqlParameter25.ParameterName = "@ForCollectionEvent";
             sqlParameter25.DbType = global::System.Data.DbType.Boolean;
             sqlParameter25.SqlDbType = global::System.Data.SqlDbType.Bit;
             sqlParameter25.IsNullable = true;
             sqlParameter25.SourceColumn = "ForCollectionEvent";
             this._adapter.UpdateCommand.Parameters.Add(sqlParameter25);
-            global::Microsoft.Data.SqlClient.SqlParameter sqlParameter26 = new global::Microsoft.Data.SqlClient.SqlParameter();
+            global::System.Data.SqlClient.SqlParameter sqlParameter26 = new global::System.Data.SqlClient.SqlParameter();
             sqlParameter26.ParameterName = "@Original_MethodID";
             sqlParameter26.DbType = global::System.Data.DbType.Int32;
             sqlParameter26.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -413,7 +413,7 @@ SELECT MethodID, MethodParentID, OnlyHierarchy, DisplayText, Description, Method
             sqlParameter26.SourceColumn = "MethodID";
             sqlParameter26.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(sqlParameter26);
-            global::Microsoft.Data.SqlClient.SqlParameter sqlParameter27 = new global::Microsoft.Data.SqlClient.SqlParameter();
+            global::System.Data.SqlClient.SqlParameter sqlParameter27 = new global::System.Data.SqlClient.SqlParameter();
             sqlParameter27.ParameterName = "@IsNull_MethodParentID";
             sqlParameter27.DbType = global::System.Data.DbType.Int32;
             sqlParameter27.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -422,7 +422,7 @@ SELECT MethodID, MethodParentID, OnlyHierarchy, DisplayText, Description, Method
             sqlParameter27.SourceVersion = global::System.Data.DataRowVersion.Original;
             sqlParameter27.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(sqlParameter27);
-            global::Microsoft.Data.SqlClient.SqlParameter sqlParameter28 = new global::Microsoft.Data.SqlClient.SqlParameter();
+            global::System.Data.SqlClient.SqlParameter sqlParameter28 = new global::System.Data.SqlClient.SqlParameter();
             sqlParameter28.ParameterName = "@Original_MethodParentID";
             sqlParameter28.DbType = global::System.Data.DbType.Int32;
             sqlParameter28.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -430,7 +430,7 @@ SELECT MethodID, MethodParentID, OnlyHierarchy, DisplayText, Description, Method
             sqlParameter28.SourceColumn = "MethodParentID";
             sqlParameter28.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(sqlParameter28);
-            global::Microsoft.Data.SqlClient.SqlParameter sqlParameter29 = new global::Microsoft.Data.SqlClient.SqlParameter();
+            global::System.Data.SqlClient.SqlParameter sqlParameter29 = new global::System.Data.SqlClient.SqlParameter();
             sqlParameter29.ParameterName = "@IsNull_OnlyHierarchy";
             sqlParameter29.DbType = global::System.Data.DbType.Int32;
             sqlParameter29.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -439,7 +439,7 @@ SELECT MethodID, MethodParentID, OnlyHierarchy, DisplayText, Description, Method
             sqlParameter29.SourceVersion = global::System.Data.DataRowVersion.Original;
             sqlParameter29.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(sqlParameter29);
-            global::Microsoft.Data.SqlClient.SqlParameter sqlParameter30 = new global::Microsoft.Data.SqlClient.SqlParameter();
+            global::System.Data.SqlClient.SqlParameter sqlParameter30 = new global::System.Data.SqlClient.SqlParameter();
             sqlParameter30.ParameterName = "@Original_OnlyHierarchy";
             sqlParameter30.DbType = global::System.Data.DbType.Boolean;
             sqlParameter30.SqlDbType = global::System.Data.SqlDbType.Bit;
@@ -447,7 +447,7 @@ SELECT MethodID, MethodParentID, OnlyHierarchy, DisplayText, Description, Method
             sqlParameter30.SourceColumn = "OnlyHierarchy";
             sqlParameter30.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(sqlParameter30);
-            global::Microsoft.Data.SqlClient.SqlParameter sqlParameter31 = new global::Microsoft.Data.SqlClient.SqlParameter();
+            global::System.Data.SqlClient.SqlParameter sqlParameter31 = new global::System.Data.SqlClient.SqlParameter();
             sqlParameter31.ParameterName = "@IsNull_DisplayText";
             sqlParameter31.DbType = global::System.Data.DbType.Int32;
             sqlParameter31.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -456,14 +456,14 @@ SELECT MethodID, MethodParentID, OnlyHierarchy, DisplayText, Description, Method
             sqlParameter31.SourceVersion = global::System.Data.DataRowVersion.Original;
             sqlParameter31.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(sqlParameter31);
-            global::Microsoft.Data.SqlClient.SqlParameter sqlParameter32 = new global::Microsoft.Data.SqlClient.SqlParameter();
+            global::System.Data.SqlClient.SqlParameter sqlParameter32 = new global::System.Data.SqlClient.SqlParameter();
             sqlParameter32.ParameterName = "@Original_DisplayText";
             sqlParameter32.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             sqlParameter32.IsNullable = true;
             sqlParameter32.SourceColumn = "DisplayText";
             sqlParameter32.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(sqlParameter32);
-            global::Microsoft.Data.SqlClient.SqlParameter sqlParameter33 = new global::Microsoft.Data.SqlClient.SqlParameter();
+            global::System.Data.SqlClient.SqlParameter sqlParameter33 = new global::System.Data.SqlClient.SqlParameter();
             sqlParameter33.ParameterName = "@IsNull_MethodURI";
             sqlParameter33.DbType = global::System.Data.DbType.Int32;
             sqlParameter33.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -472,7 +472,7 @@ SELECT MethodID, MethodParentID, OnlyHierarchy, DisplayText, Description, Method
             sqlParameter33.SourceVersion = global::System.Data.DataRowVersion.Original;
             sqlParameter33.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(sqlParameter33);
-            global::Microsoft.Data.SqlClient.SqlParameter sqlParameter34 = new global::Microsoft.Data.SqlClient.SqlParameter();
+            global::System.Data.SqlClient.SqlParameter sqlParameter34 = new global::System.Data.SqlClient.SqlParameter();
             sqlParameter34.ParameterName = "@Original_MethodURI";
             sqlParameter34.DbType = global::System.Data.DbType.AnsiString;
             sqlParameter34.SqlDbType = global::System.Data.SqlDbType.VarChar;
@@ -480,7 +480,7 @@ SELECT MethodID, MethodParentID, OnlyHierarchy, DisplayText, Description, Method
             sqlParameter34.SourceColumn = "MethodURI";
             sqlParameter34.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(sqlParameter34);
-            global::Microsoft.Data.SqlClient.SqlParameter sqlParameter35 = new global::Microsoft.Data.SqlClient.SqlParameter();
+            global::System.Data.SqlClient.SqlParameter sqlParameter35 = new global::System.Data.SqlClient.SqlParameter();
             sqlParameter35.ParameterName = "@IsNull_ForCollectionEvent";
             sqlParameter35.DbType = global::System.Data.DbType.Int32;
             sqlParameter35.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -489,7 +489,7 @@ SELECT MethodID, MethodParentID, OnlyHierarchy, DisplayText, Description, Method
             sqlParameter35.SourceVersion = global::System.Data.DataRowVersion.Original;
             sqlParameter35.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(sqlParameter35);
-            global::Microsoft.Data.SqlClient.SqlParameter sqlParameter36 = new global::Microsoft.Data.SqlClient.SqlParameter();
+            global::System.Data.SqlClient.SqlParameter sqlParameter36 = new global::System.Data.SqlClient.SqlParameter();
             sqlParameter36.ParameterName = "@Original_ForCollectionEvent";
             sqlParameter36.DbType = global::System.Data.DbType.Boolean;
             sqlParameter36.SqlDbType = global::System.Data.SqlDbType.Bit;
@@ -499,7 +499,7 @@ SELECT MethodID, MethodParentID, OnlyHierarchy, DisplayText, Description, Method
             this._adapter.UpdateCommand.Parameters.Add(sqlParameter36);
             // This is the current value of MethodID, used only by the SELECT that follows the
             // UPDATE to name the row to read back.
-            global::Microsoft.Data.SqlClient.SqlParameter sqlParameter37 = new global::Microsoft.Data.SqlClient.SqlParameter();
+            global::System.Data.SqlClient.SqlParameter sqlParameter37 = new global::System.Data.SqlClient.SqlParameter();
             sqlParameter37.ParameterName = "@MethodID";
             sqlParameter37.DbType = global::System.Data.DbType.Int32;
             sqlParameter37.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -512,7 +512,7 @@ SELECT MethodID, MethodParentID, OnlyHierarchy, DisplayText, Description, Method
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         private void InitConnection() {
-            this._connection = new global::Microsoft.Data.SqlClient.SqlConnection();
+            this._connection = new global::System.Data.SqlClient.SqlConnection();
             // The connection string comes from the application settings entry
             // DiversityCollection_TestConnectionString. The connection is only created here, not
             // opened; Fill and the command methods open it when needed.
@@ -523,8 +523,8 @@ SELECT MethodID, MethodParentID, OnlyHierarchy, DisplayText, Description, Method
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         private void InitCommandCollection() {
             // Only one query is defined, so index 0 is the select used by both Fill and GetData.
-            this._commandCollection = new global::Microsoft.Data.SqlClient.SqlCommand[1];
-            this._commandCollection[0] = new global::Microsoft.Data.SqlClient.SqlCommand();
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
             // There is no WHERE clause, so every Method row is loaded and the whole hierarchy
             // arrives in one call.
@@ -609,7 +609,7 @@ FROM            Method";
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Delete, true)]
         public virtual int Delete(int Original_MethodID, global::System.Nullable<int> Original_MethodParentID, global::System.Nullable<bool> Original_OnlyHierarchy, string Original_DisplayText, string Original_MethodURI, global::System.Nullable<bool> Original_ForCollectionEvent) {
-            ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[0])).Value = ((int)(Original_MethodID));
+            ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[0])).Value = ((int)(Original_MethodID));
             // Deletes one Method row directly from plain values, without a DataTable. Pass the
             // values as they were read. A null for any original value other than MethodID means
             // the column must currently be NULL for the delete to happen. Example: an original
@@ -618,46 +618,46 @@ FROM            Method";
             // row whose MethodParentID IS NULL matches. The same pattern repeats for each compared
             // column below.
             if ((Original_MethodParentID.HasValue == true)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[1])).Value = ((object)(0));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[2])).Value = ((int)(Original_MethodParentID.Value));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[1])).Value = ((object)(0));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[2])).Value = ((int)(Original_MethodParentID.Value));
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[1])).Value = ((object)(1));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[2])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[1])).Value = ((object)(1));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[2])).Value = global::System.DBNull.Value;
             }
             if ((Original_OnlyHierarchy.HasValue == true)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[3])).Value = ((object)(0));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[4])).Value = ((bool)(Original_OnlyHierarchy.Value));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[3])).Value = ((object)(0));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[4])).Value = ((bool)(Original_OnlyHierarchy.Value));
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[3])).Value = ((object)(1));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[4])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[3])).Value = ((object)(1));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[4])).Value = global::System.DBNull.Value;
             }
             // For strings the test is against null instead of HasValue; the flag and value are set
             // the same way.
             if ((Original_DisplayText == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[5])).Value = ((object)(1));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[6])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[5])).Value = ((object)(1));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[6])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[5])).Value = ((object)(0));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[6])).Value = ((string)(Original_DisplayText));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[5])).Value = ((object)(0));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[6])).Value = ((string)(Original_DisplayText));
             }
             if ((Original_MethodURI == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[7])).Value = ((object)(1));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[8])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[7])).Value = ((object)(1));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[8])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[7])).Value = ((object)(0));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[8])).Value = ((string)(Original_MethodURI));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[7])).Value = ((object)(0));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[8])).Value = ((string)(Original_MethodURI));
             }
             if ((Original_ForCollectionEvent.HasValue == true)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[9])).Value = ((object)(0));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[10])).Value = ((bool)(Original_ForCollectionEvent.Value));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[9])).Value = ((object)(0));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[10])).Value = ((bool)(Original_ForCollectionEvent.Value));
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[9])).Value = ((object)(1));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[10])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[9])).Value = ((object)(1));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[10])).Value = global::System.DBNull.Value;
             }
             // The connection is opened only if it is not already open, and the prior state is kept
             // so the finally block can restore it. A connection the caller opened, for example for
@@ -694,46 +694,46 @@ FROM            Method";
             // argument is sent as DBNull.Value and stored as SQL NULL, because SqlClient treats a
             // parameter whose Value is null as not supplied.
             if ((MethodParentID.HasValue == true)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[0])).Value = ((int)(MethodParentID.Value));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[0])).Value = ((int)(MethodParentID.Value));
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[0])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[0])).Value = global::System.DBNull.Value;
             }
             if ((OnlyHierarchy.HasValue == true)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[1])).Value = ((bool)(OnlyHierarchy.Value));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[1])).Value = ((bool)(OnlyHierarchy.Value));
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[1])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[1])).Value = global::System.DBNull.Value;
             }
             if ((DisplayText == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[2])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[2])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[2])).Value = ((string)(DisplayText));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[2])).Value = ((string)(DisplayText));
             }
             if ((Description == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[3])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[3])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[3])).Value = ((string)(Description));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[3])).Value = ((string)(Description));
             }
             if ((MethodURI == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[4])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[4])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[4])).Value = ((string)(MethodURI));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[4])).Value = ((string)(MethodURI));
             }
             if ((Notes == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[5])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[5])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[5])).Value = ((string)(Notes));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[5])).Value = ((string)(Notes));
             }
             if ((ForCollectionEvent.HasValue == true)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[6])).Value = ((bool)(ForCollectionEvent.Value));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[6])).Value = ((bool)(ForCollectionEvent.Value));
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[6])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[6])).Value = global::System.DBNull.Value;
             }
             global::System.Data.ConnectionState previousConnectionState = this.Adapter.InsertCommand.Connection.State;
             if (((this.Adapter.InsertCommand.Connection.State & global::System.Data.ConnectionState.Open) 
@@ -765,92 +765,92 @@ FROM            Method";
             // take part in the concurrency check exactly as in Delete, so a null there requires
             // the column to be NULL at present. MethodID names the row read back after the update.
             if ((MethodParentID.HasValue == true)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[0])).Value = ((int)(MethodParentID.Value));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[0])).Value = ((int)(MethodParentID.Value));
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[0])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[0])).Value = global::System.DBNull.Value;
             }
             if ((OnlyHierarchy.HasValue == true)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[1])).Value = ((bool)(OnlyHierarchy.Value));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[1])).Value = ((bool)(OnlyHierarchy.Value));
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[1])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[1])).Value = global::System.DBNull.Value;
             }
             if ((DisplayText == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[2])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[2])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[2])).Value = ((string)(DisplayText));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[2])).Value = ((string)(DisplayText));
             }
             if ((Description == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[3])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[3])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[3])).Value = ((string)(Description));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[3])).Value = ((string)(Description));
             }
             if ((MethodURI == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[4])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[4])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[4])).Value = ((string)(MethodURI));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[4])).Value = ((string)(MethodURI));
             }
             if ((Notes == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[5])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[5])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[5])).Value = ((string)(Notes));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[5])).Value = ((string)(Notes));
             }
             if ((ForCollectionEvent.HasValue == true)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[6])).Value = ((bool)(ForCollectionEvent.Value));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[6])).Value = ((bool)(ForCollectionEvent.Value));
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[6])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[6])).Value = global::System.DBNull.Value;
             }
-            ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[7])).Value = ((int)(Original_MethodID));
+            ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[7])).Value = ((int)(Original_MethodID));
             // Example: Original_MethodParentID null sets parameter 8 to 1 and parameter 9 to
             // DBNull, so the row is updated only while MethodParentID IS NULL. With 5, the two
             // parameters become 0 and 5.
             if ((Original_MethodParentID.HasValue == true)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[8])).Value = ((object)(0));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[9])).Value = ((int)(Original_MethodParentID.Value));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[8])).Value = ((object)(0));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[9])).Value = ((int)(Original_MethodParentID.Value));
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[8])).Value = ((object)(1));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[9])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[8])).Value = ((object)(1));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[9])).Value = global::System.DBNull.Value;
             }
             if ((Original_OnlyHierarchy.HasValue == true)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[10])).Value = ((object)(0));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[11])).Value = ((bool)(Original_OnlyHierarchy.Value));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[10])).Value = ((object)(0));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[11])).Value = ((bool)(Original_OnlyHierarchy.Value));
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[10])).Value = ((object)(1));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[11])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[10])).Value = ((object)(1));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[11])).Value = global::System.DBNull.Value;
             }
             if ((Original_DisplayText == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[12])).Value = ((object)(1));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[13])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[12])).Value = ((object)(1));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[13])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[12])).Value = ((object)(0));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[13])).Value = ((string)(Original_DisplayText));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[12])).Value = ((object)(0));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[13])).Value = ((string)(Original_DisplayText));
             }
             if ((Original_MethodURI == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[14])).Value = ((object)(1));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[15])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[14])).Value = ((object)(1));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[15])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[14])).Value = ((object)(0));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[15])).Value = ((string)(Original_MethodURI));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[14])).Value = ((object)(0));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[15])).Value = ((string)(Original_MethodURI));
             }
             if ((Original_ForCollectionEvent.HasValue == true)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[16])).Value = ((object)(0));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[17])).Value = ((bool)(Original_ForCollectionEvent.Value));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[16])).Value = ((object)(0));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[17])).Value = ((bool)(Original_ForCollectionEvent.Value));
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[16])).Value = ((object)(1));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[17])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[16])).Value = ((object)(1));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[17])).Value = global::System.DBNull.Value;
             }
-            ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[18])).Value = ((int)(MethodID));
+            ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[18])).Value = ((int)(MethodID));
             global::System.Data.ConnectionState previousConnectionState = this.Adapter.UpdateCommand.Connection.State;
             if (((this.Adapter.UpdateCommand.Connection.State & global::System.Data.ConnectionState.Open) 
                         != global::System.Data.ConnectionState.Open)) {

@@ -14,11 +14,11 @@ namespace DiversityCollection.Datasets.DataSetTransactionTableAdapters {
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
     public class TransactionPaymentTableAdapter : global::System.ComponentModel.Component {
         
-        private global::Microsoft.Data.SqlClient.SqlDataAdapter _adapter;
+        private global::System.Data.SqlClient.SqlDataAdapter _adapter;
         
-        private global::Microsoft.Data.SqlClient.SqlConnection _connection;
+        private global::System.Data.SqlClient.SqlConnection _connection;
         
-        private global::Microsoft.Data.SqlClient.SqlCommand[] _commandCollection;
+        private global::System.Data.SqlClient.SqlCommand[] _commandCollection;
 
         private bool _clearBeforeFill;
 
@@ -32,7 +32,7 @@ namespace DiversityCollection.Datasets.DataSetTransactionTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-        private global::Microsoft.Data.SqlClient.SqlDataAdapter Adapter {
+        private global::System.Data.SqlClient.SqlDataAdapter Adapter {
             get {
                 if ((this._adapter == null)) {
                     // Built on first use rather than in the constructor, so a connection assigned
@@ -45,7 +45,7 @@ namespace DiversityCollection.Datasets.DataSetTransactionTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-        internal global::Microsoft.Data.SqlClient.SqlConnection Connection {
+        internal global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -80,7 +80,7 @@ namespace DiversityCollection.Datasets.DataSetTransactionTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-        protected global::Microsoft.Data.SqlClient.SqlCommand[] CommandCollection {
+        protected global::System.Data.SqlClient.SqlCommand[] CommandCollection {
             get {
                 if ((this._commandCollection == null)) {
                     this.InitCommandCollection();
@@ -103,7 +103,7 @@ namespace DiversityCollection.Datasets.DataSetTransactionTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         private void InitAdapter() {
-            this._adapter = new global::Microsoft.Data.SqlClient.SqlDataAdapter();
+            this._adapter = new global::System.Data.SqlClient.SqlDataAdapter();
             // Fill returns its first result set under the default source name "Table". This
             // mapping routes that result into the TransactionPayment table. Column names are
             // identical on both sides, so a column renamed in the SELECT must be renamed here as
@@ -126,7 +126,7 @@ namespace DiversityCollection.Datasets.DataSetTransactionTableAdapters {
             tableMapping.ColumnMappings.Add("PaymentDateSupplement", "PaymentDateSupplement");
             tableMapping.ColumnMappings.Add("Notes", "Notes");
             this._adapter.TableMappings.Add(tableMapping);
-            this._adapter.DeleteCommand = new global::Microsoft.Data.SqlClient.SqlCommand();
+            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             // Reading Connection here may create the default connection from settings if none was
             // assigned yet. The delete, insert and update commands all share it.
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -146,8 +146,8 @@ namespace DiversityCollection.Datasets.DataSetTransactionTableAdapters {
             // follow the column order. For the update, new values sit at 0–12, originals at 13–36
             // and PaymentID at 37. Adding or reordering a parameter shifts every later index and
             // silently binds values to the wrong columns.
-            global::Microsoft.Data.SqlClient.SqlParameter param;
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            global::System.Data.SqlClient.SqlParameter param;
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Original_TransactionID";
             param.DbType = global::System.Data.DbType.Int32;
             param.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -159,7 +159,7 @@ namespace DiversityCollection.Datasets.DataSetTransactionTableAdapters {
             // which leave SourceVersion at its default, Current.
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Original_PaymentID";
             param.DbType = global::System.Data.DbType.Int32;
             param.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -167,7 +167,7 @@ namespace DiversityCollection.Datasets.DataSetTransactionTableAdapters {
             param.SourceColumn = "PaymentID";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@IsNull_Amount";
             param.DbType = global::System.Data.DbType.Int32;
             param.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -180,7 +180,7 @@ namespace DiversityCollection.Datasets.DataSetTransactionTableAdapters {
             // @Original_ partner and share its SourceColumn.
             param.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Original_Amount";
             param.DbType = global::System.Data.DbType.Double;
             param.SqlDbType = global::System.Data.SqlDbType.Float;
@@ -188,7 +188,7 @@ namespace DiversityCollection.Datasets.DataSetTransactionTableAdapters {
             param.SourceColumn = "Amount";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@IsNull_ForeignAmount";
             param.DbType = global::System.Data.DbType.Int32;
             param.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -197,7 +197,7 @@ namespace DiversityCollection.Datasets.DataSetTransactionTableAdapters {
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             param.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Original_ForeignAmount";
             param.DbType = global::System.Data.DbType.Double;
             param.SqlDbType = global::System.Data.SqlDbType.Float;
@@ -205,7 +205,7 @@ namespace DiversityCollection.Datasets.DataSetTransactionTableAdapters {
             param.SourceColumn = "ForeignAmount";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@IsNull_ForeignCurrency";
             param.DbType = global::System.Data.DbType.Int32;
             param.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -214,14 +214,14 @@ namespace DiversityCollection.Datasets.DataSetTransactionTableAdapters {
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             param.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Original_ForeignCurrency";
             param.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             param.IsNullable = true;
             param.SourceColumn = "ForeignCurrency";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@IsNull_Identifier";
             param.DbType = global::System.Data.DbType.Int32;
             param.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -230,14 +230,14 @@ namespace DiversityCollection.Datasets.DataSetTransactionTableAdapters {
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             param.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Original_Identifier";
             param.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             param.IsNullable = true;
             param.SourceColumn = "Identifier";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@IsNull_PaymentURI";
             param.DbType = global::System.Data.DbType.Int32;
             param.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -246,7 +246,7 @@ namespace DiversityCollection.Datasets.DataSetTransactionTableAdapters {
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             param.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Original_PaymentURI";
             // The URI columns use varchar parameters while the name columns use nvarchar. Keep
             // each column's type the same across insert, update and the originals, so a value is
@@ -257,7 +257,7 @@ namespace DiversityCollection.Datasets.DataSetTransactionTableAdapters {
             param.SourceColumn = "PaymentURI";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@IsNull_PayerName";
             param.DbType = global::System.Data.DbType.Int32;
             param.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -266,14 +266,14 @@ namespace DiversityCollection.Datasets.DataSetTransactionTableAdapters {
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             param.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Original_PayerName";
             param.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             param.IsNullable = true;
             param.SourceColumn = "PayerName";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@IsNull_PayerAgentURI";
             param.DbType = global::System.Data.DbType.Int32;
             param.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -282,7 +282,7 @@ namespace DiversityCollection.Datasets.DataSetTransactionTableAdapters {
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             param.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Original_PayerAgentURI";
             param.DbType = global::System.Data.DbType.AnsiString;
             param.SqlDbType = global::System.Data.SqlDbType.VarChar;
@@ -290,7 +290,7 @@ namespace DiversityCollection.Datasets.DataSetTransactionTableAdapters {
             param.SourceColumn = "PayerAgentURI";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@IsNull_RecipientName";
             param.DbType = global::System.Data.DbType.Int32;
             param.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -299,14 +299,14 @@ namespace DiversityCollection.Datasets.DataSetTransactionTableAdapters {
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             param.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Original_RecipientName";
             param.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             param.IsNullable = true;
             param.SourceColumn = "RecipientName";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@IsNull_RecipientAgentURI";
             param.DbType = global::System.Data.DbType.Int32;
             param.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -315,7 +315,7 @@ namespace DiversityCollection.Datasets.DataSetTransactionTableAdapters {
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             param.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Original_RecipientAgentURI";
             param.DbType = global::System.Data.DbType.AnsiString;
             param.SqlDbType = global::System.Data.SqlDbType.VarChar;
@@ -323,7 +323,7 @@ namespace DiversityCollection.Datasets.DataSetTransactionTableAdapters {
             param.SourceColumn = "RecipientAgentURI";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@IsNull_PaymentDate";
             param.DbType = global::System.Data.DbType.Int32;
             param.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -332,7 +332,7 @@ namespace DiversityCollection.Datasets.DataSetTransactionTableAdapters {
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             param.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Original_PaymentDate";
             param.DbType = global::System.Data.DbType.DateTime;
             param.SqlDbType = global::System.Data.SqlDbType.DateTime;
@@ -340,7 +340,7 @@ namespace DiversityCollection.Datasets.DataSetTransactionTableAdapters {
             param.SourceColumn = "PaymentDate";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@IsNull_PaymentDateSupplement";
             param.DbType = global::System.Data.DbType.Int32;
             param.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -349,14 +349,14 @@ namespace DiversityCollection.Datasets.DataSetTransactionTableAdapters {
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             param.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Original_PaymentDateSupplement";
             param.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             param.IsNullable = true;
             param.SourceColumn = "PaymentDateSupplement";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(param);
-            this._adapter.InsertCommand = new global::Microsoft.Data.SqlClient.SqlCommand();
+            this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
             // PaymentID is left out of the column list, and the follow-up SELECT matches it
             // against SCOPE_IDENTITY(). The server therefore assigns it, and the row is found
@@ -369,92 +369,92 @@ namespace DiversityCollection.Datasets.DataSetTransactionTableAdapters {
             this._adapter.InsertCommand.CommandText = @"INSERT INTO [TransactionPayment] ([TransactionID], [Amount], [ForeignAmount], [ForeignCurrency], [Identifier], [PaymentURI], [PayerName], [PayerAgentURI], [RecipientName], [RecipientAgentURI], [PaymentDate], [PaymentDateSupplement], [Notes]) VALUES (@TransactionID, @Amount, @ForeignAmount, @ForeignCurrency, @Identifier, @PaymentURI, @PayerName, @PayerAgentURI, @RecipientName, @RecipientAgentURI, @PaymentDate, @PaymentDateSupplement, @Notes);
 SELECT TransactionID, PaymentID, Amount, ForeignAmount, ForeignCurrency, Identifier, PaymentURI, PayerName, PayerAgentURI, RecipientName, RecipientAgentURI, PaymentDate, PaymentDateSupplement, Notes FROM TransactionPayment WHERE (PaymentID = SCOPE_IDENTITY()) AND (TransactionID = @TransactionID)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@TransactionID";
             param.DbType = global::System.Data.DbType.Int32;
             param.SqlDbType = global::System.Data.SqlDbType.Int;
             param.IsNullable = true;
             param.SourceColumn = "TransactionID";
             this._adapter.InsertCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Amount";
             param.DbType = global::System.Data.DbType.Double;
             param.SqlDbType = global::System.Data.SqlDbType.Float;
             param.IsNullable = true;
             param.SourceColumn = "Amount";
             this._adapter.InsertCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@ForeignAmount";
             param.DbType = global::System.Data.DbType.Double;
             param.SqlDbType = global::System.Data.SqlDbType.Float;
             param.IsNullable = true;
             param.SourceColumn = "ForeignAmount";
             this._adapter.InsertCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@ForeignCurrency";
             param.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             param.IsNullable = true;
             param.SourceColumn = "ForeignCurrency";
             this._adapter.InsertCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Identifier";
             param.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             param.IsNullable = true;
             param.SourceColumn = "Identifier";
             this._adapter.InsertCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@PaymentURI";
             param.DbType = global::System.Data.DbType.AnsiString;
             param.SqlDbType = global::System.Data.SqlDbType.VarChar;
             param.IsNullable = true;
             param.SourceColumn = "PaymentURI";
             this._adapter.InsertCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@PayerName";
             param.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             param.IsNullable = true;
             param.SourceColumn = "PayerName";
             this._adapter.InsertCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@PayerAgentURI";
             param.DbType = global::System.Data.DbType.AnsiString;
             param.SqlDbType = global::System.Data.SqlDbType.VarChar;
             param.IsNullable = true;
             param.SourceColumn = "PayerAgentURI";
             this._adapter.InsertCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@RecipientName";
             param.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             param.IsNullable = true;
             param.SourceColumn = "RecipientName";
             this._adapter.InsertCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@RecipientAgentURI";
             param.DbType = global::System.Data.DbType.AnsiString;
             param.SqlDbType = global::System.Data.SqlDbType.VarChar;
             param.IsNullable = true;
             param.SourceColumn = "RecipientAgentURI";
             this._adapter.InsertCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@PaymentDate";
             param.DbType = global::System.Data.DbType.DateTime;
             param.SqlDbType = global::System.Data.SqlDbType.DateTime;
             param.IsNullable = true;
             param.SourceColumn = "PaymentDate";
             this._adapter.InsertCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@PaymentDateSupplement";
             param.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             param.IsNullable = true;
             param.SourceColumn = "PaymentDateSupplement";
             this._adapter.InsertCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Notes";
             param.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             param.IsNullable = true;
             param.SourceColumn = "Notes";
             this._adapter.InsertCommand.Parameters.Add(param);
-            this._adapter.UpdateCommand = new global::Microsoft.Data.SqlClient.SqlCommand();
+            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
             // Same concurrency rule as the delete. The SET runs only when TransactionID, PaymentID
             // and every compared column except Notes still equal the originals; otherwise zero
@@ -466,92 +466,92 @@ SELECT TransactionID, PaymentID, Amount, ForeignAmount, ForeignCurrency, Identif
             this._adapter.UpdateCommand.CommandText = @"UPDATE [TransactionPayment] SET [TransactionID] = @TransactionID, [Amount] = @Amount, [ForeignAmount] = @ForeignAmount, [ForeignCurrency] = @ForeignCurrency, [Identifier] = @Identifier, [PaymentURI] = @PaymentURI, [PayerName] = @PayerName, [PayerAgentURI] = @PayerAgentURI, [RecipientName] = @RecipientName, [RecipientAgentURI] = @RecipientAgentURI, [PaymentDate] = @PaymentDate, [PaymentDateSupplement] = @PaymentDateSupplement, [Notes] = @Notes WHERE (([TransactionID] = @Original_TransactionID) AND ([PaymentID] = @Original_PaymentID) AND ((@IsNull_Amount = 1 AND [Amount] IS NULL) OR ([Amount] = @Original_Amount)) AND ((@IsNull_ForeignAmount = 1 AND [ForeignAmount] IS NULL) OR ([ForeignAmount] = @Original_ForeignAmount)) AND ((@IsNull_ForeignCurrency = 1 AND [ForeignCurrency] IS NULL) OR ([ForeignCurrency] = @Original_ForeignCurrency)) AND ((@IsNull_Identifier = 1 AND [Identifier] IS NULL) OR ([Identifier] = @Original_Identifier)) AND ((@IsNull_PaymentURI = 1 AND [PaymentURI] IS NULL) OR ([PaymentURI] = @Original_PaymentURI)) AND ((@IsNull_PayerName = 1 AND [PayerName] IS NULL) OR ([PayerName] = @Original_PayerName)) AND ((@IsNull_PayerAgentURI = 1 AND [PayerAgentURI] IS NULL) OR ([PayerAgentURI] = @Original_PayerAgentURI)) AND ((@IsNull_RecipientName = 1 AND [RecipientName] IS NULL) OR ([RecipientName] = @Original_RecipientName)) AND ((@IsNull_RecipientAgentURI = 1 AND [RecipientAgentURI] IS NULL) OR ([RecipientAgentURI] = @Original_RecipientAgentURI)) AND ((@IsNull_PaymentDate = 1 AND [PaymentDate] IS NULL) OR ([PaymentDate] = @Original_PaymentDate)) AND ((@IsNull_PaymentDateSupplement = 1 AND [PaymentDateSupplement] IS NULL) OR ([PaymentDateSupplement] = @Original_PaymentDateSupplement)));
 SELECT TransactionID, PaymentID, Amount, ForeignAmount, ForeignCurrency, Identifier, PaymentURI, PayerName, PayerAgentURI, RecipientName, RecipientAgentURI, PaymentDate, PaymentDateSupplement, Notes FROM TransactionPayment WHERE (PaymentID = @PaymentID) AND (TransactionID = @TransactionID)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@TransactionID";
             param.DbType = global::System.Data.DbType.Int32;
             param.SqlDbType = global::System.Data.SqlDbType.Int;
             param.IsNullable = true;
             param.SourceColumn = "TransactionID";
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Amount";
             param.DbType = global::System.Data.DbType.Double;
             param.SqlDbType = global::System.Data.SqlDbType.Float;
             param.IsNullable = true;
             param.SourceColumn = "Amount";
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@ForeignAmount";
             param.DbType = global::System.Data.DbType.Double;
             param.SqlDbType = global::System.Data.SqlDbType.Float;
             param.IsNullable = true;
             param.SourceColumn = "ForeignAmount";
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@ForeignCurrency";
             param.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             param.IsNullable = true;
             param.SourceColumn = "ForeignCurrency";
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Identifier";
             param.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             param.IsNullable = true;
             param.SourceColumn = "Identifier";
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@PaymentURI";
             param.DbType = global::System.Data.DbType.AnsiString;
             param.SqlDbType = global::System.Data.SqlDbType.VarChar;
             param.IsNullable = true;
             param.SourceColumn = "PaymentURI";
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@PayerName";
             param.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             param.IsNullable = true;
             param.SourceColumn = "PayerName";
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@PayerAgentURI";
             param.DbType = global::System.Data.DbType.AnsiString;
             param.SqlDbType = global::System.Data.SqlDbType.VarChar;
             param.IsNullable = true;
             param.SourceColumn = "PayerAgentURI";
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@RecipientName";
             param.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             param.IsNullable = true;
             param.SourceColumn = "RecipientName";
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@RecipientAgentURI";
             param.DbType = global::System.Data.DbType.AnsiString;
             param.SqlDbType = global::System.Data.SqlDbType.VarChar;
             param.IsNullable = true;
             param.SourceColumn = "RecipientAgentURI";
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@PaymentDate";
             param.DbType = global::System.Data.DbType.DateTime;
             param.SqlDbType = global::System.Data.SqlDbType.DateTime;
             param.IsNullable = true;
             param.SourceColumn = "PaymentDate";
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@PaymentDateSupplement";
             param.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             param.IsNullable = true;
             param.SourceColumn = "PaymentDateSupplement";
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Notes";
             param.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             param.IsNullable = true;
             param.SourceColumn = "Notes";
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             // From here on the parameters take the Original version, while the SET parameters
             // above take the Current one. A row whose TransactionID was edited is therefore still
             // found by its old key.
@@ -562,7 +562,7 @@ SELECT TransactionID, PaymentID, Amount, ForeignAmount, ForeignCurrency, Identif
             param.SourceColumn = "TransactionID";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Original_PaymentID";
             param.DbType = global::System.Data.DbType.Int32;
             param.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -570,7 +570,7 @@ SELECT TransactionID, PaymentID, Amount, ForeignAmount, ForeignCurrency, Identif
             param.SourceColumn = "PaymentID";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@IsNull_Amount";
             param.DbType = global::System.Data.DbType.Int32;
             param.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -581,7 +581,7 @@ SELECT TransactionID, PaymentID, Amount, ForeignAmount, ForeignCurrency, Identif
             // exactly as in the delete.
             param.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Original_Amount";
             param.DbType = global::System.Data.DbType.Double;
             param.SqlDbType = global::System.Data.SqlDbType.Float;
@@ -589,7 +589,7 @@ SELECT TransactionID, PaymentID, Amount, ForeignAmount, ForeignCurrency, Identif
             param.SourceColumn = "Amount";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@IsNull_ForeignAmount";
             param.DbType = global::System.Data.DbType.Int32;
             param.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -598,7 +598,7 @@ SELECT TransactionID, PaymentID, Amount, ForeignAmount, ForeignCurrency, Identif
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             param.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Original_ForeignAmount";
             param.DbType = global::System.Data.DbType.Double;
             param.SqlDbType = global::System.Data.SqlDbType.Float;
@@ -606,7 +606,7 @@ SELECT TransactionID, PaymentID, Amount, ForeignAmount, ForeignCurrency, Identif
             param.SourceColumn = "ForeignAmount";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@IsNull_ForeignCurrency";
             param.DbType = global::System.Data.DbType.Int32;
             param.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -615,14 +615,14 @@ SELECT TransactionID, PaymentID, Amount, ForeignAmount, ForeignCurrency, Identif
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             param.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Original_ForeignCurrency";
             param.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             param.IsNullable = true;
             param.SourceColumn = "ForeignCurrency";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@IsNull_Identifier";
             param.DbType = global::System.Data.DbType.Int32;
             param.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -631,14 +631,14 @@ SELECT TransactionID, PaymentID, Amount, ForeignAmount, ForeignCurrency, Identif
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             param.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Original_Identifier";
             param.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             param.IsNullable = true;
             param.SourceColumn = "Identifier";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@IsNull_PaymentURI";
             param.DbType = global::System.Data.DbType.Int32;
             param.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -647,7 +647,7 @@ SELECT TransactionID, PaymentID, Amount, ForeignAmount, ForeignCurrency, Identif
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             param.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Original_PaymentURI";
             param.DbType = global::System.Data.DbType.AnsiString;
             param.SqlDbType = global::System.Data.SqlDbType.VarChar;
@@ -655,7 +655,7 @@ SELECT TransactionID, PaymentID, Amount, ForeignAmount, ForeignCurrency, Identif
             param.SourceColumn = "PaymentURI";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@IsNull_PayerName";
             param.DbType = global::System.Data.DbType.Int32;
             param.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -664,14 +664,14 @@ SELECT TransactionID, PaymentID, Amount, ForeignAmount, ForeignCurrency, Identif
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             param.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Original_PayerName";
             param.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             param.IsNullable = true;
             param.SourceColumn = "PayerName";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@IsNull_PayerAgentURI";
             param.DbType = global::System.Data.DbType.Int32;
             param.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -680,7 +680,7 @@ SELECT TransactionID, PaymentID, Amount, ForeignAmount, ForeignCurrency, Identif
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             param.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Original_PayerAgentURI";
             param.DbType = global::System.Data.DbType.AnsiString;
             param.SqlDbType = global::System.Data.SqlDbType.VarChar;
@@ -688,7 +688,7 @@ SELECT TransactionID, PaymentID, Amount, ForeignAmount, ForeignCurrency, Identif
             param.SourceColumn = "PayerAgentURI";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@IsNull_RecipientName";
             param.DbType = global::System.Data.DbType.Int32;
             param.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -697,14 +697,14 @@ SELECT TransactionID, PaymentID, Amount, ForeignAmount, ForeignCurrency, Identif
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             param.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Original_RecipientName";
             param.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             param.IsNullable = true;
             param.SourceColumn = "RecipientName";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@IsNull_RecipientAgentURI";
             param.DbType = global::System.Data.DbType.Int32;
             param.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -713,7 +713,7 @@ SELECT TransactionID, PaymentID, Amount, ForeignAmount, ForeignCurrency, Identif
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             param.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Original_RecipientAgentURI";
             param.DbType = global::System.Data.DbType.AnsiString;
             param.SqlDbType = global::System.Data.SqlDbType.VarChar;
@@ -721,7 +721,7 @@ SELECT TransactionID, PaymentID, Amount, ForeignAmount, ForeignCurrency, Identif
             param.SourceColumn = "RecipientAgentURI";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@IsNull_PaymentDate";
             param.DbType = global::System.Data.DbType.Int32;
             param.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -730,7 +730,7 @@ SELECT TransactionID, PaymentID, Amount, ForeignAmount, ForeignCurrency, Identif
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             param.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Original_PaymentDate";
             param.DbType = global::System.Data.DbType.DateTime;
             param.SqlDbType = global::System.Data.SqlDbType.DateTime;
@@ -738,7 +738,7 @@ SELECT TransactionID, PaymentID, Amount, ForeignAmount, ForeignCurrency, Identif
             param.SourceColumn = "PaymentDate";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@IsNull_PaymentDateSupplement";
             param.DbType = global::System.Data.DbType.Int32;
             param.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -747,7 +747,7 @@ SELECT TransactionID, PaymentID, Amount, ForeignAmount, ForeignCurrency, Identif
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             param.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Original_PaymentDateSupplement";
             param.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             param.IsNullable = true;
@@ -756,7 +756,7 @@ SELECT TransactionID, PaymentID, Amount, ForeignAmount, ForeignCurrency, Identif
             this._adapter.UpdateCommand.Parameters.Add(param);
             // Bound to the current PaymentID and used only by the trailing SELECT that refreshes
             // the row. It sits last, at index 37, where Update(...) writes it.
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@PaymentID";
             param.DbType = global::System.Data.DbType.Int32;
             param.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -772,7 +772,7 @@ SELECT TransactionID, PaymentID, Amount, ForeignAmount, ForeignCurrency, Identif
             // Used only when no connection was assigned before first use. The connection string is
             // copied from application settings once, so a later change to the setting does not
             // reach an existing adapter.
-            this._connection = new global::Microsoft.Data.SqlClient.SqlConnection();
+            this._connection = new global::System.Data.SqlClient.SqlConnection();
             this._connection.ConnectionString = global::DiversityCollection.Properties.Settings.Default.DiversityCollection_TestConnectionString;
         }
         
@@ -780,8 +780,8 @@ SELECT TransactionID, PaymentID, Amount, ForeignAmount, ForeignCurrency, Identif
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         private void InitCommandCollection() {
             // A single command, the full-table SELECT, used by Fill and GetData at index 0.
-            this._commandCollection = new global::Microsoft.Data.SqlClient.SqlCommand[1];
-            this._commandCollection[0] = new global::Microsoft.Data.SqlClient.SqlCommand();
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
             // The column list and order match the table mapping, and the SELECTs after insert and
             // update list the same columns, so refreshed rows line up with filled ones. Keep all
@@ -868,101 +868,101 @@ FROM            TransactionPayment";
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Delete, true)]
         public virtual int Delete(int Original_TransactionID, int Original_PaymentID, double? Original_Amount, double? Original_ForeignAmount, string Original_ForeignCurrency, string Original_Identifier, string Original_PaymentURI, string Original_PayerName, string Original_PayerAgentURI, string Original_RecipientName, string Original_RecipientAgentURI, System.Nullable<System.DateTime> Original_PaymentDate, string Original_PaymentDateSupplement) {
-            ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[0])).Value = ((int)(Original_TransactionID));
-            ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[1])).Value = ((int)(Original_PaymentID));
+            ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[0])).Value = ((int)(Original_TransactionID));
+            ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[1])).Value = ((int)(Original_PaymentID));
             // Deletes one payment only if the stored row still has every value passed as
             // Original_*; Notes is not compared. For each nullable column, a null argument sets
             // the flag to 1 and the value to DBNull, so the row matches only where that column is
             // NULL. A non-null argument sets the flag to 0 and matches only an equal stored value.
             // An empty string is a value, not null, and does not match a stored NULL.
             if ((Original_Amount.HasValue == true)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[2])).Value = ((object)(0));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[3])).Value = ((double)(Original_Amount.Value));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[2])).Value = ((object)(0));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[3])).Value = ((double)(Original_Amount.Value));
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[2])).Value = ((object)(1));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[3])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[2])).Value = ((object)(1));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[3])).Value = global::System.DBNull.Value;
             }
             if ((Original_ForeignAmount.HasValue == true)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[4])).Value = ((object)(0));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[5])).Value = ((double)(Original_ForeignAmount.Value));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[4])).Value = ((object)(0));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[5])).Value = ((double)(Original_ForeignAmount.Value));
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[4])).Value = ((object)(1));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[5])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[4])).Value = ((object)(1));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[5])).Value = global::System.DBNull.Value;
             }
             // String columns are checked for null instead of HasValue; the flag rule is the same.
             if ((Original_ForeignCurrency == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[6])).Value = ((object)(1));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[7])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[6])).Value = ((object)(1));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[7])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[6])).Value = ((object)(0));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[7])).Value = ((string)(Original_ForeignCurrency));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[6])).Value = ((object)(0));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[7])).Value = ((string)(Original_ForeignCurrency));
             }
             if ((Original_Identifier == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[8])).Value = ((object)(1));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[9])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[8])).Value = ((object)(1));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[9])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[8])).Value = ((object)(0));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[9])).Value = ((string)(Original_Identifier));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[8])).Value = ((object)(0));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[9])).Value = ((string)(Original_Identifier));
             }
             if ((Original_PaymentURI == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[10])).Value = ((object)(1));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[11])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[10])).Value = ((object)(1));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[11])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[10])).Value = ((object)(0));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[11])).Value = ((string)(Original_PaymentURI));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[10])).Value = ((object)(0));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[11])).Value = ((string)(Original_PaymentURI));
             }
             if ((Original_PayerName == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[12])).Value = ((object)(1));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[13])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[12])).Value = ((object)(1));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[13])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[12])).Value = ((object)(0));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[13])).Value = ((string)(Original_PayerName));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[12])).Value = ((object)(0));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[13])).Value = ((string)(Original_PayerName));
             }
             if ((Original_PayerAgentURI == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[14])).Value = ((object)(1));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[15])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[14])).Value = ((object)(1));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[15])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[14])).Value = ((object)(0));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[15])).Value = ((string)(Original_PayerAgentURI));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[14])).Value = ((object)(0));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[15])).Value = ((string)(Original_PayerAgentURI));
             }
             if ((Original_RecipientName == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[16])).Value = ((object)(1));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[17])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[16])).Value = ((object)(1));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[17])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[16])).Value = ((object)(0));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[17])).Value = ((string)(Original_RecipientName));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[16])).Value = ((object)(0));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[17])).Value = ((string)(Original_RecipientName));
             }
             if ((Original_RecipientAgentURI == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[18])).Value = ((object)(1));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[19])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[18])).Value = ((object)(1));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[19])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[18])).Value = ((object)(0));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[19])).Value = ((string)(Original_RecipientAgentURI));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[18])).Value = ((object)(0));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[19])).Value = ((string)(Original_RecipientAgentURI));
             }
             if ((Original_PaymentDate.HasValue == true)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[20])).Value = ((object)(0));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[21])).Value = ((object)(Original_PaymentDate.Value));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[20])).Value = ((object)(0));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[21])).Value = ((object)(Original_PaymentDate.Value));
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[20])).Value = ((object)(1));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[21])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[20])).Value = ((object)(1));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[21])).Value = global::System.DBNull.Value;
             }
             if ((Original_PaymentDateSupplement == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[22])).Value = ((object)(1));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[23])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[22])).Value = ((object)(1));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[23])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[22])).Value = ((object)(0));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[23])).Value = ((string)(Original_PaymentDateSupplement));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[22])).Value = ((object)(0));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[23])).Value = ((string)(Original_PaymentDateSupplement));
             }
             // The prior state is kept so that the finally block closes the connection only if this
             // method opened it. A connection the caller opened beforehand, for example to run
@@ -998,80 +998,80 @@ FROM            TransactionPayment";
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Insert, true)]
         public virtual int Insert(int TransactionID, double? Amount, double? ForeignAmount, string ForeignCurrency, string Identifier, string PaymentURI, string PayerName, string PayerAgentURI, string RecipientName, string RecipientAgentURI, System.Nullable<System.DateTime> PaymentDate, string PaymentDateSupplement, string Notes) {
-            ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[0])).Value = ((int)(TransactionID));
+            ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[0])).Value = ((int)(TransactionID));
             // Inserts one payment for TransactionID, which is always sent. Every other null
             // argument stores NULL, and PaymentID is assigned by the server.
             if ((Amount.HasValue == true)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[1])).Value = ((double)(Amount.Value));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[1])).Value = ((double)(Amount.Value));
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[1])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[1])).Value = global::System.DBNull.Value;
             }
             if ((ForeignAmount.HasValue == true)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[2])).Value = ((double)(ForeignAmount.Value));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[2])).Value = ((double)(ForeignAmount.Value));
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[2])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[2])).Value = global::System.DBNull.Value;
             }
             if ((ForeignCurrency == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[3])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[3])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[3])).Value = ((string)(ForeignCurrency));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[3])).Value = ((string)(ForeignCurrency));
             }
             if ((Identifier == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[4])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[4])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[4])).Value = ((string)(Identifier));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[4])).Value = ((string)(Identifier));
             }
             if ((PaymentURI == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[5])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[5])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[5])).Value = ((string)(PaymentURI));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[5])).Value = ((string)(PaymentURI));
             }
             if ((PayerName == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[6])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[6])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[6])).Value = ((string)(PayerName));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[6])).Value = ((string)(PayerName));
             }
             if ((PayerAgentURI == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[7])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[7])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[7])).Value = ((string)(PayerAgentURI));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[7])).Value = ((string)(PayerAgentURI));
             }
             if ((RecipientName == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[8])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[8])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[8])).Value = ((string)(RecipientName));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[8])).Value = ((string)(RecipientName));
             }
             if ((RecipientAgentURI == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[9])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[9])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[9])).Value = ((string)(RecipientAgentURI));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[9])).Value = ((string)(RecipientAgentURI));
             }
             if ((PaymentDate.HasValue == true)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[10])).Value = ((object)(PaymentDate.Value));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[10])).Value = ((object)(PaymentDate.Value));
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[10])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[10])).Value = global::System.DBNull.Value;
             }
             if ((PaymentDateSupplement == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[11])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[11])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[11])).Value = ((string)(PaymentDateSupplement));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[11])).Value = ((string)(PaymentDateSupplement));
             }
             if ((Notes == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[12])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[12])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[12])).Value = ((string)(Notes));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[12])).Value = ((string)(Notes));
             }
             // Same open-and-restore rule as in Delete: only a connection found closed is opened
             // and later closed again.
@@ -1101,177 +1101,177 @@ FROM            TransactionPayment";
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Update, true)]
         public virtual int Update(int TransactionID, double? Amount, double? ForeignAmount, string ForeignCurrency, string Identifier, string PaymentURI, string PayerName, string PayerAgentURI, string RecipientName, string RecipientAgentURI, System.Nullable<System.DateTime> PaymentDate, string PaymentDateSupplement, string Notes, int Original_TransactionID, int Original_PaymentID, double? Original_Amount, double? Original_ForeignAmount, string Original_ForeignCurrency, string Original_Identifier, string Original_PaymentURI, string Original_PayerName, string Original_PayerAgentURI, string Original_RecipientName, string Original_RecipientAgentURI, System.Nullable<System.DateTime> Original_PaymentDate, string Original_PaymentDateSupplement, int PaymentID) {
-            ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[0])).Value = ((int)(TransactionID));
+            ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[0])).Value = ((int)(TransactionID));
             // Writes the new values to the row found by Original_TransactionID and
             // Original_PaymentID, only if it still equals every Original_* value (Notes excepted).
             // A null new value stores NULL. A TransactionID different from Original_TransactionID
             // moves the payment to that transaction. PaymentID must be the row's current id,
             // because the trailing SELECT re-reads by it together with the new TransactionID.
             if ((Amount.HasValue == true)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[1])).Value = ((double)(Amount.Value));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[1])).Value = ((double)(Amount.Value));
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[1])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[1])).Value = global::System.DBNull.Value;
             }
             if ((ForeignAmount.HasValue == true)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[2])).Value = ((double)(ForeignAmount.Value));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[2])).Value = ((double)(ForeignAmount.Value));
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[2])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[2])).Value = global::System.DBNull.Value;
             }
             if ((ForeignCurrency == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[3])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[3])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[3])).Value = ((string)(ForeignCurrency));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[3])).Value = ((string)(ForeignCurrency));
             }
             if ((Identifier == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[4])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[4])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[4])).Value = ((string)(Identifier));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[4])).Value = ((string)(Identifier));
             }
             if ((PaymentURI == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[5])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[5])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[5])).Value = ((string)(PaymentURI));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[5])).Value = ((string)(PaymentURI));
             }
             if ((PayerName == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[6])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[6])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[6])).Value = ((string)(PayerName));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[6])).Value = ((string)(PayerName));
             }
             if ((PayerAgentURI == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[7])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[7])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[7])).Value = ((string)(PayerAgentURI));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[7])).Value = ((string)(PayerAgentURI));
             }
             if ((RecipientName == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[8])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[8])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[8])).Value = ((string)(RecipientName));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[8])).Value = ((string)(RecipientName));
             }
             if ((RecipientAgentURI == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[9])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[9])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[9])).Value = ((string)(RecipientAgentURI));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[9])).Value = ((string)(RecipientAgentURI));
             }
             if ((PaymentDate.HasValue == true)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[10])).Value = ((object)(PaymentDate.Value));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[10])).Value = ((object)(PaymentDate.Value));
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[10])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[10])).Value = global::System.DBNull.Value;
             }
             if ((PaymentDateSupplement == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[11])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[11])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[11])).Value = ((string)(PaymentDateSupplement));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[11])).Value = ((string)(PaymentDateSupplement));
             }
             if ((Notes == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[12])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[12])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[12])).Value = ((string)(Notes));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[12])).Value = ((string)(Notes));
             }
-            ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[13])).Value = ((int)(Original_TransactionID));
-            ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[14])).Value = ((int)(Original_PaymentID));
+            ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[13])).Value = ((int)(Original_TransactionID));
+            ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[14])).Value = ((int)(Original_PaymentID));
             // Originals use the same flag-and-value pairs as in Delete, here at indexes 15–36: a
             // null gives flag 1 and DBNull, a value gives flag 0 and that value.
             if ((Original_Amount.HasValue == true)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[15])).Value = ((object)(0));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[16])).Value = ((double)(Original_Amount.Value));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[15])).Value = ((object)(0));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[16])).Value = ((double)(Original_Amount.Value));
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[15])).Value = ((object)(1));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[16])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[15])).Value = ((object)(1));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[16])).Value = global::System.DBNull.Value;
             }
             if ((Original_ForeignAmount.HasValue == true)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[17])).Value = ((object)(0));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[18])).Value = ((double)(Original_ForeignAmount.Value));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[17])).Value = ((object)(0));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[18])).Value = ((double)(Original_ForeignAmount.Value));
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[17])).Value = ((object)(1));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[18])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[17])).Value = ((object)(1));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[18])).Value = global::System.DBNull.Value;
             }
             if ((Original_ForeignCurrency == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[19])).Value = ((object)(1));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[20])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[19])).Value = ((object)(1));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[20])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[19])).Value = ((object)(0));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[20])).Value = ((string)(Original_ForeignCurrency));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[19])).Value = ((object)(0));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[20])).Value = ((string)(Original_ForeignCurrency));
             }
             if ((Original_Identifier == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[21])).Value = ((object)(1));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[22])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[21])).Value = ((object)(1));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[22])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[21])).Value = ((object)(0));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[22])).Value = ((string)(Original_Identifier));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[21])).Value = ((object)(0));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[22])).Value = ((string)(Original_Identifier));
             }
             if ((Original_PaymentURI == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[23])).Value = ((object)(1));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[24])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[23])).Value = ((object)(1));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[24])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[23])).Value = ((object)(0));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[24])).Value = ((string)(Original_PaymentURI));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[23])).Value = ((object)(0));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[24])).Value = ((string)(Original_PaymentURI));
             }
             if ((Original_PayerName == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[25])).Value = ((object)(1));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[26])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[25])).Value = ((object)(1));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[26])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[25])).Value = ((object)(0));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[26])).Value = ((string)(Original_PayerName));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[25])).Value = ((object)(0));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[26])).Value = ((string)(Original_PayerName));
             }
             if ((Original_PayerAgentURI == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[27])).Value = ((object)(1));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[28])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[27])).Value = ((object)(1));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[28])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[27])).Value = ((object)(0));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[28])).Value = ((string)(Original_PayerAgentURI));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[27])).Value = ((object)(0));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[28])).Value = ((string)(Original_PayerAgentURI));
             }
             if ((Original_RecipientName == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[29])).Value = ((object)(1));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[30])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[29])).Value = ((object)(1));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[30])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[29])).Value = ((object)(0));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[30])).Value = ((string)(Original_RecipientName));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[29])).Value = ((object)(0));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[30])).Value = ((string)(Original_RecipientName));
             }
             if ((Original_RecipientAgentURI == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[31])).Value = ((object)(1));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[32])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[31])).Value = ((object)(1));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[32])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[31])).Value = ((object)(0));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[32])).Value = ((string)(Original_RecipientAgentURI));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[31])).Value = ((object)(0));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[32])).Value = ((string)(Original_RecipientAgentURI));
             }
             if ((Original_PaymentDate.HasValue == true)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[33])).Value = ((object)(0));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[34])).Value = ((object)(Original_PaymentDate.Value));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[33])).Value = ((object)(0));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[34])).Value = ((object)(Original_PaymentDate.Value));
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[33])).Value = ((object)(1));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[34])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[33])).Value = ((object)(1));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[34])).Value = global::System.DBNull.Value;
             }
             if ((Original_PaymentDateSupplement == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[35])).Value = ((object)(1));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[36])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[35])).Value = ((object)(1));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[36])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[35])).Value = ((object)(0));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[36])).Value = ((string)(Original_PaymentDateSupplement));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[35])).Value = ((object)(0));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[36])).Value = ((string)(Original_PaymentDateSupplement));
             }
-            ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[37])).Value = ((int)(PaymentID));
+            ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[37])).Value = ((int)(PaymentID));
             // Same open-and-restore rule as in Delete.
             global::System.Data.ConnectionState previousConnectionState = this.Adapter.UpdateCommand.Connection.State;
             if (((this.Adapter.UpdateCommand.Connection.State & global::System.Data.ConnectionState.Open) 

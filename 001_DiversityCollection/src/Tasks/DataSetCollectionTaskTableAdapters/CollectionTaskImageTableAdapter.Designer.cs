@@ -12,13 +12,13 @@ namespace DiversityCollection.Tasks.DataSetCollectionTaskTableAdapters {
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
     public class CollectionTaskImageTableAdapter : global::System.ComponentModel.Component {
         
-        private global::Microsoft.Data.SqlClient.SqlDataAdapter _adapter;
+        private global::System.Data.SqlClient.SqlDataAdapter _adapter;
         
-        private global::Microsoft.Data.SqlClient.SqlConnection _connection;
+        private global::System.Data.SqlClient.SqlConnection _connection;
         
-        private global::Microsoft.Data.SqlClient.SqlTransaction _transaction;
+        private global::System.Data.SqlClient.SqlTransaction _transaction;
         
-        private global::Microsoft.Data.SqlClient.SqlCommand[] _commandCollection;
+        private global::System.Data.SqlClient.SqlCommand[] _commandCollection;
 
         private bool _clearBeforeFill;
 
@@ -30,7 +30,7 @@ namespace DiversityCollection.Tasks.DataSetCollectionTaskTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-        protected internal global::Microsoft.Data.SqlClient.SqlDataAdapter Adapter {
+        protected internal global::System.Data.SqlClient.SqlDataAdapter Adapter {
             get {
                 if ((this._adapter == null)) {
                     this.InitAdapter();
@@ -41,7 +41,7 @@ namespace DiversityCollection.Tasks.DataSetCollectionTaskTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-        internal global::Microsoft.Data.SqlClient.SqlConnection Connection {
+        internal global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -61,7 +61,7 @@ namespace DiversityCollection.Tasks.DataSetCollectionTaskTableAdapters {
                 }
                 for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
                     if ((this.CommandCollection[i] != null)) {
-                        ((global::Microsoft.Data.SqlClient.SqlCommand)(this.CommandCollection[i])).Connection = value;
+                        ((global::System.Data.SqlClient.SqlCommand)(this.CommandCollection[i])).Connection = value;
                     }
                 }
             }
@@ -69,7 +69,7 @@ namespace DiversityCollection.Tasks.DataSetCollectionTaskTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-        internal global::Microsoft.Data.SqlClient.SqlTransaction Transaction {
+        internal global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -95,7 +95,7 @@ namespace DiversityCollection.Tasks.DataSetCollectionTaskTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-        protected global::Microsoft.Data.SqlClient.SqlCommand[] CommandCollection {
+        protected global::System.Data.SqlClient.SqlCommand[] CommandCollection {
             get {
                 if ((this._commandCollection == null)) {
                     this.InitCommandCollection();
@@ -118,7 +118,7 @@ namespace DiversityCollection.Tasks.DataSetCollectionTaskTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         private void InitAdapter() {
-            this._adapter = new global::Microsoft.Data.SqlClient.SqlDataAdapter();
+            this._adapter = new global::System.Data.SqlClient.SqlDataAdapter();
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "CollectionTaskImage";
@@ -141,7 +141,7 @@ namespace DiversityCollection.Tasks.DataSetCollectionTaskTableAdapters {
             tableMapping.ColumnMappings.Add("DataWithholdingReason", "DataWithholdingReason");
             tableMapping.ColumnMappings.Add("LogInsertedWhen", "LogInsertedWhen");
             this._adapter.TableMappings.Add(tableMapping);
-            this._adapter.DeleteCommand = new global::Microsoft.Data.SqlClient.SqlCommand();
+            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
             this._adapter.DeleteCommand.CommandText = "DELETE FROM [CollectionTaskImage] WHERE (([CollectionTaskID] = @Original_Collect" +
                 "ionTaskID) AND ([URI] = @Original_URI) AND ((@IsNull_ImageType = 1 AND [ImageTyp" +
@@ -165,8 +165,8 @@ namespace DiversityCollection.Tasks.DataSetCollectionTaskTableAdapters {
                 "(@IsNull_LogInsertedWhen = 1 AND [LogInsertedWhen] IS NULL) OR ([LogInsertedWhen" +
                 "] = @Original_LogInsertedWhen)))";
             this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
-            global::Microsoft.Data.SqlClient.SqlParameter p;
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            global::System.Data.SqlClient.SqlParameter p;
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@Original_CollectionTaskID";
             p.DbType = global::System.Data.DbType.Int32;
             p.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -174,7 +174,7 @@ namespace DiversityCollection.Tasks.DataSetCollectionTaskTableAdapters {
             p.SourceColumn = "CollectionTaskID";
             p.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@Original_URI";
             p.DbType = global::System.Data.DbType.AnsiString;
             p.SqlDbType = global::System.Data.SqlDbType.VarChar;
@@ -182,7 +182,7 @@ namespace DiversityCollection.Tasks.DataSetCollectionTaskTableAdapters {
             p.SourceColumn = "URI";
             p.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@IsNull_ImageType";
             p.DbType = global::System.Data.DbType.Int32;
             p.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -191,14 +191,14 @@ namespace DiversityCollection.Tasks.DataSetCollectionTaskTableAdapters {
             p.SourceVersion = global::System.Data.DataRowVersion.Original;
             p.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@Original_ImageType";
             p.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p.IsNullable = true;
             p.SourceColumn = "ImageType";
             p.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@IsNull_Title";
             p.DbType = global::System.Data.DbType.Int32;
             p.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -207,14 +207,14 @@ namespace DiversityCollection.Tasks.DataSetCollectionTaskTableAdapters {
             p.SourceVersion = global::System.Data.DataRowVersion.Original;
             p.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@Original_Title";
             p.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p.IsNullable = true;
             p.SourceColumn = "Title";
             p.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@IsNull_IPR";
             p.DbType = global::System.Data.DbType.Int32;
             p.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -223,14 +223,14 @@ namespace DiversityCollection.Tasks.DataSetCollectionTaskTableAdapters {
             p.SourceVersion = global::System.Data.DataRowVersion.Original;
             p.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@Original_IPR";
             p.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p.IsNullable = true;
             p.SourceColumn = "IPR";
             p.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@IsNull_CreatorAgent";
             p.DbType = global::System.Data.DbType.Int32;
             p.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -239,14 +239,14 @@ namespace DiversityCollection.Tasks.DataSetCollectionTaskTableAdapters {
             p.SourceVersion = global::System.Data.DataRowVersion.Original;
             p.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@Original_CreatorAgent";
             p.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p.IsNullable = true;
             p.SourceColumn = "CreatorAgent";
             p.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@IsNull_CreatorAgentURI";
             p.DbType = global::System.Data.DbType.Int32;
             p.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -255,7 +255,7 @@ namespace DiversityCollection.Tasks.DataSetCollectionTaskTableAdapters {
             p.SourceVersion = global::System.Data.DataRowVersion.Original;
             p.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@Original_CreatorAgentURI";
             p.DbType = global::System.Data.DbType.AnsiString;
             p.SqlDbType = global::System.Data.SqlDbType.VarChar;
@@ -263,7 +263,7 @@ namespace DiversityCollection.Tasks.DataSetCollectionTaskTableAdapters {
             p.SourceColumn = "CreatorAgentURI";
             p.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@IsNull_CopyrightStatement";
             p.DbType = global::System.Data.DbType.Int32;
             p.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -272,14 +272,14 @@ namespace DiversityCollection.Tasks.DataSetCollectionTaskTableAdapters {
             p.SourceVersion = global::System.Data.DataRowVersion.Original;
             p.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@Original_CopyrightStatement";
             p.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p.IsNullable = true;
             p.SourceColumn = "CopyrightStatement";
             p.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@IsNull_LicenseType";
             p.DbType = global::System.Data.DbType.Int32;
             p.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -288,14 +288,14 @@ namespace DiversityCollection.Tasks.DataSetCollectionTaskTableAdapters {
             p.SourceVersion = global::System.Data.DataRowVersion.Original;
             p.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@Original_LicenseType";
             p.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p.IsNullable = true;
             p.SourceColumn = "LicenseType";
             p.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@IsNull_InternalNotes";
             p.DbType = global::System.Data.DbType.Int32;
             p.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -304,14 +304,14 @@ namespace DiversityCollection.Tasks.DataSetCollectionTaskTableAdapters {
             p.SourceVersion = global::System.Data.DataRowVersion.Original;
             p.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@Original_InternalNotes";
             p.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p.IsNullable = true;
             p.SourceColumn = "InternalNotes";
             p.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@IsNull_LicenseHolder";
             p.DbType = global::System.Data.DbType.Int32;
             p.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -320,14 +320,14 @@ namespace DiversityCollection.Tasks.DataSetCollectionTaskTableAdapters {
             p.SourceVersion = global::System.Data.DataRowVersion.Original;
             p.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@Original_LicenseHolder";
             p.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p.IsNullable = true;
             p.SourceColumn = "LicenseHolder";
             p.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@IsNull_LicenseHolderAgentURI";
             p.DbType = global::System.Data.DbType.Int32;
             p.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -336,14 +336,14 @@ namespace DiversityCollection.Tasks.DataSetCollectionTaskTableAdapters {
             p.SourceVersion = global::System.Data.DataRowVersion.Original;
             p.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@Original_LicenseHolderAgentURI";
             p.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p.IsNullable = true;
             p.SourceColumn = "LicenseHolderAgentURI";
             p.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@IsNull_LicenseYear";
             p.DbType = global::System.Data.DbType.Int32;
             p.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -352,14 +352,14 @@ namespace DiversityCollection.Tasks.DataSetCollectionTaskTableAdapters {
             p.SourceVersion = global::System.Data.DataRowVersion.Original;
             p.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@Original_LicenseYear";
             p.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p.IsNullable = true;
             p.SourceColumn = "LicenseYear";
             p.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@IsNull_DisplayOrder";
             p.DbType = global::System.Data.DbType.Int32;
             p.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -368,7 +368,7 @@ namespace DiversityCollection.Tasks.DataSetCollectionTaskTableAdapters {
             p.SourceVersion = global::System.Data.DataRowVersion.Original;
             p.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@Original_DisplayOrder";
             p.DbType = global::System.Data.DbType.Int16;
             p.SqlDbType = global::System.Data.SqlDbType.SmallInt;
@@ -376,7 +376,7 @@ namespace DiversityCollection.Tasks.DataSetCollectionTaskTableAdapters {
             p.SourceColumn = "DisplayOrder";
             p.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@IsNull_DataWithholdingReason";
             p.DbType = global::System.Data.DbType.Int32;
             p.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -385,14 +385,14 @@ namespace DiversityCollection.Tasks.DataSetCollectionTaskTableAdapters {
             p.SourceVersion = global::System.Data.DataRowVersion.Original;
             p.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@Original_DataWithholdingReason";
             p.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p.IsNullable = true;
             p.SourceColumn = "DataWithholdingReason";
             p.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@IsNull_LogInsertedWhen";
             p.DbType = global::System.Data.DbType.Int32;
             p.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -401,7 +401,7 @@ namespace DiversityCollection.Tasks.DataSetCollectionTaskTableAdapters {
             p.SourceVersion = global::System.Data.DataRowVersion.Original;
             p.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@Original_LogInsertedWhen";
             p.DbType = global::System.Data.DbType.DateTime;
             p.SqlDbType = global::System.Data.SqlDbType.DateTime;
@@ -409,245 +409,245 @@ namespace DiversityCollection.Tasks.DataSetCollectionTaskTableAdapters {
             p.SourceColumn = "LogInsertedWhen";
             p.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(p);
-            this._adapter.InsertCommand = new global::Microsoft.Data.SqlClient.SqlCommand();
+            this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
             this._adapter.InsertCommand.CommandText = @"INSERT INTO [CollectionTaskImage] ([CollectionTaskID], [URI], [ImageType], [Notes], [Description], [Title], [IPR], [CreatorAgent], [CreatorAgentURI], [CopyrightStatement], [LicenseType], [InternalNotes], [LicenseHolder], [LicenseHolderAgentURI], [LicenseYear], [DisplayOrder], [DataWithholdingReason], [LogInsertedWhen]) VALUES (@CollectionTaskID, @URI, @ImageType, @Notes, @Description, @Title, @IPR, @CreatorAgent, @CreatorAgentURI, @CopyrightStatement, @LicenseType, @InternalNotes, @LicenseHolder, @LicenseHolderAgentURI, @LicenseYear, @DisplayOrder, @DataWithholdingReason, @LogInsertedWhen);
 SELECT CollectionTaskID, URI, ImageType, Notes, Description, Title, IPR, CreatorAgent, CreatorAgentURI, CopyrightStatement, LicenseType, InternalNotes, LicenseHolder, LicenseHolderAgentURI, LicenseYear, DisplayOrder, DataWithholdingReason, LogInsertedWhen FROM CollectionTaskImage WHERE (CollectionTaskID = @CollectionTaskID) AND (URI = @URI)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@CollectionTaskID";
             p.DbType = global::System.Data.DbType.Int32;
             p.SqlDbType = global::System.Data.SqlDbType.Int;
             p.IsNullable = true;
             p.SourceColumn = "CollectionTaskID";
             this._adapter.InsertCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@URI";
             p.DbType = global::System.Data.DbType.AnsiString;
             p.SqlDbType = global::System.Data.SqlDbType.VarChar;
             p.IsNullable = true;
             p.SourceColumn = "URI";
             this._adapter.InsertCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@ImageType";
             p.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p.IsNullable = true;
             p.SourceColumn = "ImageType";
             this._adapter.InsertCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@Notes";
             p.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p.IsNullable = true;
             p.SourceColumn = "Notes";
             this._adapter.InsertCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@Description";
             p.DbType = global::System.Data.DbType.Xml;
             p.SqlDbType = global::System.Data.SqlDbType.Xml;
             p.IsNullable = true;
             p.SourceColumn = "Description";
             this._adapter.InsertCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@Title";
             p.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p.IsNullable = true;
             p.SourceColumn = "Title";
             this._adapter.InsertCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@IPR";
             p.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p.IsNullable = true;
             p.SourceColumn = "IPR";
             this._adapter.InsertCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@CreatorAgent";
             p.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p.IsNullable = true;
             p.SourceColumn = "CreatorAgent";
             this._adapter.InsertCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@CreatorAgentURI";
             p.DbType = global::System.Data.DbType.AnsiString;
             p.SqlDbType = global::System.Data.SqlDbType.VarChar;
             p.IsNullable = true;
             p.SourceColumn = "CreatorAgentURI";
             this._adapter.InsertCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@CopyrightStatement";
             p.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p.IsNullable = true;
             p.SourceColumn = "CopyrightStatement";
             this._adapter.InsertCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@LicenseType";
             p.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p.IsNullable = true;
             p.SourceColumn = "LicenseType";
             this._adapter.InsertCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@InternalNotes";
             p.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p.IsNullable = true;
             p.SourceColumn = "InternalNotes";
             this._adapter.InsertCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@LicenseHolder";
             p.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p.IsNullable = true;
             p.SourceColumn = "LicenseHolder";
             this._adapter.InsertCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@LicenseHolderAgentURI";
             p.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p.IsNullable = true;
             p.SourceColumn = "LicenseHolderAgentURI";
             this._adapter.InsertCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@LicenseYear";
             p.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p.IsNullable = true;
             p.SourceColumn = "LicenseYear";
             this._adapter.InsertCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@DisplayOrder";
             p.DbType = global::System.Data.DbType.Int16;
             p.SqlDbType = global::System.Data.SqlDbType.SmallInt;
             p.IsNullable = true;
             p.SourceColumn = "DisplayOrder";
             this._adapter.InsertCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@DataWithholdingReason";
             p.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p.IsNullable = true;
             p.SourceColumn = "DataWithholdingReason";
             this._adapter.InsertCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@LogInsertedWhen";
             p.DbType = global::System.Data.DbType.DateTime;
             p.SqlDbType = global::System.Data.SqlDbType.DateTime;
             p.IsNullable = true;
             p.SourceColumn = "LogInsertedWhen";
             this._adapter.InsertCommand.Parameters.Add(p);
-            this._adapter.UpdateCommand = new global::Microsoft.Data.SqlClient.SqlCommand();
+            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
             this._adapter.UpdateCommand.CommandText = @"UPDATE [CollectionTaskImage] SET [CollectionTaskID] = @CollectionTaskID, [URI] = @URI, [ImageType] = @ImageType, [Notes] = @Notes, [Description] = @Description, [Title] = @Title, [IPR] = @IPR, [CreatorAgent] = @CreatorAgent, [CreatorAgentURI] = @CreatorAgentURI, [CopyrightStatement] = @CopyrightStatement, [LicenseType] = @LicenseType, [InternalNotes] = @InternalNotes, [LicenseHolder] = @LicenseHolder, [LicenseHolderAgentURI] = @LicenseHolderAgentURI, [LicenseYear] = @LicenseYear, [DisplayOrder] = @DisplayOrder, [DataWithholdingReason] = @DataWithholdingReason, [LogInsertedWhen] = @LogInsertedWhen WHERE (([CollectionTaskID] = @Original_CollectionTaskID) AND ([URI] = @Original_URI) AND ((@IsNull_ImageType = 1 AND [ImageType] IS NULL) OR ([ImageType] = @Original_ImageType)) AND ((@IsNull_Title = 1 AND [Title] IS NULL) OR ([Title] = @Original_Title)) AND ((@IsNull_IPR = 1 AND [IPR] IS NULL) OR ([IPR] = @Original_IPR)) AND ((@IsNull_CreatorAgent = 1 AND [CreatorAgent] IS NULL) OR ([CreatorAgent] = @Original_CreatorAgent)) AND ((@IsNull_CreatorAgentURI = 1 AND [CreatorAgentURI] IS NULL) OR ([CreatorAgentURI] = @Original_CreatorAgentURI)) AND ((@IsNull_CopyrightStatement = 1 AND [CopyrightStatement] IS NULL) OR ([CopyrightStatement] = @Original_CopyrightStatement)) AND ((@IsNull_LicenseType = 1 AND [LicenseType] IS NULL) OR ([LicenseType] = @Original_LicenseType)) AND ((@IsNull_InternalNotes = 1 AND [InternalNotes] IS NULL) OR ([InternalNotes] = @Original_InternalNotes)) AND ((@IsNull_LicenseHolder = 1 AND [LicenseHolder] IS NULL) OR ([LicenseHolder] = @Original_LicenseHolder)) AND ((@IsNull_LicenseHolderAgentURI = 1 AND [LicenseHolderAgentURI] IS NULL) OR ([LicenseHolderAgentURI] = @Original_LicenseHolderAgentURI)) AND ((@IsNull_LicenseYear = 1 AND [LicenseYear] IS NULL) OR ([LicenseYear] = @Original_LicenseYear)) AND ((@IsNull_DisplayOrder = 1 AND [DisplayOrder] IS NULL) OR ([DisplayOrder] = @Original_DisplayOrder)) AND ((@IsNull_DataWithholdingReason = 1 AND [DataWithholdingReason] IS NULL) OR ([DataWithholdingReason] = @Original_DataWithholdingReason)) AND ((@IsNull_LogInsertedWhen = 1 AND [LogInsertedWhen] IS NULL) OR ([LogInsertedWhen] = @Original_LogInsertedWhen)));
 SELECT CollectionTaskID, URI, ImageType, Notes, Description, Title, IPR, CreatorAgent, CreatorAgentURI, CopyrightStatement, LicenseType, InternalNotes, LicenseHolder, LicenseHolderAgentURI, LicenseYear, DisplayOrder, DataWithholdingReason, LogInsertedWhen FROM CollectionTaskImage WHERE (CollectionTaskID = @CollectionTaskID) AND (URI = @URI)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@CollectionTaskID";
             p.DbType = global::System.Data.DbType.Int32;
             p.SqlDbType = global::System.Data.SqlDbType.Int;
             p.IsNullable = true;
             p.SourceColumn = "CollectionTaskID";
             this._adapter.UpdateCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@URI";
             p.DbType = global::System.Data.DbType.AnsiString;
             p.SqlDbType = global::System.Data.SqlDbType.VarChar;
             p.IsNullable = true;
             p.SourceColumn = "URI";
             this._adapter.UpdateCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@ImageType";
             p.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p.IsNullable = true;
             p.SourceColumn = "ImageType";
             this._adapter.UpdateCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@Notes";
             p.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p.IsNullable = true;
             p.SourceColumn = "Notes";
             this._adapter.UpdateCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@Description";
             p.DbType = global::System.Data.DbType.Xml;
             p.SqlDbType = global::System.Data.SqlDbType.Xml;
             p.IsNullable = true;
             p.SourceColumn = "Description";
             this._adapter.UpdateCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@Title";
             p.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p.IsNullable = true;
             p.SourceColumn = "Title";
             this._adapter.UpdateCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@IPR";
             p.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p.IsNullable = true;
             p.SourceColumn = "IPR";
             this._adapter.UpdateCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@CreatorAgent";
             p.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p.IsNullable = true;
             p.SourceColumn = "CreatorAgent";
             this._adapter.UpdateCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@CreatorAgentURI";
             p.DbType = global::System.Data.DbType.AnsiString;
             p.SqlDbType = global::System.Data.SqlDbType.VarChar;
             p.IsNullable = true;
             p.SourceColumn = "CreatorAgentURI";
             this._adapter.UpdateCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@CopyrightStatement";
             p.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p.IsNullable = true;
             p.SourceColumn = "CopyrightStatement";
             this._adapter.UpdateCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@LicenseType";
             p.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p.IsNullable = true;
             p.SourceColumn = "LicenseType";
             this._adapter.UpdateCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@InternalNotes";
             p.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p.IsNullable = true;
             p.SourceColumn = "InternalNotes";
             this._adapter.UpdateCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@LicenseHolder";
             p.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p.IsNullable = true;
             p.SourceColumn = "LicenseHolder";
             this._adapter.UpdateCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@LicenseHolderAgentURI";
             p.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p.IsNullable = true;
             p.SourceColumn = "LicenseHolderAgentURI";
             this._adapter.UpdateCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@LicenseYear";
             p.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p.IsNullable = true;
             p.SourceColumn = "LicenseYear";
             this._adapter.UpdateCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@DisplayOrder";
             p.DbType = global::System.Data.DbType.Int16;
             p.SqlDbType = global::System.Data.SqlDbType.SmallInt;
             p.IsNullable = true;
             p.SourceColumn = "DisplayOrder";
             this._adapter.UpdateCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@DataWithholdingReason";
             p.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p.IsNullable = true;
             p.SourceColumn = "DataWithholdingReason";
             this._adapter.UpdateCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@LogInsertedWhen";
             p.DbType = global::System.Data.DbType.DateTime;
             p.SqlDbType = global::System.Data.SqlDbType.DateTime;
             p.IsNullable = true;
             p.SourceColumn = "LogInsertedWhen";
             this._adapter.UpdateCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@Original_CollectionTaskID";
             p.DbType = global::System.Data.DbType.Int32;
             p.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -655,7 +655,7 @@ SELECT CollectionTaskID, URI, ImageType, Notes, Description, Title, IPR, Creator
             p.SourceColumn = "CollectionTaskID";
             p.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@Original_URI";
             p.DbType = global::System.Data.DbType.AnsiString;
             p.SqlDbType = global::System.Data.SqlDbType.VarChar;
@@ -663,7 +663,7 @@ SELECT CollectionTaskID, URI, ImageType, Notes, Description, Title, IPR, Creator
             p.SourceColumn = "URI";
             p.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@IsNull_ImageType";
             p.DbType = global::System.Data.DbType.Int32;
             p.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -672,14 +672,14 @@ SELECT CollectionTaskID, URI, ImageType, Notes, Description, Title, IPR, Creator
             p.SourceVersion = global::System.Data.DataRowVersion.Original;
             p.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@Original_ImageType";
             p.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p.IsNullable = true;
             p.SourceColumn = "ImageType";
             p.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@IsNull_Title";
             p.DbType = global::System.Data.DbType.Int32;
             p.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -688,14 +688,14 @@ SELECT CollectionTaskID, URI, ImageType, Notes, Description, Title, IPR, Creator
             p.SourceVersion = global::System.Data.DataRowVersion.Original;
             p.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@Original_Title";
             p.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p.IsNullable = true;
             p.SourceColumn = "Title";
             p.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@IsNull_IPR";
             p.DbType = global::System.Data.DbType.Int32;
             p.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -704,14 +704,14 @@ SELECT CollectionTaskID, URI, ImageType, Notes, Description, Title, IPR, Creator
             p.SourceVersion = global::System.Data.DataRowVersion.Original;
             p.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@Original_IPR";
             p.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p.IsNullable = true;
             p.SourceColumn = "IPR";
             p.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@IsNull_CreatorAgent";
             p.DbType = global::System.Data.DbType.Int32;
             p.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -720,14 +720,14 @@ SELECT CollectionTaskID, URI, ImageType, Notes, Description, Title, IPR, Creator
             p.SourceVersion = global::System.Data.DataRowVersion.Original;
             p.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@Original_CreatorAgent";
             p.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p.IsNullable = true;
             p.SourceColumn = "CreatorAgent";
             p.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@IsNull_CreatorAgentURI";
             p.DbType = global::System.Data.DbType.Int32;
             p.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -736,7 +736,7 @@ SELECT CollectionTaskID, URI, ImageType, Notes, Description, Title, IPR, Creator
             p.SourceVersion = global::System.Data.DataRowVersion.Original;
             p.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@Original_CreatorAgentURI";
             p.DbType = global::System.Data.DbType.AnsiString;
             p.SqlDbType = global::System.Data.SqlDbType.VarChar;
@@ -744,7 +744,7 @@ SELECT CollectionTaskID, URI, ImageType, Notes, Description, Title, IPR, Creator
             p.SourceColumn = "CreatorAgentURI";
             p.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@IsNull_CopyrightStatement";
             p.DbType = global::System.Data.DbType.Int32;
             p.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -753,14 +753,14 @@ SELECT CollectionTaskID, URI, ImageType, Notes, Description, Title, IPR, Creator
             p.SourceVersion = global::System.Data.DataRowVersion.Original;
             p.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@Original_CopyrightStatement";
             p.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p.IsNullable = true;
             p.SourceColumn = "CopyrightStatement";
             p.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@IsNull_LicenseType";
             p.DbType = global::System.Data.DbType.Int32;
             p.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -769,14 +769,14 @@ SELECT CollectionTaskID, URI, ImageType, Notes, Description, Title, IPR, Creator
             p.SourceVersion = global::System.Data.DataRowVersion.Original;
             p.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@Original_LicenseType";
             p.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p.IsNullable = true;
             p.SourceColumn = "LicenseType";
             p.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@IsNull_InternalNotes";
             p.DbType = global::System.Data.DbType.Int32;
             p.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -785,14 +785,14 @@ SELECT CollectionTaskID, URI, ImageType, Notes, Description, Title, IPR, Creator
             p.SourceVersion = global::System.Data.DataRowVersion.Original;
             p.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@Original_InternalNotes";
             p.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p.IsNullable = true;
             p.SourceColumn = "InternalNotes";
             p.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@IsNull_LicenseHolder";
             p.DbType = global::System.Data.DbType.Int32;
             p.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -801,14 +801,14 @@ SELECT CollectionTaskID, URI, ImageType, Notes, Description, Title, IPR, Creator
             p.SourceVersion = global::System.Data.DataRowVersion.Original;
             p.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@Original_LicenseHolder";
             p.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p.IsNullable = true;
             p.SourceColumn = "LicenseHolder";
             p.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@IsNull_LicenseHolderAgentURI";
             p.DbType = global::System.Data.DbType.Int32;
             p.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -817,14 +817,14 @@ SELECT CollectionTaskID, URI, ImageType, Notes, Description, Title, IPR, Creator
             p.SourceVersion = global::System.Data.DataRowVersion.Original;
             p.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@Original_LicenseHolderAgentURI";
             p.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p.IsNullable = true;
             p.SourceColumn = "LicenseHolderAgentURI";
             p.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@IsNull_LicenseYear";
             p.DbType = global::System.Data.DbType.Int32;
             p.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -833,14 +833,14 @@ SELECT CollectionTaskID, URI, ImageType, Notes, Description, Title, IPR, Creator
             p.SourceVersion = global::System.Data.DataRowVersion.Original;
             p.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@Original_LicenseYear";
             p.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p.IsNullable = true;
             p.SourceColumn = "LicenseYear";
             p.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@IsNull_DisplayOrder";
             p.DbType = global::System.Data.DbType.Int32;
             p.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -849,7 +849,7 @@ SELECT CollectionTaskID, URI, ImageType, Notes, Description, Title, IPR, Creator
             p.SourceVersion = global::System.Data.DataRowVersion.Original;
             p.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@Original_DisplayOrder";
             p.DbType = global::System.Data.DbType.Int16;
             p.SqlDbType = global::System.Data.SqlDbType.SmallInt;
@@ -857,7 +857,7 @@ SELECT CollectionTaskID, URI, ImageType, Notes, Description, Title, IPR, Creator
             p.SourceColumn = "DisplayOrder";
             p.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@IsNull_DataWithholdingReason";
             p.DbType = global::System.Data.DbType.Int32;
             p.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -866,14 +866,14 @@ SELECT CollectionTaskID, URI, ImageType, Notes, Description, Title, IPR, Creator
             p.SourceVersion = global::System.Data.DataRowVersion.Original;
             p.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@Original_DataWithholdingReason";
             p.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p.IsNullable = true;
             p.SourceColumn = "DataWithholdingReason";
             p.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@IsNull_LogInsertedWhen";
             p.DbType = global::System.Data.DbType.Int32;
             p.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -882,7 +882,7 @@ SELECT CollectionTaskID, URI, ImageType, Notes, Description, Title, IPR, Creator
             p.SourceVersion = global::System.Data.DataRowVersion.Original;
             p.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(p);
-            p = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p = new global::System.Data.SqlClient.SqlParameter();
             p.ParameterName = "@Original_LogInsertedWhen";
             p.DbType = global::System.Data.DbType.DateTime;
             p.SqlDbType = global::System.Data.SqlDbType.DateTime;
@@ -895,15 +895,15 @@ SELECT CollectionTaskID, URI, ImageType, Notes, Description, Title, IPR, Creator
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         private void InitConnection() {
-            this._connection = new global::Microsoft.Data.SqlClient.SqlConnection();
+            this._connection = new global::System.Data.SqlClient.SqlConnection();
             this._connection.ConnectionString = global::DiversityCollection.Properties.Settings.Default.DiversityCollection_TestConnectionString;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         private void InitCommandCollection() {
-            this._commandCollection = new global::Microsoft.Data.SqlClient.SqlCommand[1];
-            this._commandCollection[0] = new global::Microsoft.Data.SqlClient.SqlCommand();
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = @"SELECT        CollectionTaskID, URI, ImageType, Notes, Description, Title, IPR, CreatorAgent, CreatorAgentURI, CopyrightStatement, LicenseType, InternalNotes, LicenseHolder, LicenseHolderAgentURI, LicenseYear, DisplayOrder, 
                          DataWithholdingReason, LogInsertedWhen

@@ -100,6 +100,8 @@ CREATE TABLE [dbo].[CollectionEvent] (
     [HabitatDescription] nvarchar(max) NULL,
     [LogUpdatedBy] nvarchar(50) NULL,
     [LogUpdatedWhen] datetime NULL,
+    [CountryCache] nvarchar(50) NULL,
+    [Notes] nvarchar(max) NULL,
     CONSTRAINT [PK_CollectionEvent] PRIMARY KEY ([CollectionEventID])
 )
 GO
@@ -155,6 +157,8 @@ CREATE TABLE [dbo].[CollectionSpecimen] (
     [CollectionSpecimenID] int IDENTITY(1,1) NOT NULL,
     [CollectionEventID] int NULL,
     [AccessionNumber] nvarchar(50) NULL,
+    [ExsiccataURI] varchar(255) NULL,
+    [ExsiccataAbbreviation] nvarchar(255) NULL,
     CONSTRAINT [PK_CollectionSpecimen] PRIMARY KEY ([CollectionSpecimenID])
 )
 GO
@@ -280,4 +284,32 @@ CREATE TABLE [dbo].[CollectionTaskImage] (
     [LogInsertedWhen] datetime NULL,
     CONSTRAINT [PK_CollectionTaskImage] PRIMARY KEY ([CollectionTaskID], [URI])
 )
+GO
+
+-- Projects and the specimens that belong to them
+CREATE TABLE [dbo].[ProjectProxy] (
+    [ProjectID] int NOT NULL,
+    [Project] nvarchar(50) NOT NULL,
+    CONSTRAINT [PK_ProjectProxy] PRIMARY KEY ([ProjectID])
+)
+GO
+
+CREATE TABLE [dbo].[CollectionProject] (
+    [CollectionSpecimenID] int NOT NULL,
+    [ProjectID] int NOT NULL,
+    CONSTRAINT [PK_CollectionProject] PRIMARY KEY ([CollectionSpecimenID], [ProjectID])
+)
+GO
+
+-- The systems of the localisations of an event; a named area holds the place's name in Location1
+-- and its link to a gazetteer in Location2
+CREATE TABLE [dbo].[LocalisationSystem] (
+    [LocalisationSystemID] int NOT NULL,
+    [LocalisationSystemName] nvarchar(100) NOT NULL,
+    CONSTRAINT [PK_LocalisationSystem] PRIMARY KEY ([LocalisationSystemID])
+)
+GO
+
+INSERT INTO [dbo].[LocalisationSystem] ([LocalisationSystemID], [LocalisationSystemName])
+VALUES (7, 'Named area (DiversityGazetteer)'), (8, 'Coordinates WGS84')
 GO

@@ -17,6 +17,7 @@ namespace DiversityCollection
         public FormMaintenance()
         {
             InitializeComponent();
+            this.SynchronizeFillLists();
         }
 
         private void buttonFindUnrelatedEventData_Click(object sender, EventArgs e)

@@ -102,6 +102,7 @@ CREATE TABLE [dbo].[CollectionEvent] (
     [LogUpdatedWhen] datetime NULL,
     [CountryCache] nvarchar(50) NULL,
     [Notes] nvarchar(max) NULL,
+    [CollectionDate] datetime NULL,
     CONSTRAINT [PK_CollectionEvent] PRIMARY KEY ([CollectionEventID])
 )
 GO
@@ -159,6 +160,8 @@ CREATE TABLE [dbo].[CollectionSpecimen] (
     [AccessionNumber] nvarchar(50) NULL,
     [ExsiccataURI] varchar(255) NULL,
     [ExsiccataAbbreviation] nvarchar(255) NULL,
+    [AccessionDate] datetime NULL,
+    [DataWithholdingReason] nvarchar(255) NULL,
     CONSTRAINT [PK_CollectionSpecimen] PRIMARY KEY ([CollectionSpecimenID])
 )
 GO
@@ -312,4 +315,11 @@ GO
 
 INSERT INTO [dbo].[LocalisationSystem] ([LocalisationSystemID], [LocalisationSystemName])
 VALUES (7, 'Named area (DiversityGazetteer)'), (8, 'Coordinates WGS84')
+GO
+
+-- The regulations (e.g. of access and benefit sharing) that collection events may refer to
+CREATE TABLE [dbo].[Regulation] (
+    [Regulation] nvarchar(400) NOT NULL,
+    CONSTRAINT [PK_Regulation] PRIMARY KEY ([Regulation])
+)
 GO

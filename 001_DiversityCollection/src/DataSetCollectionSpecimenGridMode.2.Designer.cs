@@ -11,14 +11,6 @@ namespace DiversityCollection {
         ///Represents the strongly named DataTable class.
         ///</summary>
         public partial class FirstLinesCollectionSpecimenDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
-            private FirstLinesCollectionSpecimenRowChangeEventHandler FirstLinesCollectionSpecimenRowChanging;
-            
-            private FirstLinesCollectionSpecimenRowChangeEventHandler FirstLinesCollectionSpecimenRowChanged;
-            
-            private FirstLinesCollectionSpecimenRowChangeEventHandler FirstLinesCollectionSpecimenRowDeleting;
-            
-            private FirstLinesCollectionSpecimenRowChangeEventHandler FirstLinesCollectionSpecimenRowDeleted;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FirstLinesCollectionSpecimenRow NewFirstLinesCollectionSpecimenRow() {
                 return ((FirstLinesCollectionSpecimenRow)(this.NewRow()));

@@ -8,8 +8,6 @@ namespace DiversityCollection {
         ///</summary>
         public partial class AnalysisRow : global::System.Data.DataRow {
             
-            private AnalysisDataTable tableAnalysis;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string DisplayText {
                 get {

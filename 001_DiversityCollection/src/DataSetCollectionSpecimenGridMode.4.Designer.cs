@@ -4,18 +4,10 @@ namespace DiversityCollection {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DataSetCollectionSpecimenGridMode")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class DataSetCollectionSpecimenGridMode : global::System.Data.DataSet {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class FirstLinesCollectionSpecimenRow : global::System.Data.DataRow {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -879,6 +871,1187 @@ namespace DiversityCollection {
                 }
                 set {
                     this[this.tableFirstLinesCollectionSpecimen.Taxonomic_name_of_second_organismColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Link_to_DiversityTaxonNames_of_second_organism {
+                get {
+                    try {
+                        return ((string)(this[this.tableFirstLinesCollectionSpecimen.Link_to_DiversityTaxonNames_of_second_organismColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte Link_to_DiversityTaxonNames_of_second_organism in Tabelle" +
+                                " FirstLinesCollectionSpecimen ist DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen.Link_to_DiversityTaxonNames_of_second_organismColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Remove_link_for_second_organism {
+                get {
+                    try {
+                        return ((int)(this[this.tableFirstLinesCollectionSpecimen.Remove_link_for_second_organismColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte Remove_link_for_second_organism in Tabelle FirstLinesColl" +
+                                "ectionSpecimen ist DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen.Remove_link_for_second_organismColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Vernacular_term_of_second_organism {
+                get {
+                    try {
+                        return ((string)(this[this.tableFirstLinesCollectionSpecimen.Vernacular_term_of_second_organismColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte Vernacular_term_of_second_organism in Tabelle FirstLinesC" +
+                                "ollectionSpecimen ist DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen.Vernacular_term_of_second_organismColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Collection {
+                get {
+                    try {
+                        return ((int)(this[this.tableFirstLinesCollectionSpecimen.CollectionColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte Collection in Tabelle FirstLinesCollectionSpecimen ist DB" +
+                                "Null.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen.CollectionColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Material_category {
+                get {
+                    try {
+                        return ((string)(this[this.tableFirstLinesCollectionSpecimen.Material_categoryColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte Material_category in Tabelle FirstLinesCollectionSpecimen" +
+                                " ist DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen.Material_categoryColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Storage_location {
+                get {
+                    try {
+                        return ((string)(this[this.tableFirstLinesCollectionSpecimen.Storage_locationColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte Storage_location in Tabelle FirstLinesCollectionSpecimen " +
+                                "ist DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen.Storage_locationColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public byte Stock {
+                get {
+                    try {
+                        return ((byte)(this[this.tableFirstLinesCollectionSpecimen.StockColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte Stock in Tabelle FirstLinesCollectionSpecimen ist DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen.StockColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Preparation_method {
+                get {
+                    try {
+                        return ((string)(this[this.tableFirstLinesCollectionSpecimen.Preparation_methodColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte Preparation_method in Tabelle FirstLinesCollectionSpecime" +
+                                "n ist DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen.Preparation_methodColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime Preparation_date {
+                get {
+                    try {
+                        return ((System.DateTime)(this[this.tableFirstLinesCollectionSpecimen.Preparation_dateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte Preparation_date in Tabelle FirstLinesCollectionSpecimen " +
+                                "ist DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen.Preparation_dateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Notes_for_part {
+                get {
+                    try {
+                        return ((string)(this[this.tableFirstLinesCollectionSpecimen.Notes_for_partColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte Notes_for_part in Tabelle FirstLinesCollectionSpecimen is" +
+                                "t DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen.Notes_for_partColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int _TransactionID {
+                get {
+                    try {
+                        return ((int)(this[this.tableFirstLinesCollectionSpecimen._TransactionIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte _TransactionID in Tabelle FirstLinesCollectionSpecimen is" +
+                                "t DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen._TransactionIDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string _Transaction {
+                get {
+                    try {
+                        return ((string)(this[this.tableFirstLinesCollectionSpecimen._TransactionColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte _Transaction in Tabelle FirstLinesCollectionSpecimen ist " +
+                                "DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen._TransactionColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int On_loan {
+                get {
+                    try {
+                        return ((int)(this[this.tableFirstLinesCollectionSpecimen.On_loanColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte On_loan in Tabelle FirstLinesCollectionSpecimen ist DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen.On_loanColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int _CollectionEventID {
+                get {
+                    try {
+                        return ((int)(this[this.tableFirstLinesCollectionSpecimen._CollectionEventIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte _CollectionEventID in Tabelle FirstLinesCollectionSpecime" +
+                                "n ist DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen._CollectionEventIDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int _IdentificationUnitID {
+                get {
+                    try {
+                        return ((int)(this[this.tableFirstLinesCollectionSpecimen._IdentificationUnitIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte _IdentificationUnitID in Tabelle FirstLinesCollectionSpec" +
+                                "imen ist DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen._IdentificationUnitIDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public short _IdentificationSequence {
+                get {
+                    try {
+                        return ((short)(this[this.tableFirstLinesCollectionSpecimen._IdentificationSequenceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte _IdentificationSequence in Tabelle FirstLinesCollectionSp" +
+                                "ecimen ist DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen._IdentificationSequenceColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int _SecondUnitID {
+                get {
+                    try {
+                        return ((int)(this[this.tableFirstLinesCollectionSpecimen._SecondUnitIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte _SecondUnitID in Tabelle FirstLinesCollectionSpecimen ist" +
+                                " DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen._SecondUnitIDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public short _SecondSequence {
+                get {
+                    try {
+                        return ((short)(this[this.tableFirstLinesCollectionSpecimen._SecondSequenceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte _SecondSequence in Tabelle FirstLinesCollectionSpecimen i" +
+                                "st DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen._SecondSequenceColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int _SpecimenPartID {
+                get {
+                    try {
+                        return ((int)(this[this.tableFirstLinesCollectionSpecimen._SpecimenPartIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte _SpecimenPartID in Tabelle FirstLinesCollectionSpecimen i" +
+                                "st DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen._SpecimenPartIDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float _CoordinatesAverageLatitudeCache {
+                get {
+                    try {
+                        return ((float)(this[this.tableFirstLinesCollectionSpecimen._CoordinatesAverageLatitudeCacheColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte _CoordinatesAverageLatitudeCache in Tabelle FirstLinesCol" +
+                                "lectionSpecimen ist DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen._CoordinatesAverageLatitudeCacheColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float _CoordinatesAverageLongitudeCache {
+                get {
+                    try {
+                        return ((float)(this[this.tableFirstLinesCollectionSpecimen._CoordinatesAverageLongitudeCacheColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte _CoordinatesAverageLongitudeCache in Tabelle FirstLinesCo" +
+                                "llectionSpecimen ist DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen._CoordinatesAverageLongitudeCacheColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string _CoordinatesLocationNotes {
+                get {
+                    try {
+                        return ((string)(this[this.tableFirstLinesCollectionSpecimen._CoordinatesLocationNotesColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte _CoordinatesLocationNotes in Tabelle FirstLinesCollection" +
+                                "Specimen ist DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen._CoordinatesLocationNotesColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string _GeographicRegionPropertyURI {
+                get {
+                    try {
+                        return ((string)(this[this.tableFirstLinesCollectionSpecimen._GeographicRegionPropertyURIColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte _GeographicRegionPropertyURI in Tabelle FirstLinesCollect" +
+                                "ionSpecimen ist DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen._GeographicRegionPropertyURIColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string _LithostratigraphyPropertyURI {
+                get {
+                    try {
+                        return ((string)(this[this.tableFirstLinesCollectionSpecimen._LithostratigraphyPropertyURIColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte _LithostratigraphyPropertyURI in Tabelle FirstLinesCollec" +
+                                "tionSpecimen ist DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen._LithostratigraphyPropertyURIColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string _ChronostratigraphyPropertyURI {
+                get {
+                    try {
+                        return ((string)(this[this.tableFirstLinesCollectionSpecimen._ChronostratigraphyPropertyURIColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte _ChronostratigraphyPropertyURI in Tabelle FirstLinesColle" +
+                                "ctionSpecimen ist DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen._ChronostratigraphyPropertyURIColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float _NamedAverageLatitudeCache {
+                get {
+                    try {
+                        return ((float)(this[this.tableFirstLinesCollectionSpecimen._NamedAverageLatitudeCacheColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte _NamedAverageLatitudeCache in Tabelle FirstLinesCollectio" +
+                                "nSpecimen ist DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen._NamedAverageLatitudeCacheColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float _NamedAverageLongitudeCache {
+                get {
+                    try {
+                        return ((float)(this[this.tableFirstLinesCollectionSpecimen._NamedAverageLongitudeCacheColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte _NamedAverageLongitudeCache in Tabelle FirstLinesCollecti" +
+                                "onSpecimen ist DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen._NamedAverageLongitudeCacheColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string _LithostratigraphyPropertyHierarchyCache {
+                get {
+                    try {
+                        return ((string)(this[this.tableFirstLinesCollectionSpecimen._LithostratigraphyPropertyHierarchyCacheColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte _LithostratigraphyPropertyHierarchyCache in Tabelle First" +
+                                "LinesCollectionSpecimen ist DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen._LithostratigraphyPropertyHierarchyCacheColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string _ChronostratigraphyPropertyHierarchyCache {
+                get {
+                    try {
+                        return ((string)(this[this.tableFirstLinesCollectionSpecimen._ChronostratigraphyPropertyHierarchyCacheColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte _ChronostratigraphyPropertyHierarchyCache in Tabelle Firs" +
+                                "tLinesCollectionSpecimen ist DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen._ChronostratigraphyPropertyHierarchyCacheColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string _SecondUnitFamilyCache {
+                get {
+                    try {
+                        return ((string)(this[this.tableFirstLinesCollectionSpecimen._SecondUnitFamilyCacheColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte _SecondUnitFamilyCache in Tabelle FirstLinesCollectionSpe" +
+                                "cimen ist DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen._SecondUnitFamilyCacheColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string _SecondUnitOrderCache {
+                get {
+                    try {
+                        return ((string)(this[this.tableFirstLinesCollectionSpecimen._SecondUnitOrderCacheColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte _SecondUnitOrderCache in Tabelle FirstLinesCollectionSpec" +
+                                "imen ist DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen._SecondUnitOrderCacheColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float _AverageAltitudeCache {
+                get {
+                    try {
+                        return ((float)(this[this.tableFirstLinesCollectionSpecimen._AverageAltitudeCacheColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte _AverageAltitudeCache in Tabelle FirstLinesCollectionSpec" +
+                                "imen ist DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen._AverageAltitudeCacheColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AnalysisID {
+                get {
+                    try {
+                        return ((int)(this[this.tableFirstLinesCollectionSpecimen.AnalysisIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte AnalysisID in Tabelle FirstLinesCollectionSpecimen ist DB" +
+                                "Null.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen.AnalysisIDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Analysis {
+                get {
+                    try {
+                        return ((string)(this[this.tableFirstLinesCollectionSpecimen.AnalysisColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte Analysis in Tabelle FirstLinesCollectionSpecimen ist DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen.AnalysisColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Life_stage_of_second_organism {
+                get {
+                    try {
+                        return ((string)(this[this.tableFirstLinesCollectionSpecimen.Life_stage_of_second_organismColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte Life_stage_of_second_organism in Tabelle FirstLinesCollec" +
+                                "tionSpecimen ist DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen.Life_stage_of_second_organismColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Gender_of_second_organism {
+                get {
+                    try {
+                        return ((string)(this[this.tableFirstLinesCollectionSpecimen.Gender_of_second_organismColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte Gender_of_second_organism in Tabelle FirstLinesCollection" +
+                                "Specimen ist DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen.Gender_of_second_organismColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public short Number_of_units_of_second_organism {
+                get {
+                    try {
+                        return ((short)(this[this.tableFirstLinesCollectionSpecimen.Number_of_units_of_second_organismColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte Number_of_units_of_second_organism in Tabelle FirstLinesC" +
+                                "ollectionSpecimen ist DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen.Number_of_units_of_second_organismColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Circumstances_of_second_organism {
+                get {
+                    try {
+                        return ((string)(this[this.tableFirstLinesCollectionSpecimen.Circumstances_of_second_organismColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte Circumstances_of_second_organism in Tabelle FirstLinesCol" +
+                                "lectionSpecimen ist DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen.Circumstances_of_second_organismColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Identifier_of_second_organism {
+                get {
+                    try {
+                        return ((string)(this[this.tableFirstLinesCollectionSpecimen.Identifier_of_second_organismColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte Identifier_of_second_organism in Tabelle FirstLinesCollec" +
+                                "tionSpecimen ist DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen.Identifier_of_second_organismColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Description_of_second_organism {
+                get {
+                    try {
+                        return ((string)(this[this.tableFirstLinesCollectionSpecimen.Description_of_second_organismColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte Description_of_second_organism in Tabelle FirstLinesColle" +
+                                "ctionSpecimen ist DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen.Description_of_second_organismColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Only_observed_of_second_organism {
+                get {
+                    try {
+                        return ((bool)(this[this.tableFirstLinesCollectionSpecimen.Only_observed_of_second_organismColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte Only_observed_of_second_organism in Tabelle FirstLinesCol" +
+                                "lectionSpecimen ist DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen.Only_observed_of_second_organismColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Notes_for_second_organism {
+                get {
+                    try {
+                        return ((string)(this[this.tableFirstLinesCollectionSpecimen.Notes_for_second_organismColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte Notes_for_second_organism in Tabelle FirstLinesCollection" +
+                                "Specimen ist DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen.Notes_for_second_organismColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public byte Identification_day_of_second_organism {
+                get {
+                    try {
+                        return ((byte)(this[this.tableFirstLinesCollectionSpecimen.Identification_day_of_second_organismColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte Identification_day_of_second_organism in Tabelle FirstLin" +
+                                "esCollectionSpecimen ist DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen.Identification_day_of_second_organismColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public byte Identification_month_of_second_organism {
+                get {
+                    try {
+                        return ((byte)(this[this.tableFirstLinesCollectionSpecimen.Identification_month_of_second_organismColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte Identification_month_of_second_organism in Tabelle FirstL" +
+                                "inesCollectionSpecimen ist DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen.Identification_month_of_second_organismColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public short Identification_year_of_second_organism {
+                get {
+                    try {
+                        return ((short)(this[this.tableFirstLinesCollectionSpecimen.Identification_year_of_second_organismColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte Identification_year_of_second_organism in Tabelle FirstLi" +
+                                "nesCollectionSpecimen ist DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen.Identification_year_of_second_organismColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Identification_category_of_second_organism {
+                get {
+                    try {
+                        return ((string)(this[this.tableFirstLinesCollectionSpecimen.Identification_category_of_second_organismColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte Identification_category_of_second_organism in Tabelle Fir" +
+                                "stLinesCollectionSpecimen ist DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen.Identification_category_of_second_organismColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Identification_qualifier_of_second_organism {
+                get {
+                    try {
+                        return ((string)(this[this.tableFirstLinesCollectionSpecimen.Identification_qualifier_of_second_organismColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte Identification_qualifier_of_second_organism in Tabelle Fi" +
+                                "rstLinesCollectionSpecimen ist DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen.Identification_qualifier_of_second_organismColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Type_status_of_second_organism {
+                get {
+                    try {
+                        return ((string)(this[this.tableFirstLinesCollectionSpecimen.Type_status_of_second_organismColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte Type_status_of_second_organism in Tabelle FirstLinesColle" +
+                                "ctionSpecimen ist DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen.Type_status_of_second_organismColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Type_notes_of_second_organism {
+                get {
+                    try {
+                        return ((string)(this[this.tableFirstLinesCollectionSpecimen.Type_notes_of_second_organismColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte Type_notes_of_second_organism in Tabelle FirstLinesCollec" +
+                                "tionSpecimen ist DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen.Type_notes_of_second_organismColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Notes_for_identification_of_second_organism {
+                get {
+                    try {
+                        return ((string)(this[this.tableFirstLinesCollectionSpecimen.Notes_for_identification_of_second_organismColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte Notes_for_identification_of_second_organism in Tabelle Fi" +
+                                "rstLinesCollectionSpecimen ist DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen.Notes_for_identification_of_second_organismColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Reference_title_of_second_organism {
+                get {
+                    try {
+                        return ((string)(this[this.tableFirstLinesCollectionSpecimen.Reference_title_of_second_organismColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte Reference_title_of_second_organism in Tabelle FirstLinesC" +
+                                "ollectionSpecimen ist DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen.Reference_title_of_second_organismColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Notes_for_Altitude {
+                get {
+                    try {
+                        return ((string)(this[this.tableFirstLinesCollectionSpecimen.Notes_for_AltitudeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte Notes_for_Altitude in Tabelle FirstLinesCollectionSpecime" +
+                                "n ist DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen.Notes_for_AltitudeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Determiner {
+                get {
+                    try {
+                        return ((string)(this[this.tableFirstLinesCollectionSpecimen.DeterminerColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte Determiner in Tabelle FirstLinesCollectionSpecimen ist DB" +
+                                "Null.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen.DeterminerColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Link_to_DiversityAgents_for_determiner {
+                get {
+                    try {
+                        return ((string)(this[this.tableFirstLinesCollectionSpecimen.Link_to_DiversityAgents_for_determinerColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte Link_to_DiversityAgents_for_determiner in Tabelle FirstLi" +
+                                "nesCollectionSpecimen ist DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen.Link_to_DiversityAgents_for_determinerColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Determiner_of_second_organism {
+                get {
+                    try {
+                        return ((string)(this[this.tableFirstLinesCollectionSpecimen.Determiner_of_second_organismColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte Determiner_of_second_organism in Tabelle FirstLinesCollec" +
+                                "tionSpecimen ist DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen.Determiner_of_second_organismColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Link_to_DiversityAgents_for_determiner_of_second_organism {
+                get {
+                    try {
+                        return ((string)(this[this.tableFirstLinesCollectionSpecimen.Link_to_DiversityAgents_for_determiner_of_second_organismColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte Link_to_DiversityAgents_for_determiner_of_second_organism" +
+                                " in Tabelle FirstLinesCollectionSpecimen ist DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen.Link_to_DiversityAgents_for_determiner_of_second_organismColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Remove_link_for_determiner_of_second_organism {
+                get {
+                    try {
+                        return ((string)(this[this.tableFirstLinesCollectionSpecimen.Remove_link_for_determiner_of_second_organismColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte Remove_link_for_determiner_of_second_organism in Tabelle " +
+                                "FirstLinesCollectionSpecimen ist DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen.Remove_link_for_determiner_of_second_organismColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Biostratigraphy {
+                get {
+                    try {
+                        return ((string)(this[this.tableFirstLinesCollectionSpecimen.BiostratigraphyColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte Biostratigraphy in Tabelle FirstLinesCollectionSpecimen i" +
+                                "st DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen.BiostratigraphyColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string External_datasource {
+                get {
+                    try {
+                        return ((string)(this[this.tableFirstLinesCollectionSpecimen.External_datasourceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte External_datasource in Tabelle FirstLinesCollectionSpecim" +
+                                "en ist DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen.External_datasourceColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string External_identifier {
+                get {
+                    try {
+                        return ((string)(this[this.tableFirstLinesCollectionSpecimen.External_identifierColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte External_identifier in Tabelle FirstLinesCollectionSpecim" +
+                                "en ist DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen.External_identifierColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Reference_title_for_specimen {
+                get {
+                    try {
+                        return ((string)(this[this.tableFirstLinesCollectionSpecimen.Reference_title_for_specimenColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte Reference_title_for_specimen in Tabelle FirstLinesCollect" +
+                                "ionSpecimen ist DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen.Reference_title_for_specimenColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Link_to_DiversityReferences_for_specimen {
+                get {
+                    try {
+                        return ((string)(this[this.tableFirstLinesCollectionSpecimen.Link_to_DiversityReferences_for_specimenColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte Link_to_DiversityReferences_for_specimen in Tabelle First" +
+                                "LinesCollectionSpecimen ist DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen.Link_to_DiversityReferences_for_specimenColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Remove_link_of_reference_for_specimen {
+                get {
+                    try {
+                        return ((int)(this[this.tableFirstLinesCollectionSpecimen.Remove_link_of_reference_for_specimenColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte Remove_link_of_reference_for_specimen in Tabelle FirstLin" +
+                                "esCollectionSpecimen ist DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen.Remove_link_of_reference_for_specimenColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Part_accession_number {
+                get {
+                    try {
+                        return ((string)(this[this.tableFirstLinesCollectionSpecimen.Part_accession_numberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte Part_accession_number in Tabelle FirstLinesCollectionSpec" +
+                                "imen ist DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen.Part_accession_numberColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Storage_container {
+                get {
+                    try {
+                        return ((string)(this[this.tableFirstLinesCollectionSpecimen.Storage_containerColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte Storage_container in Tabelle FirstLinesCollectionSpecimen" +
+                                " ist DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen.Storage_containerColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Related_specimen_URL {
+                get {
+                    try {
+                        return ((string)(this[this.tableFirstLinesCollectionSpecimen.Related_specimen_URLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte Related_specimen_URL in Tabelle FirstLinesCollectionSpeci" +
+                                "men ist DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen.Related_specimen_URLColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Related_specimen_display_text {
+                get {
+                    try {
+                        return ((string)(this[this.tableFirstLinesCollectionSpecimen.Related_specimen_display_textColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte Related_specimen_display_text in Tabelle FirstLinesCollec" +
+                                "tionSpecimen ist DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen.Related_specimen_display_textColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Related_specimen_description {
+                get {
+                    try {
+                        return ((string)(this[this.tableFirstLinesCollectionSpecimen.Related_specimen_descriptionColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte Related_specimen_description in Tabelle FirstLinesCollect" +
+                                "ionSpecimen ist DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen.Related_specimen_descriptionColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Related_specimen_notes {
+                get {
+                    try {
+                        return ((string)(this[this.tableFirstLinesCollectionSpecimen.Related_specimen_notesColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte Related_specimen_notes in Tabelle FirstLinesCollectionSpe" +
+                                "cimen ist DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen.Related_specimen_notesColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string _BiostratigraphyPropertyURI {
+                get {
+                    try {
+                        return ((string)(this[this.tableFirstLinesCollectionSpecimen._BiostratigraphyPropertyURIColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte _BiostratigraphyPropertyURI in Tabelle FirstLinesCollecti" +
+                                "onSpecimen ist DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen._BiostratigraphyPropertyURIColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string _BiostratigraphyPropertyHierarchyCache {
+                get {
+                    try {
+                        return ((string)(this[this.tableFirstLinesCollectionSpecimen._BiostratigraphyPropertyHierarchyCacheColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte _BiostratigraphyPropertyHierarchyCache in Tabelle FirstLi" +
+                                "nesCollectionSpecimen ist DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen._BiostratigraphyPropertyHierarchyCacheColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Type_of_relation {
+                get {
+                    try {
+                        return ((string)(this[this.tableFirstLinesCollectionSpecimen.Type_of_relationColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte Type_of_relation in Tabelle FirstLinesCollectionSpecimen " +
+                                "ist DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen.Type_of_relationColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Link_to_DiversityCollection_for_relation {
+                get {
+                    try {
+                        return ((string)(this[this.tableFirstLinesCollectionSpecimen.Link_to_DiversityCollection_for_relationColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte Link_to_DiversityCollection_for_relation in Tabelle First" +
+                                "LinesCollectionSpecimen ist DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen.Link_to_DiversityCollection_for_relationColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Relation_is_internal {
+                get {
+                    try {
+                        return ((bool)(this[this.tableFirstLinesCollectionSpecimen.Relation_is_internalColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte Relation_is_internal in Tabelle FirstLinesCollectionSpeci" +
+                                "men ist DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFirstLinesCollectionSpecimen.Relation_is_internalColumn] = value;
                 }
             }
         }

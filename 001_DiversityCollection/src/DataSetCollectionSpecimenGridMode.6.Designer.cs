@@ -715,6 +715,441 @@ namespace DiversityCollection {
             public bool IsGender_of_second_organismNull() {
                 return this.IsNull(this.tableFirstLinesCollectionSpecimen.Gender_of_second_organismColumn);
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGender_of_second_organismNull() {
+                this[this.tableFirstLinesCollectionSpecimen.Gender_of_second_organismColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNumber_of_units_of_second_organismNull() {
+                return this.IsNull(this.tableFirstLinesCollectionSpecimen.Number_of_units_of_second_organismColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNumber_of_units_of_second_organismNull() {
+                this[this.tableFirstLinesCollectionSpecimen.Number_of_units_of_second_organismColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCircumstances_of_second_organismNull() {
+                return this.IsNull(this.tableFirstLinesCollectionSpecimen.Circumstances_of_second_organismColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCircumstances_of_second_organismNull() {
+                this[this.tableFirstLinesCollectionSpecimen.Circumstances_of_second_organismColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIdentifier_of_second_organismNull() {
+                return this.IsNull(this.tableFirstLinesCollectionSpecimen.Identifier_of_second_organismColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIdentifier_of_second_organismNull() {
+                this[this.tableFirstLinesCollectionSpecimen.Identifier_of_second_organismColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDescription_of_second_organismNull() {
+                return this.IsNull(this.tableFirstLinesCollectionSpecimen.Description_of_second_organismColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDescription_of_second_organismNull() {
+                this[this.tableFirstLinesCollectionSpecimen.Description_of_second_organismColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOnly_observed_of_second_organismNull() {
+                return this.IsNull(this.tableFirstLinesCollectionSpecimen.Only_observed_of_second_organismColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOnly_observed_of_second_organismNull() {
+                this[this.tableFirstLinesCollectionSpecimen.Only_observed_of_second_organismColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNotes_for_second_organismNull() {
+                return this.IsNull(this.tableFirstLinesCollectionSpecimen.Notes_for_second_organismColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNotes_for_second_organismNull() {
+                this[this.tableFirstLinesCollectionSpecimen.Notes_for_second_organismColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIdentification_day_of_second_organismNull() {
+                return this.IsNull(this.tableFirstLinesCollectionSpecimen.Identification_day_of_second_organismColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIdentification_day_of_second_organismNull() {
+                this[this.tableFirstLinesCollectionSpecimen.Identification_day_of_second_organismColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIdentification_month_of_second_organismNull() {
+                return this.IsNull(this.tableFirstLinesCollectionSpecimen.Identification_month_of_second_organismColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIdentification_month_of_second_organismNull() {
+                this[this.tableFirstLinesCollectionSpecimen.Identification_month_of_second_organismColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIdentification_year_of_second_organismNull() {
+                return this.IsNull(this.tableFirstLinesCollectionSpecimen.Identification_year_of_second_organismColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIdentification_year_of_second_organismNull() {
+                this[this.tableFirstLinesCollectionSpecimen.Identification_year_of_second_organismColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIdentification_category_of_second_organismNull() {
+                return this.IsNull(this.tableFirstLinesCollectionSpecimen.Identification_category_of_second_organismColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIdentification_category_of_second_organismNull() {
+                this[this.tableFirstLinesCollectionSpecimen.Identification_category_of_second_organismColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIdentification_qualifier_of_second_organismNull() {
+                return this.IsNull(this.tableFirstLinesCollectionSpecimen.Identification_qualifier_of_second_organismColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIdentification_qualifier_of_second_organismNull() {
+                this[this.tableFirstLinesCollectionSpecimen.Identification_qualifier_of_second_organismColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsType_status_of_second_organismNull() {
+                return this.IsNull(this.tableFirstLinesCollectionSpecimen.Type_status_of_second_organismColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetType_status_of_second_organismNull() {
+                this[this.tableFirstLinesCollectionSpecimen.Type_status_of_second_organismColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsType_notes_of_second_organismNull() {
+                return this.IsNull(this.tableFirstLinesCollectionSpecimen.Type_notes_of_second_organismColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetType_notes_of_second_organismNull() {
+                this[this.tableFirstLinesCollectionSpecimen.Type_notes_of_second_organismColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNotes_for_identification_of_second_organismNull() {
+                return this.IsNull(this.tableFirstLinesCollectionSpecimen.Notes_for_identification_of_second_organismColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNotes_for_identification_of_second_organismNull() {
+                this[this.tableFirstLinesCollectionSpecimen.Notes_for_identification_of_second_organismColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsReference_title_of_second_organismNull() {
+                return this.IsNull(this.tableFirstLinesCollectionSpecimen.Reference_title_of_second_organismColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetReference_title_of_second_organismNull() {
+                this[this.tableFirstLinesCollectionSpecimen.Reference_title_of_second_organismColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLink_to_DiversityReferences_of_second_organismNull() {
+                return this.IsNull(this.tableFirstLinesCollectionSpecimen.Link_to_DiversityReferences_of_second_organismColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLink_to_DiversityReferences_of_second_organismNull() {
+                this[this.tableFirstLinesCollectionSpecimen.Link_to_DiversityReferences_of_second_organismColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRemove_link_for_reference_of_second_organismNull() {
+                return this.IsNull(this.tableFirstLinesCollectionSpecimen.Remove_link_for_reference_of_second_organismColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRemove_link_for_reference_of_second_organismNull() {
+                this[this.tableFirstLinesCollectionSpecimen.Remove_link_for_reference_of_second_organismColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsResponsible_of_second_organismNull() {
+                return this.IsNull(this.tableFirstLinesCollectionSpecimen.Responsible_of_second_organismColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetResponsible_of_second_organismNull() {
+                this[this.tableFirstLinesCollectionSpecimen.Responsible_of_second_organismColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLink_to_DiversityAgents_for_responsible_of_second_organismNull() {
+                return this.IsNull(this.tableFirstLinesCollectionSpecimen.Link_to_DiversityAgents_for_responsible_of_second_organismColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLink_to_DiversityAgents_for_responsible_of_second_organismNull() {
+                this[this.tableFirstLinesCollectionSpecimen.Link_to_DiversityAgents_for_responsible_of_second_organismColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRemove_link_for_responsible_of_second_organismNull() {
+                return this.IsNull(this.tableFirstLinesCollectionSpecimen.Remove_link_for_responsible_of_second_organismColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRemove_link_for_responsible_of_second_organismNull() {
+                this[this.tableFirstLinesCollectionSpecimen.Remove_link_for_responsible_of_second_organismColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNotes_for_AltitudeNull() {
+                return this.IsNull(this.tableFirstLinesCollectionSpecimen.Notes_for_AltitudeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNotes_for_AltitudeNull() {
+                this[this.tableFirstLinesCollectionSpecimen.Notes_for_AltitudeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDeterminerNull() {
+                return this.IsNull(this.tableFirstLinesCollectionSpecimen.DeterminerColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDeterminerNull() {
+                this[this.tableFirstLinesCollectionSpecimen.DeterminerColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLink_to_DiversityAgents_for_determinerNull() {
+                return this.IsNull(this.tableFirstLinesCollectionSpecimen.Link_to_DiversityAgents_for_determinerColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLink_to_DiversityAgents_for_determinerNull() {
+                this[this.tableFirstLinesCollectionSpecimen.Link_to_DiversityAgents_for_determinerColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDeterminer_of_second_organismNull() {
+                return this.IsNull(this.tableFirstLinesCollectionSpecimen.Determiner_of_second_organismColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDeterminer_of_second_organismNull() {
+                this[this.tableFirstLinesCollectionSpecimen.Determiner_of_second_organismColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLink_to_DiversityAgents_for_determiner_of_second_organismNull() {
+                return this.IsNull(this.tableFirstLinesCollectionSpecimen.Link_to_DiversityAgents_for_determiner_of_second_organismColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLink_to_DiversityAgents_for_determiner_of_second_organismNull() {
+                this[this.tableFirstLinesCollectionSpecimen.Link_to_DiversityAgents_for_determiner_of_second_organismColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRemove_link_for_determiner_of_second_organismNull() {
+                return this.IsNull(this.tableFirstLinesCollectionSpecimen.Remove_link_for_determiner_of_second_organismColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRemove_link_for_determiner_of_second_organismNull() {
+                this[this.tableFirstLinesCollectionSpecimen.Remove_link_for_determiner_of_second_organismColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBiostratigraphyNull() {
+                return this.IsNull(this.tableFirstLinesCollectionSpecimen.BiostratigraphyColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBiostratigraphyNull() {
+                this[this.tableFirstLinesCollectionSpecimen.BiostratigraphyColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsExternal_datasourceNull() {
+                return this.IsNull(this.tableFirstLinesCollectionSpecimen.External_datasourceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetExternal_datasourceNull() {
+                this[this.tableFirstLinesCollectionSpecimen.External_datasourceColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsExternal_identifierNull() {
+                return this.IsNull(this.tableFirstLinesCollectionSpecimen.External_identifierColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetExternal_identifierNull() {
+                this[this.tableFirstLinesCollectionSpecimen.External_identifierColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsReference_title_for_specimenNull() {
+                return this.IsNull(this.tableFirstLinesCollectionSpecimen.Reference_title_for_specimenColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetReference_title_for_specimenNull() {
+                this[this.tableFirstLinesCollectionSpecimen.Reference_title_for_specimenColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLink_to_DiversityReferences_for_specimenNull() {
+                return this.IsNull(this.tableFirstLinesCollectionSpecimen.Link_to_DiversityReferences_for_specimenColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLink_to_DiversityReferences_for_specimenNull() {
+                this[this.tableFirstLinesCollectionSpecimen.Link_to_DiversityReferences_for_specimenColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRemove_link_of_reference_for_specimenNull() {
+                return this.IsNull(this.tableFirstLinesCollectionSpecimen.Remove_link_of_reference_for_specimenColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRemove_link_of_reference_for_specimenNull() {
+                this[this.tableFirstLinesCollectionSpecimen.Remove_link_of_reference_for_specimenColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPart_accession_numberNull() {
+                return this.IsNull(this.tableFirstLinesCollectionSpecimen.Part_accession_numberColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPart_accession_numberNull() {
+                this[this.tableFirstLinesCollectionSpecimen.Part_accession_numberColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStorage_containerNull() {
+                return this.IsNull(this.tableFirstLinesCollectionSpecimen.Storage_containerColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStorage_containerNull() {
+                this[this.tableFirstLinesCollectionSpecimen.Storage_containerColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRelated_specimen_URLNull() {
+                return this.IsNull(this.tableFirstLinesCollectionSpecimen.Related_specimen_URLColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRelated_specimen_URLNull() {
+                this[this.tableFirstLinesCollectionSpecimen.Related_specimen_URLColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRelated_specimen_display_textNull() {
+                return this.IsNull(this.tableFirstLinesCollectionSpecimen.Related_specimen_display_textColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRelated_specimen_display_textNull() {
+                this[this.tableFirstLinesCollectionSpecimen.Related_specimen_display_textColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRelated_specimen_descriptionNull() {
+                return this.IsNull(this.tableFirstLinesCollectionSpecimen.Related_specimen_descriptionColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRelated_specimen_descriptionNull() {
+                this[this.tableFirstLinesCollectionSpecimen.Related_specimen_descriptionColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRelated_specimen_notesNull() {
+                return this.IsNull(this.tableFirstLinesCollectionSpecimen.Related_specimen_notesColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRelated_specimen_notesNull() {
+                this[this.tableFirstLinesCollectionSpecimen.Related_specimen_notesColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Is_BiostratigraphyPropertyURINull() {
+                return this.IsNull(this.tableFirstLinesCollectionSpecimen._BiostratigraphyPropertyURIColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Set_BiostratigraphyPropertyURINull() {
+                this[this.tableFirstLinesCollectionSpecimen._BiostratigraphyPropertyURIColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Is_BiostratigraphyPropertyHierarchyCacheNull() {
+                return this.IsNull(this.tableFirstLinesCollectionSpecimen._BiostratigraphyPropertyHierarchyCacheColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Set_BiostratigraphyPropertyHierarchyCacheNull() {
+                this[this.tableFirstLinesCollectionSpecimen._BiostratigraphyPropertyHierarchyCacheColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsType_of_relationNull() {
+                return this.IsNull(this.tableFirstLinesCollectionSpecimen.Type_of_relationColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetType_of_relationNull() {
+                this[this.tableFirstLinesCollectionSpecimen.Type_of_relationColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLink_to_DiversityCollection_for_relationNull() {
+                return this.IsNull(this.tableFirstLinesCollectionSpecimen.Link_to_DiversityCollection_for_relationColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLink_to_DiversityCollection_for_relationNull() {
+                this[this.tableFirstLinesCollectionSpecimen.Link_to_DiversityCollection_for_relationColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRelation_is_internalNull() {
+                return this.IsNull(this.tableFirstLinesCollectionSpecimen.Relation_is_internalColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRelation_is_internalNull() {
+                this[this.tableFirstLinesCollectionSpecimen.Relation_is_internalColumn] = global::System.Convert.DBNull;
+            }
         }
     }
 }

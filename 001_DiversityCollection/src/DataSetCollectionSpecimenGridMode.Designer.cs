@@ -20,6 +20,374 @@ namespace DiversityCollection {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class FirstLinesCollectionSpecimenDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
+            private global::System.Data.DataColumn columnCollectionSpecimenID;
+            
+            private global::System.Data.DataColumn columnAccession_number;
+            
+            private global::System.Data.DataColumn columnData_withholding_reason;
+            
+            private global::System.Data.DataColumn columnData_withholding_reason_for_collection_event;
+            
+            private global::System.Data.DataColumn columnData_withholding_reason_for_collector;
+            
+            private global::System.Data.DataColumn columnCollectors_event_number;
+            
+            private global::System.Data.DataColumn columnCollection_day;
+            
+            private global::System.Data.DataColumn columnCollection_month;
+            
+            private global::System.Data.DataColumn columnCollection_year;
+            
+            private global::System.Data.DataColumn columnCollection_date_supplement;
+            
+            private global::System.Data.DataColumn columnCollection_time;
+            
+            private global::System.Data.DataColumn columnCollection_time_span;
+            
+            private global::System.Data.DataColumn columnCountry;
+            
+            private global::System.Data.DataColumn columnLocality_description;
+            
+            private global::System.Data.DataColumn columnHabitat_description;
+            
+            private global::System.Data.DataColumn columnCollecting_method;
+            
+            private global::System.Data.DataColumn columnCollection_event_notes;
+            
+            private global::System.Data.DataColumn columnNamed_area;
+            
+            private global::System.Data.DataColumn columnNamedAreaLocation2;
+            
+            private global::System.Data.DataColumn columnRemove_link_to_gazetteer;
+            
+            private global::System.Data.DataColumn columnDistance_to_location;
+            
+            private global::System.Data.DataColumn columnDirection_to_location;
+            
+            private global::System.Data.DataColumn columnLongitude;
+            
+            private global::System.Data.DataColumn columnLatitude;
+            
+            private global::System.Data.DataColumn columnCoordinates_accuracy;
+            
+            private global::System.Data.DataColumn columnLink_to_GoogleMaps;
+            
+            private global::System.Data.DataColumn columnAltitude_from;
+            
+            private global::System.Data.DataColumn columnAltitude_to;
+            
+            private global::System.Data.DataColumn columnAltitude_accuracy;
+            
+            private global::System.Data.DataColumn columnMTB;
+            
+            private global::System.Data.DataColumn columnQuadrant;
+            
+            private global::System.Data.DataColumn columnNotes_for_MTB;
+            
+            private global::System.Data.DataColumn columnSampling_plot;
+            
+            private global::System.Data.DataColumn columnLink_to_SamplingPlots;
+            
+            private global::System.Data.DataColumn columnRemove_link_to_SamplingPlots;
+            
+            private global::System.Data.DataColumn columnAccuracy_of_sampling_plot;
+            
+            private global::System.Data.DataColumn columnLatitude_of_sampling_plot;
+            
+            private global::System.Data.DataColumn columnLongitude_of_sampling_plot;
+            
+            private global::System.Data.DataColumn columnGeographic_region;
+            
+            private global::System.Data.DataColumn columnLithostratigraphy;
+            
+            private global::System.Data.DataColumn columnChronostratigraphy;
+            
+            private global::System.Data.DataColumn columnCollectors_name;
+            
+            private global::System.Data.DataColumn columnLink_to_DiversityAgents;
+            
+            private global::System.Data.DataColumn columnRemove_link_for_collector;
+            
+            private global::System.Data.DataColumn columnCollectors_number;
+            
+            private global::System.Data.DataColumn columnNotes_about_collector;
+            
+            private global::System.Data.DataColumn columnAccession_day;
+            
+            private global::System.Data.DataColumn columnAccession_month;
+            
+            private global::System.Data.DataColumn columnAccession_year;
+            
+            private global::System.Data.DataColumn columnAccession_date_supplement;
+            
+            private global::System.Data.DataColumn columnDepositors_name;
+            
+            private global::System.Data.DataColumn columnDepositors_link_to_DiversityAgents;
+            
+            private global::System.Data.DataColumn columnRemove_link_for_Depositor;
+            
+            private global::System.Data.DataColumn columnDepositors_accession_number;
+            
+            private global::System.Data.DataColumn columnExsiccata_abbreviation;
+            
+            private global::System.Data.DataColumn columnLink_to_DiversityExsiccatae;
+            
+            private global::System.Data.DataColumn columnRemove_link_to_exsiccatae;
+            
+            private global::System.Data.DataColumn columnExsiccata_number;
+            
+            private global::System.Data.DataColumn columnOriginal_notes;
+            
+            private global::System.Data.DataColumn columnAdditional_notes;
+            
+            private global::System.Data.DataColumn columnInternal_notes;
+            
+            private global::System.Data.DataColumn columnLabel_title;
+            
+            private global::System.Data.DataColumn columnLabel_type;
+            
+            private global::System.Data.DataColumn columnLabel_transcription_state;
+            
+            private global::System.Data.DataColumn columnLabel_transcription_notes;
+            
+            private global::System.Data.DataColumn columnProblems;
+            
+            private global::System.Data.DataColumn columnTaxonomic_group;
+            
+            private global::System.Data.DataColumn columnRelation_type;
+            
+            private global::System.Data.DataColumn columnColonised_substrate_part;
+            
+            private global::System.Data.DataColumn columnLife_stage;
+            
+            private global::System.Data.DataColumn columnGender;
+            
+            private global::System.Data.DataColumn columnNumber_of_units;
+            
+            private global::System.Data.DataColumn columnCircumstances;
+            
+            private global::System.Data.DataColumn columnOrder_of_taxon;
+            
+            private global::System.Data.DataColumn columnFamily_of_taxon;
+            
+            private global::System.Data.DataColumn columnIdentifier_of_organism;
+            
+            private global::System.Data.DataColumn columnDescription_of_organism;
+            
+            private global::System.Data.DataColumn columnOnly_observed;
+            
+            private global::System.Data.DataColumn columnNotes_for_organism;
+            
+            private global::System.Data.DataColumn columnTaxonomic_name;
+            
+            private global::System.Data.DataColumn columnLink_to_DiversityTaxonNames;
+            
+            private global::System.Data.DataColumn columnRemove_link_for_identification;
+            
+            private global::System.Data.DataColumn columnVernacular_term;
+            
+            private global::System.Data.DataColumn columnIdentification_day;
+            
+            private global::System.Data.DataColumn columnIdentification_month;
+            
+            private global::System.Data.DataColumn columnIdentification_year;
+            
+            private global::System.Data.DataColumn columnIdentification_category;
+            
+            private global::System.Data.DataColumn columnIdentification_qualifier;
+            
+            private global::System.Data.DataColumn columnType_status;
+            
+            private global::System.Data.DataColumn columnType_notes;
+            
+            private global::System.Data.DataColumn columnNotes_for_identification;
+            
+            private global::System.Data.DataColumn columnReference_title;
+            
+            private global::System.Data.DataColumn columnLink_to_DiversityReferences;
+            
+            private global::System.Data.DataColumn columnRemove_link_for_reference;
+            
+            private global::System.Data.DataColumn columnResponsible;
+            
+            private global::System.Data.DataColumn columnLink_to_DiversityAgents_for_responsible;
+            
+            private global::System.Data.DataColumn columnRemove_link_for_determiner;
+            
+            private global::System.Data.DataColumn columnAnalysis_number;
+            
+            private global::System.Data.DataColumn columnAnalysis_result;
+            
+            private global::System.Data.DataColumn columnTaxonomic_group_of_second_organism;
+            
+            private global::System.Data.DataColumn columnTaxonomic_name_of_second_organism;
+            
+            private global::System.Data.DataColumn columnLink_to_DiversityTaxonNames_of_second_organism;
+            
+            private global::System.Data.DataColumn columnRemove_link_for_second_organism;
+            
+            private global::System.Data.DataColumn columnVernacular_term_of_second_organism;
+            
+            private global::System.Data.DataColumn columnCollection;
+            
+            private global::System.Data.DataColumn columnMaterial_category;
+            
+            private global::System.Data.DataColumn columnStorage_location;
+            
+            private global::System.Data.DataColumn columnStock;
+            
+            private global::System.Data.DataColumn columnPreparation_method;
+            
+            private global::System.Data.DataColumn columnPreparation_date;
+            
+            private global::System.Data.DataColumn columnNotes_for_part;
+            
+            private global::System.Data.DataColumn column_TransactionID;
+            
+            private global::System.Data.DataColumn column_Transaction;
+            
+            private global::System.Data.DataColumn columnOn_loan;
+            
+            private global::System.Data.DataColumn column_CollectionEventID;
+            
+            private global::System.Data.DataColumn column_IdentificationUnitID;
+            
+            private global::System.Data.DataColumn column_IdentificationSequence;
+            
+            private global::System.Data.DataColumn column_SecondUnitID;
+            
+            private global::System.Data.DataColumn column_SecondSequence;
+            
+            private global::System.Data.DataColumn column_SpecimenPartID;
+            
+            private global::System.Data.DataColumn column_CoordinatesAverageLatitudeCache;
+            
+            private global::System.Data.DataColumn column_CoordinatesAverageLongitudeCache;
+            
+            private global::System.Data.DataColumn column_CoordinatesLocationNotes;
+            
+            private global::System.Data.DataColumn column_GeographicRegionPropertyURI;
+            
+            private global::System.Data.DataColumn column_LithostratigraphyPropertyURI;
+            
+            private global::System.Data.DataColumn column_ChronostratigraphyPropertyURI;
+            
+            private global::System.Data.DataColumn column_NamedAverageLatitudeCache;
+            
+            private global::System.Data.DataColumn column_NamedAverageLongitudeCache;
+            
+            private global::System.Data.DataColumn column_LithostratigraphyPropertyHierarchyCache;
+            
+            private global::System.Data.DataColumn column_ChronostratigraphyPropertyHierarchyCache;
+            
+            private global::System.Data.DataColumn column_SecondUnitFamilyCache;
+            
+            private global::System.Data.DataColumn column_SecondUnitOrderCache;
+            
+            private global::System.Data.DataColumn column_AverageAltitudeCache;
+            
+            private global::System.Data.DataColumn columnAnalysisID;
+            
+            private global::System.Data.DataColumn columnAnalysis;
+            
+            private global::System.Data.DataColumn columnLife_stage_of_second_organism;
+            
+            private global::System.Data.DataColumn columnGender_of_second_organism;
+            
+            private global::System.Data.DataColumn columnNumber_of_units_of_second_organism;
+            
+            private global::System.Data.DataColumn columnCircumstances_of_second_organism;
+            
+            private global::System.Data.DataColumn columnIdentifier_of_second_organism;
+            
+            private global::System.Data.DataColumn columnDescription_of_second_organism;
+            
+            private global::System.Data.DataColumn columnOnly_observed_of_second_organism;
+            
+            private global::System.Data.DataColumn columnNotes_for_second_organism;
+            
+            private global::System.Data.DataColumn columnIdentification_day_of_second_organism;
+            
+            private global::System.Data.DataColumn columnIdentification_month_of_second_organism;
+            
+            private global::System.Data.DataColumn columnIdentification_year_of_second_organism;
+            
+            private global::System.Data.DataColumn columnIdentification_category_of_second_organism;
+            
+            private global::System.Data.DataColumn columnIdentification_qualifier_of_second_organism;
+            
+            private global::System.Data.DataColumn columnType_status_of_second_organism;
+            
+            private global::System.Data.DataColumn columnType_notes_of_second_organism;
+            
+            private global::System.Data.DataColumn columnNotes_for_identification_of_second_organism;
+            
+            private global::System.Data.DataColumn columnReference_title_of_second_organism;
+            
+            private global::System.Data.DataColumn columnLink_to_DiversityReferences_of_second_organism;
+            
+            private global::System.Data.DataColumn columnRemove_link_for_reference_of_second_organism;
+            
+            private global::System.Data.DataColumn columnResponsible_of_second_organism;
+            
+            private global::System.Data.DataColumn columnLink_to_DiversityAgents_for_responsible_of_second_organism;
+            
+            private global::System.Data.DataColumn columnRemove_link_for_responsible_of_second_organism;
+            
+            private global::System.Data.DataColumn columnNotes_for_Altitude;
+            
+            private global::System.Data.DataColumn columnDeterminer;
+            
+            private global::System.Data.DataColumn columnLink_to_DiversityAgents_for_determiner;
+            
+            private global::System.Data.DataColumn columnDeterminer_of_second_organism;
+            
+            private global::System.Data.DataColumn columnLink_to_DiversityAgents_for_determiner_of_second_organism;
+            
+            private global::System.Data.DataColumn columnRemove_link_for_determiner_of_second_organism;
+            
+            private global::System.Data.DataColumn columnBiostratigraphy;
+            
+            private global::System.Data.DataColumn columnExternal_datasource;
+            
+            private global::System.Data.DataColumn columnExternal_identifier;
+            
+            private global::System.Data.DataColumn columnReference_title_for_specimen;
+            
+            private global::System.Data.DataColumn columnLink_to_DiversityReferences_for_specimen;
+            
+            private global::System.Data.DataColumn columnRemove_link_of_reference_for_specimen;
+            
+            private global::System.Data.DataColumn columnPart_accession_number;
+            
+            private global::System.Data.DataColumn columnStorage_container;
+            
+            private global::System.Data.DataColumn columnRelated_specimen_URL;
+            
+            private global::System.Data.DataColumn columnRelated_specimen_display_text;
+            
+            private global::System.Data.DataColumn columnRelated_specimen_description;
+            
+            private global::System.Data.DataColumn columnRelated_specimen_notes;
+            
+            private global::System.Data.DataColumn column_BiostratigraphyPropertyURI;
+            
+            private global::System.Data.DataColumn column_BiostratigraphyPropertyHierarchyCache;
+            
+            private global::System.Data.DataColumn columnType_of_relation;
+            
+            private global::System.Data.DataColumn columnLink_to_DiversityCollection_for_relation;
+            
+            private global::System.Data.DataColumn columnRelation_is_internal;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public FirstLinesCollectionSpecimenDataTable() {
+                this.TableName = "FirstLinesCollectionSpecimen";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal FirstLinesCollectionSpecimenDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
@@ -1138,6 +1506,167 @@ namespace DiversityCollection {
             public global::System.Data.DataColumn Remove_link_for_responsible_of_second_organismColumn {
                 get {
                     return this.columnRemove_link_for_responsible_of_second_organism;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Notes_for_AltitudeColumn {
+                get {
+                    return this.columnNotes_for_Altitude;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DeterminerColumn {
+                get {
+                    return this.columnDeterminer;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Link_to_DiversityAgents_for_determinerColumn {
+                get {
+                    return this.columnLink_to_DiversityAgents_for_determiner;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Determiner_of_second_organismColumn {
+                get {
+                    return this.columnDeterminer_of_second_organism;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Link_to_DiversityAgents_for_determiner_of_second_organismColumn {
+                get {
+                    return this.columnLink_to_DiversityAgents_for_determiner_of_second_organism;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Remove_link_for_determiner_of_second_organismColumn {
+                get {
+                    return this.columnRemove_link_for_determiner_of_second_organism;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BiostratigraphyColumn {
+                get {
+                    return this.columnBiostratigraphy;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn External_datasourceColumn {
+                get {
+                    return this.columnExternal_datasource;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn External_identifierColumn {
+                get {
+                    return this.columnExternal_identifier;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Reference_title_for_specimenColumn {
+                get {
+                    return this.columnReference_title_for_specimen;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Link_to_DiversityReferences_for_specimenColumn {
+                get {
+                    return this.columnLink_to_DiversityReferences_for_specimen;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Remove_link_of_reference_for_specimenColumn {
+                get {
+                    return this.columnRemove_link_of_reference_for_specimen;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Part_accession_numberColumn {
+                get {
+                    return this.columnPart_accession_number;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Storage_containerColumn {
+                get {
+                    return this.columnStorage_container;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Related_specimen_URLColumn {
+                get {
+                    return this.columnRelated_specimen_URL;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Related_specimen_display_textColumn {
+                get {
+                    return this.columnRelated_specimen_display_text;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Related_specimen_descriptionColumn {
+                get {
+                    return this.columnRelated_specimen_description;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Related_specimen_notesColumn {
+                get {
+                    return this.columnRelated_specimen_notes;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn _BiostratigraphyPropertyURIColumn {
+                get {
+                    return this.column_BiostratigraphyPropertyURI;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn _BiostratigraphyPropertyHierarchyCacheColumn {
+                get {
+                    return this.column_BiostratigraphyPropertyHierarchyCache;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Type_of_relationColumn {
+                get {
+                    return this.columnType_of_relation;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Link_to_DiversityCollection_for_relationColumn {
+                get {
+                    return this.columnLink_to_DiversityCollection_for_relation;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Relation_is_internalColumn {
+                get {
+                    return this.columnRelation_is_internal;
                 }
             }
 

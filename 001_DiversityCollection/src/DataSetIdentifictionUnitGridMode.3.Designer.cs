@@ -11,6 +11,13 @@ namespace DiversityCollection {
         public partial class FirstLinesUnitDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             #region Events
             [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.gf != null)) {
+                    this.gf(this, new FirstLinesUnitRowChangeEvent(((FirstLinesUnitRow)(e.Row)), e.Action));
+                }
+            }
+            [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
                 if ((this.ge != null)) {
@@ -831,6 +838,11 @@ namespace DiversityCollection {
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public bool IsDisplayTextNull() {
                 return this.IsNull(this.tableCollIdentificationCategory_Enum.DisplayTextColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public void SetDisplayTextNull() {
+                this[this.tableCollIdentificationCategory_Enum.DisplayTextColumn] = global::System.Convert.DBNull;
             }
         }
     }

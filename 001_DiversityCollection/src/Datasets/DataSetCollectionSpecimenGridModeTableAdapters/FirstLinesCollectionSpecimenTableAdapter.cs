@@ -17,20 +17,20 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenGridModeTableAda
         /// properties. Code in this class reads them through those properties rather than through
         /// the fields, so that initialization has happened before use.
         /// </summary>
-        private global::Microsoft.Data.SqlClient.SqlDataAdapter _adapter;
+        private global::System.Data.SqlClient.SqlDataAdapter _adapter;
         
-        private global::Microsoft.Data.SqlClient.SqlConnection _connection;
+        private global::System.Data.SqlClient.SqlConnection _connection;
 
         /// <summary>
         /// This stays null unless a caller assigns Transaction. Commands then run without an
         /// explicit transaction.
         /// </summary>
-        private global::Microsoft.Data.SqlClient.SqlTransaction _transaction;
+        private global::System.Data.SqlClient.SqlTransaction _transaction;
         
         /// <summary>
         /// This holds the single select command. It is null until CommandCollection is first read.
         /// </summary>
-        private global::Microsoft.Data.SqlClient.SqlCommand[] _commandCollection;
+        private global::System.Data.SqlClient.SqlCommand[] _commandCollection;
 
         private bool _clearBeforeFill;
         
@@ -44,7 +44,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenGridModeTableAda
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-        protected internal global::Microsoft.Data.SqlClient.SqlDataAdapter Adapter {
+        protected internal global::System.Data.SqlClient.SqlDataAdapter Adapter {
             get {
                 // The adapter is created on first access, so the table mapping already exists
                 // before any Fill call.
@@ -57,7 +57,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenGridModeTableAda
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-        internal global::Microsoft.Data.SqlClient.SqlConnection Connection {
+        internal global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 // This connection is created only when nothing was assigned before. A connection
                 // assigned through the setter replaces it for all commands.
@@ -88,7 +88,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenGridModeTableAda
                 // would be created first and then replaced.
                 for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
                     if ((this.CommandCollection[i] != null)) {
-                        ((global::Microsoft.Data.SqlClient.SqlCommand)(this.CommandCollection[i])).Connection = value;
+                        ((global::System.Data.SqlClient.SqlCommand)(this.CommandCollection[i])).Connection = value;
                     }
                 }
             }
@@ -96,7 +96,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenGridModeTableAda
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-        internal global::Microsoft.Data.SqlClient.SqlTransaction Transaction {
+        internal global::System.Data.SqlClient.SqlTransaction Transaction {
             // This returns the last value assigned through the setter. It is not read back from
             // the commands, and nothing in this class opens or commits a transaction itself.
             get {
@@ -129,7 +129,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenGridModeTableAda
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-        protected global::Microsoft.Data.SqlClient.SqlCommand[] CommandCollection {
+        protected global::System.Data.SqlClient.SqlCommand[] CommandCollection {
             get {
                 // The command is created lazily. Setting Connection or Transaction also triggers
                 // its creation through this getter.
@@ -157,7 +157,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenGridModeTableAda
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         private void InitAdapter() {
-            this._adapter = new global::Microsoft.Data.SqlClient.SqlDataAdapter();
+            this._adapter = new global::System.Data.SqlClient.SqlDataAdapter();
             // DataAdapter names the first result set "Table" by default. This source name is what
             // links the query result to the FirstLinesCollectionSpecimen typed table. If the names
             // differ, Fill does not load into the typed columns.
@@ -350,7 +350,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenGridModeTableAda
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         private void InitConnection() {
-            this._connection = new global::Microsoft.Data.SqlClient.SqlConnection();
+            this._connection = new global::System.Data.SqlClient.SqlConnection();
             // The connection string comes from the application settings. A different database is
             // used only by assigning Connection, which the setter then passes on to every command.
             this._connection.ConnectionString = global::DiversityCollection.Properties.Settings.Default.DiversityCollection_TestConnectionString;
@@ -361,8 +361,8 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenGridModeTableAda
         private void InitCommandCollection() {
             // The array size must stay in step with the indexes used by Fill and GetData, which
             // both read index 0.
-            this._commandCollection = new global::Microsoft.Data.SqlClient.SqlCommand[1];
-            this._commandCollection[0] = new global::Microsoft.Data.SqlClient.SqlCommand();
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             // The Connection getter is used so that the connection from the settings is created on
             // demand when none has been assigned.
             this._commandCollection[0].Connection = this.Connection;

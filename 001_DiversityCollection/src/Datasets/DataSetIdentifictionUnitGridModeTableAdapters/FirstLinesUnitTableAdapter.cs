@@ -20,17 +20,17 @@ namespace DiversityCollection.Datasets.DataSetIdentifictionUnitGridModeTableAdap
         /// The adapter, connection and command array are all created on first use through their
         /// properties. Constructing this component therefore opens nothing and reads no settings.
         /// </summary>
-        private global::Microsoft.Data.SqlClient.SqlDataAdapter _adapter;
+        private global::System.Data.SqlClient.SqlDataAdapter _adapter;
         
-        private global::Microsoft.Data.SqlClient.SqlConnection _connection;
+        private global::System.Data.SqlClient.SqlConnection _connection;
         
-        private global::Microsoft.Data.SqlClient.SqlTransaction _transaction;
+        private global::System.Data.SqlClient.SqlTransaction _transaction;
         
         /// <summary>
         /// This array holds exactly one command, the select at index 0. Fill and GetData both
         /// install it as the adapter's SelectCommand.
         /// </summary>
-        private global::Microsoft.Data.SqlClient.SqlCommand[] _commandCollection;
+        private global::System.Data.SqlClient.SqlCommand[] _commandCollection;
 
         private bool _clearBeforeFill;
 
@@ -48,7 +48,7 @@ namespace DiversityCollection.Datasets.DataSetIdentifictionUnitGridModeTableAdap
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-        protected internal global::Microsoft.Data.SqlClient.SqlDataAdapter Adapter {
+        protected internal global::System.Data.SqlClient.SqlDataAdapter Adapter {
             get {
                 if ((this._adapter == null)) {
                     this.InitAdapter();
@@ -64,7 +64,7 @@ namespace DiversityCollection.Datasets.DataSetIdentifictionUnitGridModeTableAdap
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-        internal global::Microsoft.Data.SqlClient.SqlConnection Connection {
+        internal global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -91,7 +91,7 @@ namespace DiversityCollection.Datasets.DataSetIdentifictionUnitGridModeTableAdap
                 // connection can later be handed to all of them.
                 for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
                     if ((this.CommandCollection[i] != null)) {
-                        ((global::Microsoft.Data.SqlClient.SqlCommand)(this.CommandCollection[i])).Connection = value;
+                        ((global::System.Data.SqlClient.SqlCommand)(this.CommandCollection[i])).Connection = value;
                     }
                 }
             }
@@ -104,7 +104,7 @@ namespace DiversityCollection.Datasets.DataSetIdentifictionUnitGridModeTableAdap
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-        internal global::Microsoft.Data.SqlClient.SqlTransaction Transaction {
+        internal global::System.Data.SqlClient.SqlTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -113,7 +113,7 @@ namespace DiversityCollection.Datasets.DataSetIdentifictionUnitGridModeTableAdap
                 // InitCommandCollection fills the only slot, so every entry reached here is a
                 // command.
                 for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
-                    ((global::Microsoft.Data.SqlClient.SqlCommand)(this.CommandCollection[i])).Transaction = this._transaction;
+                    ((global::System.Data.SqlClient.SqlCommand)(this.CommandCollection[i])).Transaction = this._transaction;
                 }
                 if (((this.Adapter != null) 
                             && (this.Adapter.DeleteCommand != null))) {
@@ -136,7 +136,7 @@ namespace DiversityCollection.Datasets.DataSetIdentifictionUnitGridModeTableAdap
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-        protected global::Microsoft.Data.SqlClient.SqlCommand[] CommandCollection {
+        protected global::System.Data.SqlClient.SqlCommand[] CommandCollection {
             get {
                 if ((this._commandCollection == null)) {
                     this.InitCommandCollection();
@@ -167,7 +167,7 @@ namespace DiversityCollection.Datasets.DataSetIdentifictionUnitGridModeTableAdap
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         private void InitAdapter() {
-            this._adapter = new global::Microsoft.Data.SqlClient.SqlDataAdapter();
+            this._adapter = new global::System.Data.SqlClient.SqlDataAdapter();
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "FirstLinesUnit";
@@ -363,7 +363,7 @@ namespace DiversityCollection.Datasets.DataSetIdentifictionUnitGridModeTableAdap
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         private void InitConnection() {
-            this._connection = new global::Microsoft.Data.SqlClient.SqlConnection();
+            this._connection = new global::System.Data.SqlClient.SqlConnection();
             this._connection.ConnectionString = ((string)(global::DiversityCollection.Properties.Settings.Default.DiversityCollection_TestConnectionString));
         }
 
@@ -372,8 +372,8 @@ namespace DiversityCollection.Datasets.DataSetIdentifictionUnitGridModeTableAdap
         private void InitCommandCollection() {
             // This is a single-element array, and index 0 is the only command Fill and GetData
             // use.
-            this._commandCollection = new global::Microsoft.Data.SqlClient.SqlCommand[1];
-            this._commandCollection[0] = new global::Microsoft.Data.SqlClient.SqlCommand();
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             // Reading the Connection property creates the connection if none exists yet.
             this._commandCollection[0].Connection = this.Connection;
             // The function argument is fixed in the text and the command has no parameters, so

@@ -1,0 +1,147 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using DiversityCollection.Datasets;
+using Xunit;
+using SpecimenAdapter = DiversityCollection.Datasets.DataSetCollectionSpecimenGridModeTableAdapters.FirstLinesCollectionSpecimenTableAdapter;
+using UnitAdapter = DiversityCollection.Datasets.DataSetIdentifictionUnitGridModeTableAdapters.FirstLinesUnitTableAdapter;
+using PartAdapter = DiversityCollection.Datasets.DataSetPartGridTableAdapters.FirstLinesPartTableAdapter;
+
+namespace DiversityCollection.Tests
+{
+    /// <summary>
+    /// The grid-mode DataSets: their adapters read the grid functions (FirstLines_3 for project 3251,
+    /// FirstLinesUnit for project 1, FirstLinesPart unrestricted) into the typed tables.
+    /// </summary>
+    public class GridModeTests
+    {
+        static int Insert(string sql) => Convert.ToInt32(Db.Scalar(sql + "; SELECT SCOPE_IDENTITY()"));
+
+        /// <summary>A specimen in a project with an event and two units; returns (specimen, first unit, second unit).</summary>
+        static (int, int, int) Specimen(int project, string accession)
+        {
+            int ev = Insert("INSERT INTO CollectionEvent (CollectorsEventNumber, LocalityDescription) VALUES ('E " + accession + "', 'Forest edge')");
+            int s = Insert($"INSERT INTO CollectionSpecimen (CollectionEventID, AccessionNumber) VALUES ({ev}, '{accession}')");
+            Db.Execute($"INSERT INTO CollectionProject (CollectionSpecimenID, ProjectID) VALUES ({s}, {project})");
+            int u1 = Insert($"INSERT INTO IdentificationUnit (CollectionSpecimenID, LastIdentificationCache, TaxonomicGroup, OnlyObserved, NumberOfUnits) VALUES ({s}, 'Abies alba', 'plant', 1, 3)");
+            int u2 = Insert($"INSERT INTO IdentificationUnit (CollectionSpecimenID, LastIdentificationCache, TaxonomicGroup) VALUES ({s}, 'Lecanora muralis', 'lichen')");
+            return (s, u1, u2);
+        }
+
+        static int Part(int specimen, int unit, double stock)
+        {
+            int p = Insert($"INSERT INTO CollectionSpecimenPart (CollectionSpecimenID, CollectionID, MaterialCategory, StorageLocation, Stock, PreparationDate) VALUES ({specimen}, 7, 'herbarium sheets', 'Box 4', {stock}, '2024-05-06')");
+            if (unit > 0)
+                Db.Execute($"INSERT INTO IdentificationUnitInPart (CollectionSpecimenID, IdentificationUnitID, SpecimenPartID, DisplayOrder) VALUES ({specimen}, {unit}, {p}, 1)");
+            return p;
+        }
+
+        [Fact]
+        public void SpecimenAdapterReturnsTheProjectsSpecimensWithFirstUnitsAndPart()
+        {
+            var (s, u1, u2) = Specimen(3251, "GM-1");
+            Part(s, u1, 2);
+            var (other, _, _) = Specimen(3252, "GM-2");
+            var rows = new SpecimenAdapter().GetData().Cast<DataSetCollectionSpecimenGridMode.FirstLinesCollectionSpecimenRow>().ToList();
+            Assert.DoesNotContain(rows, r => r.CollectionSpecimenID == other);
+            var row = Assert.Single(rows, r => r.CollectionSpecimenID == s);
+            Assert.Equal("GM-1", row.Accession_number);
+            Assert.Equal("Forest edge", row.Locality_description);
+            Assert.Equal("Abies alba", row.Taxonomic_name);
+            Assert.Equal(u1, row._IdentificationUnitID);
+            Assert.Equal("Lecanora muralis", row.Taxonomic_name_of_second_organism);
+            Assert.Equal(u2, row._SecondUnitID);
+            Assert.Equal((short)3, row.Number_of_units);
+            Assert.True(row.Only_observed);
+            Assert.True(row.IsOnly_observed_of_second_organismNull());
+            Assert.Equal((byte)2, row.Stock);
+            Assert.Equal(7, row.Collection);
+            Assert.Equal(new DateTime(2024, 5, 6), row.Preparation_date);
+            Assert.True(row.IsCountryNull());
+            Assert.True(row.IsRelation_is_internalNull());
+            Assert.Throws<StrongTypingException>(() => row.Country);
+        }
+
+        [Fact]
+        public void UnitAdapterReturnsEachUnitWithItsPart()
+        {
+            var (s, u1, u2) = Specimen(1, "GU-1");
+            Part(s, u2, 1);
+            var table = new UnitAdapter().GetData();
+            var first = table.FindByIdentificationUnitID(u1);
+            var second = table.FindByIdentificationUnitID(u2);
+            Assert.Equal(s, first.CollectionSpecimenID);
+            Assert.Equal("GU-1", first.Accession_number);
+            Assert.Equal("plant", first.Taxonomic_group);
+            Assert.True(first.Only_observed);
+            Assert.True(first.IsMaterial_categoryNull());
+            Assert.Equal("lichen", second.Taxonomic_group);
+            Assert.True(second.IsNumber_of_unitsNull());
+            Assert.Equal("herbarium sheets", second.Material_category);
+            Assert.Equal("Box 4", second.Storage_location);
+            Assert.True(second.IsAnalysis_0Null());
+            Assert.Null(table.FindByIdentificationUnitID(-1));
+        }
+
+        [Fact]
+        public void PartAdapterReturnsEachPartWithItsUnit()
+        {
+            var (s, u1, _) = Specimen(3253, "GP-1");
+            int p1 = Part(s, u1, 2.5), p2 = Part(s, 0, 1);
+            var rows = new PartAdapter().GetData().Where(r => r.CollectionSpecimenID == s).ToDictionary(r => r.SpecimenPartID);
+            Assert.Equal(new[] { p1, p2 }, rows.Keys.OrderBy(k => k));
+            Assert.Equal("GP-1", rows[p1].Accession_number);
+            Assert.Equal(2.5, rows[p1].Stock);
+            Assert.Equal(new DateTime(2024, 5, 6), rows[p1].Preparation_date);
+            Assert.Equal("Abies alba", rows[p1].Taxonomic_name);
+            Assert.Equal(u1, rows[p1]._IdentificationUnitID);
+            Assert.True(rows[p2].IsTaxonomic_nameNull());
+            Assert.True(rows[p2].Is_IdentificationUnitIDNull());
+            Assert.True(rows[p1].IsProcessing_date_1Null());
+        }
+
+        [Fact]
+        public void LookupTableRowsAreTyped()
+        {
+            var ds = new DataSetCollectionSpecimenGridMode();
+            var row = ds.CollTaxonomicGroup_Enum.AddCollTaxonomicGroup_EnumRow("plant", "Plants");
+            Assert.Same(row, ds.CollTaxonomicGroup_Enum[0]);
+            Assert.Equal("Plants", row.DisplayText);
+            row.SetDisplayTextNull();
+            Assert.True(row.IsDisplayTextNull());
+            Assert.Throws<StrongTypingException>(() => row.DisplayText);
+            Assert.Throws<NoNullAllowedException>(() => ds.Collection.AddCollectionRow(1, null));
+            Assert.Equal(14, ds.Tables.Count);
+            Assert.Equal(13, new DataSetIdentifictionUnitGridMode().Tables.Count);
+        }
+
+        [Fact]
+        public void RowEventsFireOnAChange()
+        {
+            var seen = new List<string>();
+            var units = new DataSetIdentifictionUnitGridMode().FirstLinesUnit;
+            units.FirstLinesUnitRowChanging += (o, e) => seen.Add("unit changing " + e.Action);
+            units.FirstLinesUnitRowChanged += (o, e) => seen.Add("unit changed " + e.Action);
+            units.FirstLinesUnitRowDeleting += (o, e) => seen.Add("unit deleting " + e.Row.IdentificationUnitID);
+            units.FirstLinesUnitRowDeleted += (o, e) => seen.Add("unit deleted " + e.Action);
+            var unit = units.NewFirstLinesUnitRow();
+            unit.IdentificationUnitID = 5;
+            units.AddFirstLinesUnitRow(unit);
+            unit.Delete();
+            var specimens = new DataSetCollectionSpecimenGridMode().FirstLinesCollectionSpecimen;
+            specimens.FirstLinesCollectionSpecimenRowChanging += (o, e) => seen.Add("specimen changing " + e.Row.CollectionSpecimenID);
+            specimens.FirstLinesCollectionSpecimenRowChanged += (o, e) => seen.Add("specimen changed " + e.Action);
+            var specimen = specimens.NewFirstLinesCollectionSpecimenRow();
+            specimen.CollectionSpecimenID = 9;
+            specimens.AddFirstLinesCollectionSpecimenRow(specimen);
+            var parts = new DataSetPartGrid().FirstLinesPart;
+            parts.FirstLinesPartRowChanged += (o, e) => seen.Add("part changed " + e.Row.Material_category);
+            var part = parts.NewFirstLinesPartRow();
+            part.Material_category = "slide";
+            parts.AddFirstLinesPartRow(part);
+            Assert.Equal(new[] { "unit changing Add", "unit changed Add", "unit deleting 5", "unit deleted Delete",
+                "specimen changing 9", "specimen changed Add", "part changed slide" }, seen);
+        }
+    }
+}

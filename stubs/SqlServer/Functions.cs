@@ -33,6 +33,7 @@ sealed partial class Session
         F1("__object_id", ObjectId, false);
         F3("__str", (x, len, style) => Fmt.ToVarchar(x, len == null ? 30 : Convert.ToInt32(len), style));
         F1("__bit", x => x == null ? null : Fmt.Coerce(x, "bit"));
+        F1("__real", x => x is double or long ? (double)(float)Convert.ToDouble(x, CultureInfo.InvariantCulture) : x);
         F3("__datetime", (x, style, dateOnly) => Fmt.ToDatetime(x, style, Convert.ToInt64(dateOnly) != 0));
         F3("__datediff", (u, a, b) => Fmt.TryDate(a, out var x) && Fmt.TryDate(b, out var y) ? Fmt.DateDiff((string)u, x, y) : null);
         F3("__dateadd", (u, n, d) => Fmt.TryDate(d, out var x) && n != null ? Fmt.Iso(Fmt.DateAdd((string)u, Convert.ToDouble(n, CultureInfo.InvariantCulture), x)) : null);

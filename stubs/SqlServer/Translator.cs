@@ -511,6 +511,7 @@ sealed class Translator
             for (int k = a; k < b; k++) if (t[k].Is("IDENTITY")) identity = t[a].Text;
         var outDefs = new List<string>();
         DateCols.Clear();
+        RealCols.Clear();
         foreach (var (a0, b) in defs)
         {
             int a = a0;
@@ -529,15 +530,19 @@ sealed class Translator
             outDefs.Add(ColumnDef(a, b, identity));
         }
         string tq = TableSql(name), sql = $"CREATE {(temp ? "TEMP " : "")}TABLE {tq} ({string.Join(", ", outDefs)})";
-        if (DateCols.Count == 0 || tq.Contains('.')) return sql;
-        // datetime values are kept as 'yyyy-MM-dd HH:mm:ss.fff' whatever text an INSERT or UPDATE gave
-        string sets = string.Join(", ", DateCols.Select(c => $"{Q(c.col)} = coalesce(__datetime({Q(c.col)}, NULL, {(c.dateOnly ? 1 : 0)}), {Q(c.col)})"));
+        if (DateCols.Count + RealCols.Count == 0 || tq.Contains('.')) return sql;
+        // datetime values are kept as 'yyyy-MM-dd HH:mm:ss.fff' whatever text an INSERT or UPDATE gave;
+        // real values are kept in single precision, as SQL Server stores them
+        var sets = DateCols.Select(c => $"{Q(c.col)} = coalesce(__datetime({Q(c.col)}, NULL, {(c.dateOnly ? 1 : 0)}), {Q(c.col)})")
+            .Concat(RealCols.Select(c => $"{Q(c)} = __real({Q(c)})"));
+        var changed = DateCols.Select(c => Q(c.col)).Concat(RealCols.Select(Q));
         string trig = (temp ? "TEMP " : "") + "TRIGGER ";
-        return $"{sql}; CREATE {trig}{Q(name[^1] + "__dates_i")} AFTER INSERT ON {tq} BEGIN UPDATE {tq} SET {sets} WHERE rowid = new.rowid; END; " +
-               $"CREATE {trig}{Q(name[^1] + "__dates_u")} AFTER UPDATE OF {string.Join(", ", DateCols.Select(c => Q(c.col)))} ON {tq} BEGIN UPDATE {tq} SET {sets} WHERE rowid = new.rowid; END";
+        return $"{sql}; CREATE {trig}{Q(name[^1] + "__dates_i")} AFTER INSERT ON {tq} BEGIN UPDATE {tq} SET {string.Join(", ", sets)} WHERE rowid = new.rowid; END; " +
+               $"CREATE {trig}{Q(name[^1] + "__dates_u")} AFTER UPDATE OF {string.Join(", ", changed)} ON {tq} BEGIN UPDATE {tq} SET {string.Join(", ", sets)} WHERE rowid = new.rowid; END";
     }
 
     public readonly List<(string col, bool dateOnly)> DateCols = new();
+    public readonly List<string> RealCols = new();
 
     public string ColumnDef(int a, int b, string identity)
     {
@@ -548,6 +553,7 @@ sealed class Translator
         if (k < b && T[k].IsOp("(")) k = Lexer.Close(T, k) + 1;
         if (identity != null && T[a].Text.Equals(identity, StringComparison.OrdinalIgnoreCase)) return col + " INTEGER PRIMARY KEY AUTOINCREMENT";
         if (type is "datetime" or "smalldatetime" or "datetime2" or "date") DateCols.Add((T[a].Text, type == "date"));
+        if (type == "real") RealCols.Add(T[a].Text);
         var sb = new StringBuilder(col).Append(' ').Append(SqlType(type, len, scale));
         string collate = TextTypes.Contains(type) ? " COLLATE NOCASE" : "";
         for (; k < b; k++)

@@ -7,6 +7,19 @@ CREATE TABLE [dbo].[Collection] (
     [CollectionID] int IDENTITY(1,1) NOT NULL,
     [CollectionParentID] int NULL,
     [CollectionName] nvarchar(255) NOT NULL,
+    [CollectionAcronym] nvarchar(10) NULL,
+    [AdministrativeContactName] nvarchar(500) NULL,
+    [AdministrativeContactAgentURI] varchar(255) NULL,
+    [Description] nvarchar(max) NULL,
+    [Location] nvarchar(255) NULL,
+    [CollectionOwner] nvarchar(255) NULL,
+    [DisplayOrder] smallint NULL,
+    [Type] nvarchar(50) NULL,
+    [LocationPlan] varchar(500) NULL,
+    [LocationPlanWidth] float NULL,
+    [LocationHeight] float NULL,
+    [LocationParentID] int NULL,
+    [LocationPlanDate] datetime NULL,
     CONSTRAINT [PK_Collection] PRIMARY KEY ([CollectionID])
 )
 GO
@@ -103,6 +116,25 @@ CREATE TABLE [dbo].[CollectionEvent] (
     [CountryCache] nvarchar(50) NULL,
     [Notes] nvarchar(max) NULL,
     [CollectionDate] datetime NULL,
+    [Version] int NOT NULL DEFAULT 1,
+    [SeriesID] int NULL,
+    [CollectionDay] tinyint NULL,
+    [CollectionMonth] tinyint NULL,
+    [CollectionYear] smallint NULL,
+    [CollectionDateSupplement] nvarchar(100) NULL,
+    [CollectionDateCategory] nvarchar(50) NULL,
+    [CollectionTime] varchar(50) NULL,
+    [CollectionTimeSpan] varchar(50) NULL,
+    [ReferenceTitle] nvarchar(255) NULL,
+    [ReferenceURI] varchar(255) NULL,
+    [CollectingMethod] nvarchar(max) NULL,
+    [DataWithholdingReason] nvarchar(255) NULL,
+    [ReferenceDetails] nvarchar(500) NULL,
+    [LocalityVerbatim] nvarchar(max) NULL,
+    [CollectionEndDay] tinyint NULL,
+    [CollectionEndMonth] tinyint NULL,
+    [CollectionEndYear] smallint NULL,
+    [DataWithholdingReasonDate] nvarchar(50) NULL,
     CONSTRAINT [PK_CollectionEvent] PRIMARY KEY ([CollectionEventID])
 )
 GO
@@ -112,6 +144,17 @@ CREATE TABLE [dbo].[CollectionEventLocalisation] (
     [LocalisationSystemID] int NOT NULL,
     [Location1] nvarchar(255) NULL,
     [Location2] nvarchar(255) NULL,
+    [LocationAccuracy] nvarchar(50) NULL,
+    [LocationNotes] nvarchar(max) NULL,
+    [DeterminationDate] smalldatetime NULL,
+    [DistanceToLocation] varchar(50) NULL,
+    [DirectionToLocation] varchar(50) NULL,
+    [ResponsibleName] nvarchar(255) NULL,
+    [ResponsibleAgentURI] varchar(255) NULL,
+    [AverageAltitudeCache] real NULL,
+    [AverageLatitudeCache] real NULL,
+    [AverageLongitudeCache] real NULL,
+    [RecordingMethod] nvarchar(500) NULL,
     CONSTRAINT [PK_CollectionEventLocalisation] PRIMARY KEY ([CollectionEventID], [LocalisationSystemID])
 )
 GO
@@ -162,6 +205,29 @@ CREATE TABLE [dbo].[CollectionSpecimen] (
     [ExsiccataAbbreviation] nvarchar(255) NULL,
     [AccessionDate] datetime NULL,
     [DataWithholdingReason] nvarchar(255) NULL,
+    [Version] int NOT NULL DEFAULT 1,
+    [CollectionID] int NULL,
+    [AccessionDay] tinyint NULL,
+    [AccessionMonth] tinyint NULL,
+    [AccessionYear] smallint NULL,
+    [AccessionDateSupplement] nvarchar(255) NULL,
+    [AccessionDateCategory] nvarchar(50) NULL,
+    [DepositorsName] nvarchar(255) NULL,
+    [DepositorsAgentURI] varchar(255) NULL,
+    [DepositorsAccessionNumber] nvarchar(50) NULL,
+    [LabelTitle] nvarchar(255) NULL,
+    [LabelType] nvarchar(50) NULL,
+    [LabelTranscriptionState] nvarchar(50) NULL,
+    [LabelTranscriptionNotes] nvarchar(255) NULL,
+    [OriginalNotes] nvarchar(max) NULL,
+    [AdditionalNotes] nvarchar(max) NULL,
+    [ReferenceTitle] nvarchar(255) NULL,
+    [ReferenceURI] varchar(255) NULL,
+    [Problems] nvarchar(255) NULL,
+    [InternalNotes] nvarchar(max) NULL,
+    [ExternalDatasourceID] int NULL,
+    [ExternalIdentifier] nvarchar(100) NULL,
+    [ReferenceDetails] nvarchar(500) NULL,
     CONSTRAINT [PK_CollectionSpecimen] PRIMARY KEY ([CollectionSpecimenID])
 )
 GO
@@ -948,5 +1014,67 @@ GO
 CREATE TABLE [dbo].[Regulation] (
     [Regulation] nvarchar(400) NOT NULL,
     CONSTRAINT [PK_Regulation] PRIMARY KEY ([Regulation])
+)
+GO
+
+-- Parts, images and processing methods of specimens (read and written by the TableAdapters of the DataSet DataSetCollectionSpecimen)
+
+CREATE TABLE [dbo].[CollectionSpecimenPart] (
+    [CollectionSpecimenID] int NOT NULL,
+    [SpecimenPartID] int IDENTITY(1,1) NOT NULL,
+    [DerivedFromSpecimenPartID] int NULL,
+    [PreparationMethod] nvarchar(max) NULL,
+    [PreparationDate] datetime NULL,
+    [AccessionNumber] nvarchar(50) NULL,
+    [PartSublabel] nvarchar(50) NULL,
+    [CollectionID] int NOT NULL,
+    [MaterialCategory] nvarchar(50) NOT NULL,
+    [StorageLocation] nvarchar(255) NULL,
+    [StorageContainer] nvarchar(500) NULL,
+    [Stock] float NULL,
+    [StockUnit] nvarchar(50) NULL,
+    [Notes] nvarchar(max) NULL,
+    [ResponsibleName] nvarchar(255) NULL,
+    [ResponsibleAgentURI] varchar(255) NULL,
+    [DataWithholdingReason] nvarchar(255) NULL,
+    CONSTRAINT [PK_CollectionSpecimenPart] PRIMARY KEY ([CollectionSpecimenID], [SpecimenPartID])
+)
+GO
+
+CREATE TABLE [dbo].[CollectionSpecimenImage] (
+    [CollectionSpecimenID] int NOT NULL,
+    [URI] varchar(255) NOT NULL,
+    [ResourceURI] varchar(255) NULL,
+    [SpecimenPartID] int NULL,
+    [IdentificationUnitID] int NULL,
+    [ImageType] nvarchar(50) NULL,
+    [Notes] nvarchar(max) NULL,
+    [DataWithholdingReason] nvarchar(255) NULL,
+    [LogCreatedWhen] datetime NULL,
+    [Description] xml NULL,
+    [Title] nvarchar(500) NULL,
+    [IPR] nvarchar(500) NULL,
+    [CreatorAgent] nvarchar(500) NULL,
+    [CreatorAgentURI] varchar(255) NULL,
+    [CopyrightStatement] nvarchar(500) NULL,
+    [LicenseType] nvarchar(500) NULL,
+    [InternalNotes] nvarchar(500) NULL,
+    [LicenseHolder] nvarchar(500) NULL,
+    [LicenseHolderAgentURI] nvarchar(500) NULL,
+    [LicenseYear] nvarchar(255) NULL,
+    [DisplayOrder] int NULL,
+    [LicenseNotes] nvarchar(500) NULL,
+    [LicenseURI] varchar(500) NULL,
+    CONSTRAINT [PK_CollectionSpecimenImage] PRIMARY KEY ([CollectionSpecimenID], [URI])
+)
+GO
+
+CREATE TABLE [dbo].[CollectionSpecimenProcessingMethod] (
+    [CollectionSpecimenID] int NOT NULL,
+    [SpecimenProcessingID] int NOT NULL,
+    [MethodID] int NOT NULL,
+    [ProcessingID] int NOT NULL,
+    [MethodMarker] nvarchar(50) NOT NULL,
+    CONSTRAINT [PK_CollectionSpecimenProcessingMethod] PRIMARY KEY ([CollectionSpecimenID], [SpecimenProcessingID], [MethodID], [ProcessingID])
 )
 GO

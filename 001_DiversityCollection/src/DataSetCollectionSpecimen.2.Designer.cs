@@ -1,11 +1,4 @@
 namespace DiversityCollection {
-[System.Serializable()]
-[System.ComponentModel.DesignerCategoryAttribute("code")]
-[System.ComponentModel.ToolboxItem(true)]
-[System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-[System.Xml.Serialization.XmlRootAttribute("DataSetCollectionSpecimen")]
-[System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
 public partial class DataSetCollectionSpecimen : System.Data.DataSet {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     private void InitClass() {
@@ -70,6 +63,8 @@ public partial class DataSetCollectionSpecimen : System.Data.DataSet {
         base.Tables.Add(this.tableIdentificationUnitInPartHideList);
         this.tableAnalysisOfPart = new AnalysisOfPartDataTable();
         base.Tables.Add(this.tableAnalysisOfPart);
+        this.tableCollectionSpecimenProcessingMethod = new CollectionSpecimenProcessingMethodDataTable();
+        base.Tables.Add(this.tableCollectionSpecimenProcessingMethod);
         this.relationFK_CollectionSpecimenPart_CollectionSpecimenPart1 = new System.Data.DataRelation("FK_CollectionSpecimenPart_CollectionSpecimenPart1", new System.Data.DataColumn[] {
                         this.tableCollectionSpecimenPart.CollectionSpecimenIDColumn,
                         this.tableCollectionSpecimenPart.SpecimenPartIDColumn}, new System.Data.DataColumn[] {
@@ -267,6 +262,11 @@ public partial class DataSetCollectionSpecimen : System.Data.DataSet {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     private bool ShouldSerializeAnalysisOfPart() {
+        return false;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    private bool ShouldSerializeCollectionSpecimenProcessingMethod() {
         return false;
     }
 

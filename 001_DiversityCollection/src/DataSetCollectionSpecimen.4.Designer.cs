@@ -1,14 +1,6 @@
 namespace DiversityCollection {
 
-[global::System.ComponentModel.DesignerCategoryAttribute("code")]
-[global::System.ComponentModel.ToolboxItem(true)]
-[global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-[global::System.Xml.Serialization.XmlRootAttribute("DataSetCollectionSpecimen")]
-[global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-[global::System.Serializable()]
 public partial class DataSetCollectionSpecimen : global::System.Data.DataSet {
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class CollectionEventSeriesRow : global::System.Data.DataRow {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -91,6 +91,9 @@ namespace DiversityCollection {
                 if ((ds.Tables["AnalysisOfPart"] != null)) {
                     base.Tables.Add(new AnalysisOfPartDataTable(ds.Tables["AnalysisOfPart"]));
                 }
+                if ((ds.Tables["CollectionSpecimenProcessingMethod"] != null)) {
+                    base.Tables.Add(new CollectionSpecimenProcessingMethodDataTable(ds.Tables["CollectionSpecimenProcessingMethod"]));
+                }
                 this.DataSetName = ds.DataSetName;
                 this.Prefix = ds.Prefix;
                 this.Namespace = ds.Namespace;
@@ -287,6 +290,12 @@ namespace DiversityCollection {
             if ((initTable == true)) {
                 if ((this.tableAnalysisOfPart != null)) {
                     this.tableAnalysisOfPart.InitVars();
+                }
+            }
+            this.tableCollectionSpecimenProcessingMethod = ((CollectionSpecimenProcessingMethodDataTable)(base.Tables["CollectionSpecimenProcessingMethod"]));
+            if ((initTable == true)) {
+                if ((this.tableCollectionSpecimenProcessingMethod != null)) {
+                    this.tableCollectionSpecimenProcessingMethod.InitVars();
                 }
             }
             this.relationFK_CollectionSpecimenPart_CollectionSpecimenPart1 = this.Relations["FK_CollectionSpecimenPart_CollectionSpecimenPart1"];

@@ -9,9 +9,9 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
         ", Version=10.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
     public class CollectionEventTableAdapter : global::System.ComponentModel.Component {
-        private global::Microsoft.Data.SqlClient.SqlDataAdapter _adapter;
-        private global::Microsoft.Data.SqlClient.SqlConnection _connection;
-        private global::Microsoft.Data.SqlClient.SqlCommand[] _commandCollection;
+        private global::System.Data.SqlClient.SqlDataAdapter _adapter;
+        private global::System.Data.SqlClient.SqlConnection _connection;
+        private global::System.Data.SqlClient.SqlCommand[] _commandCollection;
         private bool _clearBeforeFill;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -20,7 +20,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
         }
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-        private global::Microsoft.Data.SqlClient.SqlDataAdapter Adapter {
+        private global::System.Data.SqlClient.SqlDataAdapter Adapter {
             get {
                 if ((this._adapter == null)) {
                     this.InitAdapter();
@@ -30,7 +30,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
         }
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-        internal global::Microsoft.Data.SqlClient.SqlConnection Connection {
+        internal global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -50,14 +50,14 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
                 }
                 for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
                     if ((this.CommandCollection[i] != null)) {
-                        ((global::Microsoft.Data.SqlClient.SqlCommand)(this.CommandCollection[i])).Connection = value;
+                        ((global::System.Data.SqlClient.SqlCommand)(this.CommandCollection[i])).Connection = value;
                     }
                 }
             }
         }
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-        protected global::Microsoft.Data.SqlClient.SqlCommand[] CommandCollection {
+        protected global::System.Data.SqlClient.SqlCommand[] CommandCollection {
             get {
                 if ((this._commandCollection == null)) {
                     this.InitCommandCollection();
@@ -78,7 +78,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         private void InitAdapter() {
-            this._adapter = new global::Microsoft.Data.SqlClient.SqlDataAdapter();
+            this._adapter = new global::System.Data.SqlClient.SqlDataAdapter();
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "CollectionEvent";
@@ -109,11 +109,11 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             tableMapping.ColumnMappings.Add("CollectionEndYear", "CollectionEndYear");
             tableMapping.ColumnMappings.Add("DataWithholdingReasonDate", "DataWithholdingReasonDate");
             this._adapter.TableMappings.Add(tableMapping);
-            this._adapter.DeleteCommand = new global::Microsoft.Data.SqlClient.SqlCommand();
+            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
             this._adapter.DeleteCommand.CommandText = @"DELETE FROM [CollectionEvent] WHERE (([CollectionEventID] = @Original_CollectionEventID) AND ([Version] = @Original_Version) AND ((@IsNull_SeriesID = 1 AND [SeriesID] IS NULL) OR ([SeriesID] = @Original_SeriesID)) AND ((@IsNull_CollectorsEventNumber = 1 AND [CollectorsEventNumber] IS NULL) OR ([CollectorsEventNumber] = @Original_CollectorsEventNumber)) AND ((@IsNull_CollectionDate = 1 AND [CollectionDate] IS NULL) OR ([CollectionDate] = @Original_CollectionDate)) AND ((@IsNull_CollectionDay = 1 AND [CollectionDay] IS NULL) OR ([CollectionDay] = @Original_CollectionDay)) AND ((@IsNull_CollectionMonth = 1 AND [CollectionMonth] IS NULL) OR ([CollectionMonth] = @Original_CollectionMonth)) AND ((@IsNull_CollectionYear = 1 AND [CollectionYear] IS NULL) OR ([CollectionYear] = @Original_CollectionYear)) AND ((@IsNull_CollectionDateSupplement = 1 AND [CollectionDateSupplement] IS NULL) OR ([CollectionDateSupplement] = @Original_CollectionDateSupplement)) AND ((@IsNull_CollectionDateCategory = 1 AND [CollectionDateCategory] IS NULL) OR ([CollectionDateCategory] = @Original_CollectionDateCategory)) AND ((@IsNull_CollectionTime = 1 AND [CollectionTime] IS NULL) OR ([CollectionTime] = @Original_CollectionTime)) AND ((@IsNull_CollectionTimeSpan = 1 AND [CollectionTimeSpan] IS NULL) OR ([CollectionTimeSpan] = @Original_CollectionTimeSpan)) AND ((@IsNull_ReferenceTitle = 1 AND [ReferenceTitle] IS NULL) OR ([ReferenceTitle] = @Original_ReferenceTitle)) AND ((@IsNull_ReferenceURI = 1 AND [ReferenceURI] IS NULL) OR ([ReferenceURI] = @Original_ReferenceURI)) AND ((@IsNull_CountryCache = 1 AND [CountryCache] IS NULL) OR ([CountryCache] = @Original_CountryCache)) AND ((@IsNull_DataWithholdingReason = 1 AND [DataWithholdingReason] IS NULL) OR ([DataWithholdingReason] = @Original_DataWithholdingReason)) AND ((@IsNull_ReferenceDetails = 1 AND [ReferenceDetails] IS NULL) OR ([ReferenceDetails] = @Original_ReferenceDetails)) AND ((@IsNull_CollectionEndDay = 1 AND [CollectionEndDay] IS NULL) OR ([CollectionEndDay] = @Original_CollectionEndDay)) AND ((@IsNull_CollectionEndMonth = 1 AND [CollectionEndMonth] IS NULL) OR ([CollectionEndMonth] = @Original_CollectionEndMonth)) AND ((@IsNull_CollectionEndYear = 1 AND [CollectionEndYear] IS NULL) OR ([CollectionEndYear] = @Original_CollectionEndYear)) AND ((@IsNull_DataWithholdingReasonDate = 1 AND [DataWithholdingReasonDate] IS NULL) OR ([DataWithholdingReasonDate] = @Original_DataWithholdingReasonDate)))";
             this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
-            global::Microsoft.Data.SqlClient.SqlParameter p_delete = new global::Microsoft.Data.SqlClient.SqlParameter();
+            global::System.Data.SqlClient.SqlParameter p_delete = new global::System.Data.SqlClient.SqlParameter();
             p_delete.ParameterName = "@Original_CollectionEventID";
             p_delete.DbType = global::System.Data.DbType.Int32;
             p_delete.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -121,7 +121,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             p_delete.SourceColumn = "CollectionEventID";
             p_delete.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(p_delete);
-            p_delete = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_delete = new global::System.Data.SqlClient.SqlParameter();
             p_delete.ParameterName = "@Original_Version";
             p_delete.DbType = global::System.Data.DbType.Int32;
             p_delete.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -129,7 +129,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             p_delete.SourceColumn = "Version";
             p_delete.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(p_delete);
-            p_delete = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_delete = new global::System.Data.SqlClient.SqlParameter();
             p_delete.ParameterName = "@IsNull_SeriesID";
             p_delete.DbType = global::System.Data.DbType.Int32;
             p_delete.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -138,7 +138,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             p_delete.SourceVersion = global::System.Data.DataRowVersion.Original;
             p_delete.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(p_delete);
-            p_delete = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_delete = new global::System.Data.SqlClient.SqlParameter();
             p_delete.ParameterName = "@Original_SeriesID";
             p_delete.DbType = global::System.Data.DbType.Int32;
             p_delete.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -146,7 +146,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             p_delete.SourceColumn = "SeriesID";
             p_delete.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(p_delete);
-            p_delete = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_delete = new global::System.Data.SqlClient.SqlParameter();
             p_delete.ParameterName = "@IsNull_CollectorsEventNumber";
             p_delete.DbType = global::System.Data.DbType.Int32;
             p_delete.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -155,14 +155,14 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             p_delete.SourceVersion = global::System.Data.DataRowVersion.Original;
             p_delete.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(p_delete);
-            p_delete = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_delete = new global::System.Data.SqlClient.SqlParameter();
             p_delete.ParameterName = "@Original_CollectorsEventNumber";
             p_delete.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p_delete.IsNullable = true;
             p_delete.SourceColumn = "CollectorsEventNumber";
             p_delete.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(p_delete);
-            p_delete = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_delete = new global::System.Data.SqlClient.SqlParameter();
             p_delete.ParameterName = "@IsNull_CollectionDate";
             p_delete.DbType = global::System.Data.DbType.Int32;
             p_delete.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -171,7 +171,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             p_delete.SourceVersion = global::System.Data.DataRowVersion.Original;
             p_delete.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(p_delete);
-            p_delete = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_delete = new global::System.Data.SqlClient.SqlParameter();
             p_delete.ParameterName = "@Original_CollectionDate";
             p_delete.DbType = global::System.Data.DbType.DateTime;
             p_delete.SqlDbType = global::System.Data.SqlDbType.DateTime;
@@ -179,7 +179,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             p_delete.SourceColumn = "CollectionDate";
             p_delete.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(p_delete);
-            p_delete = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_delete = new global::System.Data.SqlClient.SqlParameter();
             p_delete.ParameterName = "@IsNull_CollectionDay";
             p_delete.DbType = global::System.Data.DbType.Int32;
             p_delete.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -188,7 +188,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             p_delete.SourceVersion = global::System.Data.DataRowVersion.Original;
             p_delete.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(p_delete);
-            p_delete = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_delete = new global::System.Data.SqlClient.SqlParameter();
             p_delete.ParameterName = "@Original_CollectionDay";
             p_delete.DbType = global::System.Data.DbType.Byte;
             p_delete.SqlDbType = global::System.Data.SqlDbType.TinyInt;
@@ -196,7 +196,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             p_delete.SourceColumn = "CollectionDay";
             p_delete.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(p_delete);
-            p_delete = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_delete = new global::System.Data.SqlClient.SqlParameter();
             p_delete.ParameterName = "@IsNull_CollectionMonth";
             p_delete.DbType = global::System.Data.DbType.Int32;
             p_delete.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -205,7 +205,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             p_delete.SourceVersion = global::System.Data.DataRowVersion.Original;
             p_delete.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(p_delete);
-            p_delete = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_delete = new global::System.Data.SqlClient.SqlParameter();
             p_delete.ParameterName = "@Original_CollectionMonth";
             p_delete.DbType = global::System.Data.DbType.Byte;
             p_delete.SqlDbType = global::System.Data.SqlDbType.TinyInt;
@@ -213,7 +213,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             p_delete.SourceColumn = "CollectionMonth";
             p_delete.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(p_delete);
-            p_delete = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_delete = new global::System.Data.SqlClient.SqlParameter();
             p_delete.ParameterName = "@IsNull_CollectionYear";
             p_delete.DbType = global::System.Data.DbType.Int32;
             p_delete.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -222,7 +222,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             p_delete.SourceVersion = global::System.Data.DataRowVersion.Original;
             p_delete.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(p_delete);
-            p_delete = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_delete = new global::System.Data.SqlClient.SqlParameter();
             p_delete.ParameterName = "@Original_CollectionYear";
             p_delete.DbType = global::System.Data.DbType.Int16;
             p_delete.SqlDbType = global::System.Data.SqlDbType.SmallInt;
@@ -230,7 +230,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             p_delete.SourceColumn = "CollectionYear";
             p_delete.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(p_delete);
-            p_delete = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_delete = new global::System.Data.SqlClient.SqlParameter();
             p_delete.ParameterName = "@IsNull_CollectionDateSupplement";
             p_delete.DbType = global::System.Data.DbType.Int32;
             p_delete.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -239,14 +239,14 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             p_delete.SourceVersion = global::System.Data.DataRowVersion.Original;
             p_delete.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(p_delete);
-            p_delete = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_delete = new global::System.Data.SqlClient.SqlParameter();
             p_delete.ParameterName = "@Original_CollectionDateSupplement";
             p_delete.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p_delete.IsNullable = true;
             p_delete.SourceColumn = "CollectionDateSupplement";
             p_delete.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(p_delete);
-            p_delete = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_delete = new global::System.Data.SqlClient.SqlParameter();
             p_delete.ParameterName = "@IsNull_CollectionDateCategory";
             p_delete.DbType = global::System.Data.DbType.Int32;
             p_delete.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -255,14 +255,14 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             p_delete.SourceVersion = global::System.Data.DataRowVersion.Original;
             p_delete.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(p_delete);
-            p_delete = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_delete = new global::System.Data.SqlClient.SqlParameter();
             p_delete.ParameterName = "@Original_CollectionDateCategory";
             p_delete.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p_delete.IsNullable = true;
             p_delete.SourceColumn = "CollectionDateCategory";
             p_delete.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(p_delete);
-            p_delete = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_delete = new global::System.Data.SqlClient.SqlParameter();
             p_delete.ParameterName = "@IsNull_CollectionTime";
             p_delete.DbType = global::System.Data.DbType.Int32;
             p_delete.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -271,7 +271,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             p_delete.SourceVersion = global::System.Data.DataRowVersion.Original;
             p_delete.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(p_delete);
-            p_delete = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_delete = new global::System.Data.SqlClient.SqlParameter();
             p_delete.ParameterName = "@Original_CollectionTime";
             p_delete.DbType = global::System.Data.DbType.AnsiString;
             p_delete.SqlDbType = global::System.Data.SqlDbType.VarChar;
@@ -279,7 +279,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             p_delete.SourceColumn = "CollectionTime";
             p_delete.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(p_delete);
-            p_delete = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_delete = new global::System.Data.SqlClient.SqlParameter();
             p_delete.ParameterName = "@IsNull_CollectionTimeSpan";
             p_delete.DbType = global::System.Data.DbType.Int32;
             p_delete.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -288,7 +288,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             p_delete.SourceVersion = global::System.Data.DataRowVersion.Original;
             p_delete.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(p_delete);
-            p_delete = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_delete = new global::System.Data.SqlClient.SqlParameter();
             p_delete.ParameterName = "@Original_CollectionTimeSpan";
             p_delete.DbType = global::System.Data.DbType.AnsiString;
             p_delete.SqlDbType = global::System.Data.SqlDbType.VarChar;
@@ -296,7 +296,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             p_delete.SourceColumn = "CollectionTimeSpan";
             p_delete.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(p_delete);
-            p_delete = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_delete = new global::System.Data.SqlClient.SqlParameter();
             p_delete.ParameterName = "@IsNull_ReferenceTitle";
             p_delete.DbType = global::System.Data.DbType.Int32;
             p_delete.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -305,14 +305,14 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             p_delete.SourceVersion = global::System.Data.DataRowVersion.Original;
             p_delete.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(p_delete);
-            p_delete = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_delete = new global::System.Data.SqlClient.SqlParameter();
             p_delete.ParameterName = "@Original_ReferenceTitle";
             p_delete.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p_delete.IsNullable = true;
             p_delete.SourceColumn = "ReferenceTitle";
             p_delete.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(p_delete);
-            p_delete = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_delete = new global::System.Data.SqlClient.SqlParameter();
             p_delete.ParameterName = "@IsNull_ReferenceURI";
             p_delete.DbType = global::System.Data.DbType.Int32;
             p_delete.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -321,7 +321,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             p_delete.SourceVersion = global::System.Data.DataRowVersion.Original;
             p_delete.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(p_delete);
-            p_delete = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_delete = new global::System.Data.SqlClient.SqlParameter();
             p_delete.ParameterName = "@Original_ReferenceURI";
             p_delete.DbType = global::System.Data.DbType.AnsiString;
             p_delete.SqlDbType = global::System.Data.SqlDbType.VarChar;
@@ -329,7 +329,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             p_delete.SourceColumn = "ReferenceURI";
             p_delete.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(p_delete);
-            p_delete = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_delete = new global::System.Data.SqlClient.SqlParameter();
             p_delete.ParameterName = "@IsNull_CountryCache";
             p_delete.DbType = global::System.Data.DbType.Int32;
             p_delete.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -338,14 +338,14 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             p_delete.SourceVersion = global::System.Data.DataRowVersion.Original;
             p_delete.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(p_delete);
-            p_delete = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_delete = new global::System.Data.SqlClient.SqlParameter();
             p_delete.ParameterName = "@Original_CountryCache";
             p_delete.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p_delete.IsNullable = true;
             p_delete.SourceColumn = "CountryCache";
             p_delete.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(p_delete);
-            p_delete = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_delete = new global::System.Data.SqlClient.SqlParameter();
             p_delete.ParameterName = "@IsNull_DataWithholdingReason";
             p_delete.DbType = global::System.Data.DbType.Int32;
             p_delete.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -354,14 +354,14 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             p_delete.SourceVersion = global::System.Data.DataRowVersion.Original;
             p_delete.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(p_delete);
-            p_delete = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_delete = new global::System.Data.SqlClient.SqlParameter();
             p_delete.ParameterName = "@Original_DataWithholdingReason";
             p_delete.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p_delete.IsNullable = true;
             p_delete.SourceColumn = "DataWithholdingReason";
             p_delete.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(p_delete);
-            p_delete = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_delete = new global::System.Data.SqlClient.SqlParameter();
             p_delete.ParameterName = "@IsNull_ReferenceDetails";
             p_delete.DbType = global::System.Data.DbType.Int32;
             p_delete.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -370,14 +370,14 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             p_delete.SourceVersion = global::System.Data.DataRowVersion.Original;
             p_delete.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(p_delete);
-            p_delete = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_delete = new global::System.Data.SqlClient.SqlParameter();
             p_delete.ParameterName = "@Original_ReferenceDetails";
             p_delete.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p_delete.IsNullable = true;
             p_delete.SourceColumn = "ReferenceDetails";
             p_delete.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(p_delete);
-            p_delete = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_delete = new global::System.Data.SqlClient.SqlParameter();
             p_delete.ParameterName = "@IsNull_CollectionEndDay";
             p_delete.DbType = global::System.Data.DbType.Int32;
             p_delete.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -386,7 +386,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             p_delete.SourceVersion = global::System.Data.DataRowVersion.Original;
             p_delete.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(p_delete);
-            p_delete = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_delete = new global::System.Data.SqlClient.SqlParameter();
             p_delete.ParameterName = "@Original_CollectionEndDay";
             p_delete.DbType = global::System.Data.DbType.Byte;
             p_delete.SqlDbType = global::System.Data.SqlDbType.TinyInt;
@@ -394,7 +394,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             p_delete.SourceColumn = "CollectionEndDay";
             p_delete.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(p_delete);
-            p_delete = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_delete = new global::System.Data.SqlClient.SqlParameter();
             p_delete.ParameterName = "@IsNull_CollectionEndMonth";
             p_delete.DbType = global::System.Data.DbType.Int32;
             p_delete.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -403,7 +403,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             p_delete.SourceVersion = global::System.Data.DataRowVersion.Original;
             p_delete.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(p_delete);
-            p_delete = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_delete = new global::System.Data.SqlClient.SqlParameter();
             p_delete.ParameterName = "@Original_CollectionEndMonth";
             p_delete.DbType = global::System.Data.DbType.Byte;
             p_delete.SqlDbType = global::System.Data.SqlDbType.TinyInt;
@@ -411,7 +411,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             p_delete.SourceColumn = "CollectionEndMonth";
             p_delete.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(p_delete);
-            p_delete = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_delete = new global::System.Data.SqlClient.SqlParameter();
             p_delete.ParameterName = "@IsNull_CollectionEndYear";
             p_delete.DbType = global::System.Data.DbType.Int32;
             p_delete.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -420,7 +420,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             p_delete.SourceVersion = global::System.Data.DataRowVersion.Original;
             p_delete.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(p_delete);
-            p_delete = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_delete = new global::System.Data.SqlClient.SqlParameter();
             p_delete.ParameterName = "@Original_CollectionEndYear";
             p_delete.DbType = global::System.Data.DbType.Int16;
             p_delete.SqlDbType = global::System.Data.SqlDbType.SmallInt;
@@ -428,7 +428,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             p_delete.SourceColumn = "CollectionEndYear";
             p_delete.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(p_delete);
-            p_delete = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_delete = new global::System.Data.SqlClient.SqlParameter();
             p_delete.ParameterName = "@IsNull_DataWithholdingReasonDate";
             p_delete.DbType = global::System.Data.DbType.Int32;
             p_delete.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -437,19 +437,19 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             p_delete.SourceVersion = global::System.Data.DataRowVersion.Original;
             p_delete.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(p_delete);
-            p_delete = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_delete = new global::System.Data.SqlClient.SqlParameter();
             p_delete.ParameterName = "@Original_DataWithholdingReasonDate";
             p_delete.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p_delete.IsNullable = true;
             p_delete.SourceColumn = "DataWithholdingReasonDate";
             p_delete.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(p_delete);
-            this._adapter.InsertCommand = new global::Microsoft.Data.SqlClient.SqlCommand();
+            this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
             this._adapter.InsertCommand.CommandText = @"INSERT INTO [CollectionEvent] ([Version], [SeriesID], [CollectorsEventNumber], [CollectionDate], [CollectionDay], [CollectionMonth], [CollectionYear], [CollectionDateSupplement], [CollectionDateCategory], [CollectionTime], [CollectionTimeSpan], [LocalityDescription], [HabitatDescription], [ReferenceTitle], [ReferenceURI], [CollectingMethod], [Notes], [CountryCache], [DataWithholdingReason], [ReferenceDetails], [LocalityVerbatim], [CollectionEndDay], [CollectionEndMonth], [CollectionEndYear], [DataWithholdingReasonDate]) VALUES (@Version, @SeriesID, @CollectorsEventNumber, @CollectionDate, @CollectionDay, @CollectionMonth, @CollectionYear, @CollectionDateSupplement, @CollectionDateCategory, @CollectionTime, @CollectionTimeSpan, @LocalityDescription, @HabitatDescription, @ReferenceTitle, @ReferenceURI, @CollectingMethod, @Notes, @CountryCache, @DataWithholdingReason, @ReferenceDetails, @LocalityVerbatim, @CollectionEndDay, @CollectionEndMonth, @CollectionEndYear, @DataWithholdingReasonDate);
 SELECT CollectionEventID, Version, SeriesID, CollectorsEventNumber, CollectionDate, CollectionDay, CollectionMonth, CollectionYear, CollectionDateSupplement, CollectionDateCategory, CollectionTime, CollectionTimeSpan, LocalityDescription, HabitatDescription, ReferenceTitle, ReferenceURI, CollectingMethod, Notes, CountryCache, DataWithholdingReason, ReferenceDetails, LocalityVerbatim, CollectionEndDay, CollectionEndMonth, CollectionEndYear, DataWithholdingReasonDate FROM CollectionEvent WHERE (CollectionEventID = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
-            global::Microsoft.Data.SqlClient.SqlParameter p_insert = new global::Microsoft.Data.SqlClient.SqlParameter();
+            global::System.Data.SqlClient.SqlParameter p_insert = new global::System.Data.SqlClient.SqlParameter();
             p_insert.ParameterName = "@Version";
             p_insert.DbType = global::System.Data.DbType.Int32;
             p_insert.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -457,7 +457,7 @@ SELECT CollectionEventID, Version, SeriesID, CollectorsEventNumber, CollectionDa
             p_insert.SourceColumn = "Version";
             p_insert.SourceVersion = global::System.Data.DataRowVersion.Current;
             this._adapter.InsertCommand.Parameters.Add(p_insert);
-            p_insert = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_insert = new global::System.Data.SqlClient.SqlParameter();
             p_insert.ParameterName = "@SeriesID";
             p_insert.DbType = global::System.Data.DbType.Int32;
             p_insert.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -465,14 +465,14 @@ SELECT CollectionEventID, Version, SeriesID, CollectorsEventNumber, CollectionDa
             p_insert.SourceColumn = "SeriesID";
             p_insert.SourceVersion = global::System.Data.DataRowVersion.Current;
             this._adapter.InsertCommand.Parameters.Add(p_insert);
-            p_insert = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_insert = new global::System.Data.SqlClient.SqlParameter();
             p_insert.ParameterName = "@CollectorsEventNumber";
             p_insert.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p_insert.IsNullable = true;
             p_insert.SourceColumn = "CollectorsEventNumber";
             p_insert.SourceVersion = global::System.Data.DataRowVersion.Current;
             this._adapter.InsertCommand.Parameters.Add(p_insert);
-            p_insert = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_insert = new global::System.Data.SqlClient.SqlParameter();
             p_insert.ParameterName = "@CollectionDate";
             p_insert.DbType = global::System.Data.DbType.DateTime;
             p_insert.SqlDbType = global::System.Data.SqlDbType.DateTime;
@@ -480,7 +480,7 @@ SELECT CollectionEventID, Version, SeriesID, CollectorsEventNumber, CollectionDa
             p_insert.SourceColumn = "CollectionDate";
             p_insert.SourceVersion = global::System.Data.DataRowVersion.Current;
             this._adapter.InsertCommand.Parameters.Add(p_insert);
-            p_insert = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_insert = new global::System.Data.SqlClient.SqlParameter();
             p_insert.ParameterName = "@CollectionDay";
             p_insert.DbType = global::System.Data.DbType.Byte;
             p_insert.SqlDbType = global::System.Data.SqlDbType.TinyInt;
@@ -488,7 +488,7 @@ SELECT CollectionEventID, Version, SeriesID, CollectorsEventNumber, CollectionDa
             p_insert.SourceColumn = "CollectionDay";
             p_insert.SourceVersion = global::System.Data.DataRowVersion.Current;
             this._adapter.InsertCommand.Parameters.Add(p_insert);
-            p_insert = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_insert = new global::System.Data.SqlClient.SqlParameter();
             p_insert.ParameterName = "@CollectionMonth";
             p_insert.DbType = global::System.Data.DbType.Byte;
             p_insert.SqlDbType = global::System.Data.SqlDbType.TinyInt;
@@ -496,7 +496,7 @@ SELECT CollectionEventID, Version, SeriesID, CollectorsEventNumber, CollectionDa
             p_insert.SourceColumn = "CollectionMonth";
             p_insert.SourceVersion = global::System.Data.DataRowVersion.Current;
             this._adapter.InsertCommand.Parameters.Add(p_insert);
-            p_insert = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_insert = new global::System.Data.SqlClient.SqlParameter();
             p_insert.ParameterName = "@CollectionYear";
             p_insert.DbType = global::System.Data.DbType.Int16;
             p_insert.SqlDbType = global::System.Data.SqlDbType.SmallInt;
@@ -504,21 +504,21 @@ SELECT CollectionEventID, Version, SeriesID, CollectorsEventNumber, CollectionDa
             p_insert.SourceColumn = "CollectionYear";
             p_insert.SourceVersion = global::System.Data.DataRowVersion.Current;
             this._adapter.InsertCommand.Parameters.Add(p_insert);
-            p_insert = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_insert = new global::System.Data.SqlClient.SqlParameter();
             p_insert.ParameterName = "@CollectionDateSupplement";
             p_insert.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p_insert.IsNullable = true;
             p_insert.SourceColumn = "CollectionDateSupplement";
             p_insert.SourceVersion = global::System.Data.DataRowVersion.Current;
             this._adapter.InsertCommand.Parameters.Add(p_insert);
-            p_insert = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_insert = new global::System.Data.SqlClient.SqlParameter();
             p_insert.ParameterName = "@CollectionDateCategory";
             p_insert.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p_insert.IsNullable = true;
             p_insert.SourceColumn = "CollectionDateCategory";
             p_insert.SourceVersion = global::System.Data.DataRowVersion.Current;
             this._adapter.InsertCommand.Parameters.Add(p_insert);
-            p_insert = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_insert = new global::System.Data.SqlClient.SqlParameter();
             p_insert.ParameterName = "@CollectionTime";
             p_insert.DbType = global::System.Data.DbType.AnsiString;
             p_insert.SqlDbType = global::System.Data.SqlDbType.VarChar;
@@ -526,7 +526,7 @@ SELECT CollectionEventID, Version, SeriesID, CollectorsEventNumber, CollectionDa
             p_insert.SourceColumn = "CollectionTime";
             p_insert.SourceVersion = global::System.Data.DataRowVersion.Current;
             this._adapter.InsertCommand.Parameters.Add(p_insert);
-            p_insert = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_insert = new global::System.Data.SqlClient.SqlParameter();
             p_insert.ParameterName = "@CollectionTimeSpan";
             p_insert.DbType = global::System.Data.DbType.AnsiString;
             p_insert.SqlDbType = global::System.Data.SqlDbType.VarChar;
@@ -534,28 +534,28 @@ SELECT CollectionEventID, Version, SeriesID, CollectorsEventNumber, CollectionDa
             p_insert.SourceColumn = "CollectionTimeSpan";
             p_insert.SourceVersion = global::System.Data.DataRowVersion.Current;
             this._adapter.InsertCommand.Parameters.Add(p_insert);
-            p_insert = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_insert = new global::System.Data.SqlClient.SqlParameter();
             p_insert.ParameterName = "@LocalityDescription";
             p_insert.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p_insert.IsNullable = true;
             p_insert.SourceColumn = "LocalityDescription";
             p_insert.SourceVersion = global::System.Data.DataRowVersion.Current;
             this._adapter.InsertCommand.Parameters.Add(p_insert);
-            p_insert = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_insert = new global::System.Data.SqlClient.SqlParameter();
             p_insert.ParameterName = "@HabitatDescription";
             p_insert.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p_insert.IsNullable = true;
             p_insert.SourceColumn = "HabitatDescription";
             p_insert.SourceVersion = global::System.Data.DataRowVersion.Current;
             this._adapter.InsertCommand.Parameters.Add(p_insert);
-            p_insert = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_insert = new global::System.Data.SqlClient.SqlParameter();
             p_insert.ParameterName = "@ReferenceTitle";
             p_insert.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p_insert.IsNullable = true;
             p_insert.SourceColumn = "ReferenceTitle";
             p_insert.SourceVersion = global::System.Data.DataRowVersion.Current;
             this._adapter.InsertCommand.Parameters.Add(p_insert);
-            p_insert = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_insert = new global::System.Data.SqlClient.SqlParameter();
             p_insert.ParameterName = "@ReferenceURI";
             p_insert.DbType = global::System.Data.DbType.AnsiString;
             p_insert.SqlDbType = global::System.Data.SqlDbType.VarChar;
@@ -563,49 +563,49 @@ SELECT CollectionEventID, Version, SeriesID, CollectorsEventNumber, CollectionDa
             p_insert.SourceColumn = "ReferenceURI";
             p_insert.SourceVersion = global::System.Data.DataRowVersion.Current;
             this._adapter.InsertCommand.Parameters.Add(p_insert);
-            p_insert = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_insert = new global::System.Data.SqlClient.SqlParameter();
             p_insert.ParameterName = "@CollectingMethod";
             p_insert.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p_insert.IsNullable = true;
             p_insert.SourceColumn = "CollectingMethod";
             p_insert.SourceVersion = global::System.Data.DataRowVersion.Current;
             this._adapter.InsertCommand.Parameters.Add(p_insert);
-            p_insert = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_insert = new global::System.Data.SqlClient.SqlParameter();
             p_insert.ParameterName = "@Notes";
             p_insert.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p_insert.IsNullable = true;
             p_insert.SourceColumn = "Notes";
             p_insert.SourceVersion = global::System.Data.DataRowVersion.Current;
             this._adapter.InsertCommand.Parameters.Add(p_insert);
-            p_insert = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_insert = new global::System.Data.SqlClient.SqlParameter();
             p_insert.ParameterName = "@CountryCache";
             p_insert.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p_insert.IsNullable = true;
             p_insert.SourceColumn = "CountryCache";
             p_insert.SourceVersion = global::System.Data.DataRowVersion.Current;
             this._adapter.InsertCommand.Parameters.Add(p_insert);
-            p_insert = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_insert = new global::System.Data.SqlClient.SqlParameter();
             p_insert.ParameterName = "@DataWithholdingReason";
             p_insert.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p_insert.IsNullable = true;
             p_insert.SourceColumn = "DataWithholdingReason";
             p_insert.SourceVersion = global::System.Data.DataRowVersion.Current;
             this._adapter.InsertCommand.Parameters.Add(p_insert);
-            p_insert = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_insert = new global::System.Data.SqlClient.SqlParameter();
             p_insert.ParameterName = "@ReferenceDetails";
             p_insert.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p_insert.IsNullable = true;
             p_insert.SourceColumn = "ReferenceDetails";
             p_insert.SourceVersion = global::System.Data.DataRowVersion.Current;
             this._adapter.InsertCommand.Parameters.Add(p_insert);
-            p_insert = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_insert = new global::System.Data.SqlClient.SqlParameter();
             p_insert.ParameterName = "@LocalityVerbatim";
             p_insert.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p_insert.IsNullable = true;
             p_insert.SourceColumn = "LocalityVerbatim";
             p_insert.SourceVersion = global::System.Data.DataRowVersion.Current;
             this._adapter.InsertCommand.Parameters.Add(p_insert);
-            p_insert = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_insert = new global::System.Data.SqlClient.SqlParameter();
             p_insert.ParameterName = "@CollectionEndDay";
             p_insert.DbType = global::System.Data.DbType.Byte;
             p_insert.SqlDbType = global::System.Data.SqlDbType.TinyInt;
@@ -613,7 +613,7 @@ SELECT CollectionEventID, Version, SeriesID, CollectorsEventNumber, CollectionDa
             p_insert.SourceColumn = "CollectionEndDay";
             p_insert.SourceVersion = global::System.Data.DataRowVersion.Current;
             this._adapter.InsertCommand.Parameters.Add(p_insert);
-            p_insert = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_insert = new global::System.Data.SqlClient.SqlParameter();
             p_insert.ParameterName = "@CollectionEndMonth";
             p_insert.DbType = global::System.Data.DbType.Byte;
             p_insert.SqlDbType = global::System.Data.SqlDbType.TinyInt;
@@ -621,7 +621,7 @@ SELECT CollectionEventID, Version, SeriesID, CollectorsEventNumber, CollectionDa
             p_insert.SourceColumn = "CollectionEndMonth";
             p_insert.SourceVersion = global::System.Data.DataRowVersion.Current;
             this._adapter.InsertCommand.Parameters.Add(p_insert);
-            p_insert = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_insert = new global::System.Data.SqlClient.SqlParameter();
             p_insert.ParameterName = "@CollectionEndYear";
             p_insert.DbType = global::System.Data.DbType.Int16;
             p_insert.SqlDbType = global::System.Data.SqlDbType.SmallInt;
@@ -629,19 +629,19 @@ SELECT CollectionEventID, Version, SeriesID, CollectorsEventNumber, CollectionDa
             p_insert.SourceColumn = "CollectionEndYear";
             p_insert.SourceVersion = global::System.Data.DataRowVersion.Current;
             this._adapter.InsertCommand.Parameters.Add(p_insert);
-            p_insert = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_insert = new global::System.Data.SqlClient.SqlParameter();
             p_insert.ParameterName = "@DataWithholdingReasonDate";
             p_insert.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p_insert.IsNullable = true;
             p_insert.SourceColumn = "DataWithholdingReasonDate";
             p_insert.SourceVersion = global::System.Data.DataRowVersion.Current;
             this._adapter.InsertCommand.Parameters.Add(p_insert);
-            this._adapter.UpdateCommand = new global::Microsoft.Data.SqlClient.SqlCommand();
+            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
             this._adapter.UpdateCommand.CommandText = @"UPDATE [CollectionEvent] SET [Version] = @Version, [SeriesID] = @SeriesID, [CollectorsEventNumber] = @CollectorsEventNumber, [CollectionDate] = @CollectionDate, [CollectionDay] = @CollectionDay, [CollectionMonth] = @CollectionMonth, [CollectionYear] = @CollectionYear, [CollectionDateSupplement] = @CollectionDateSupplement, [CollectionDateCategory] = @CollectionDateCategory, [CollectionTime] = @CollectionTime, [CollectionTimeSpan] = @CollectionTimeSpan, [LocalityDescription] = @LocalityDescription, [HabitatDescription] = @HabitatDescription, [ReferenceTitle] = @ReferenceTitle, [ReferenceURI] = @ReferenceURI, [CollectingMethod] = @CollectingMethod, [Notes] = @Notes, [CountryCache] = @CountryCache, [DataWithholdingReason] = @DataWithholdingReason, [ReferenceDetails] = @ReferenceDetails, [LocalityVerbatim] = @LocalityVerbatim, [CollectionEndDay] = @CollectionEndDay, [CollectionEndMonth] = @CollectionEndMonth, [CollectionEndYear] = @CollectionEndYear, [DataWithholdingReasonDate] = @DataWithholdingReasonDate WHERE (([CollectionEventID] = @Original_CollectionEventID) AND ([Version] = @Original_Version) AND ((@IsNull_SeriesID = 1 AND [SeriesID] IS NULL) OR ([SeriesID] = @Original_SeriesID)) AND ((@IsNull_CollectorsEventNumber = 1 AND [CollectorsEventNumber] IS NULL) OR ([CollectorsEventNumber] = @Original_CollectorsEventNumber)) AND ((@IsNull_CollectionDate = 1 AND [CollectionDate] IS NULL) OR ([CollectionDate] = @Original_CollectionDate)) AND ((@IsNull_CollectionDay = 1 AND [CollectionDay] IS NULL) OR ([CollectionDay] = @Original_CollectionDay)) AND ((@IsNull_CollectionMonth = 1 AND [CollectionMonth] IS NULL) OR ([CollectionMonth] = @Original_CollectionMonth)) AND ((@IsNull_CollectionYear = 1 AND [CollectionYear] IS NULL) OR ([CollectionYear] = @Original_CollectionYear)) AND ((@IsNull_CollectionDateSupplement = 1 AND [CollectionDateSupplement] IS NULL) OR ([CollectionDateSupplement] = @Original_CollectionDateSupplement)) AND ((@IsNull_CollectionDateCategory = 1 AND [CollectionDateCategory] IS NULL) OR ([CollectionDateCategory] = @Original_CollectionDateCategory)) AND ((@IsNull_CollectionTime = 1 AND [CollectionTime] IS NULL) OR ([CollectionTime] = @Original_CollectionTime)) AND ((@IsNull_CollectionTimeSpan = 1 AND [CollectionTimeSpan] IS NULL) OR ([CollectionTimeSpan] = @Original_CollectionTimeSpan)) AND ((@IsNull_ReferenceTitle = 1 AND [ReferenceTitle] IS NULL) OR ([ReferenceTitle] = @Original_ReferenceTitle)) AND ((@IsNull_ReferenceURI = 1 AND [ReferenceURI] IS NULL) OR ([ReferenceURI] = @Original_ReferenceURI)) AND ((@IsNull_CountryCache = 1 AND [CountryCache] IS NULL) OR ([CountryCache] = @Original_CountryCache)) AND ((@IsNull_DataWithholdingReason = 1 AND [DataWithholdingReason] IS NULL) OR ([DataWithholdingReason] = @Original_DataWithholdingReason)) AND ((@IsNull_ReferenceDetails = 1 AND [ReferenceDetails] IS NULL) OR ([ReferenceDetails] = @Original_ReferenceDetails)) AND ((@IsNull_CollectionEndDay = 1 AND [CollectionEndDay] IS NULL) OR ([CollectionEndDay] = @Original_CollectionEndDay)) AND ((@IsNull_CollectionEndMonth = 1 AND [CollectionEndMonth] IS NULL) OR ([CollectionEndMonth] = @Original_CollectionEndMonth)) AND ((@IsNull_CollectionEndYear = 1 AND [CollectionEndYear] IS NULL) OR ([CollectionEndYear] = @Original_CollectionEndYear)) AND ((@IsNull_DataWithholdingReasonDate = 1 AND [DataWithholdingReasonDate] IS NULL) OR ([DataWithholdingReasonDate] = @Original_DataWithholdingReasonDate)));
 SELECT CollectionEventID, Version, SeriesID, CollectorsEventNumber, CollectionDate, CollectionDay, CollectionMonth, CollectionYear, CollectionDateSupplement, CollectionDateCategory, CollectionTime, CollectionTimeSpan, LocalityDescription, HabitatDescription, ReferenceTitle, ReferenceURI, CollectingMethod, Notes, CountryCache, DataWithholdingReason, ReferenceDetails, LocalityVerbatim, CollectionEndDay, CollectionEndMonth, CollectionEndYear, DataWithholdingReasonDate FROM CollectionEvent WHERE (CollectionEventID = @CollectionEventID)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
-            global::Microsoft.Data.SqlClient.SqlParameter p_update = new global::Microsoft.Data.SqlClient.SqlParameter();
+            global::System.Data.SqlClient.SqlParameter p_update = new global::System.Data.SqlClient.SqlParameter();
             p_update.ParameterName = "@Version";
             p_update.DbType = global::System.Data.DbType.Int32;
             p_update.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -649,7 +649,7 @@ SELECT CollectionEventID, Version, SeriesID, CollectorsEventNumber, CollectionDa
             p_update.SourceColumn = "Version";
             p_update.SourceVersion = global::System.Data.DataRowVersion.Current;
             this._adapter.UpdateCommand.Parameters.Add(p_update);
-            p_update = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_update = new global::System.Data.SqlClient.SqlParameter();
             p_update.ParameterName = "@SeriesID";
             p_update.DbType = global::System.Data.DbType.Int32;
             p_update.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -657,14 +657,14 @@ SELECT CollectionEventID, Version, SeriesID, CollectorsEventNumber, CollectionDa
             p_update.SourceColumn = "SeriesID";
             p_update.SourceVersion = global::System.Data.DataRowVersion.Current;
             this._adapter.UpdateCommand.Parameters.Add(p_update);
-            p_update = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_update = new global::System.Data.SqlClient.SqlParameter();
             p_update.ParameterName = "@CollectorsEventNumber";
             p_update.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p_update.IsNullable = true;
             p_update.SourceColumn = "CollectorsEventNumber";
             p_update.SourceVersion = global::System.Data.DataRowVersion.Current;
             this._adapter.UpdateCommand.Parameters.Add(p_update);
-            p_update = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_update = new global::System.Data.SqlClient.SqlParameter();
             p_update.ParameterName = "@CollectionDate";
             p_update.DbType = global::System.Data.DbType.DateTime;
             p_update.SqlDbType = global::System.Data.SqlDbType.DateTime;
@@ -672,7 +672,7 @@ SELECT CollectionEventID, Version, SeriesID, CollectorsEventNumber, CollectionDa
             p_update.SourceColumn = "CollectionDate";
             p_update.SourceVersion = global::System.Data.DataRowVersion.Current;
             this._adapter.UpdateCommand.Parameters.Add(p_update);
-            p_update = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_update = new global::System.Data.SqlClient.SqlParameter();
             p_update.ParameterName = "@CollectionDay";
             p_update.DbType = global::System.Data.DbType.Byte;
             p_update.SqlDbType = global::System.Data.SqlDbType.TinyInt;
@@ -680,7 +680,7 @@ SELECT CollectionEventID, Version, SeriesID, CollectorsEventNumber, CollectionDa
             p_update.SourceColumn = "CollectionDay";
             p_update.SourceVersion = global::System.Data.DataRowVersion.Current;
             this._adapter.UpdateCommand.Parameters.Add(p_update);
-            p_update = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_update = new global::System.Data.SqlClient.SqlParameter();
             p_update.ParameterName = "@CollectionMonth";
             p_update.DbType = global::System.Data.DbType.Byte;
             p_update.SqlDbType = global::System.Data.SqlDbType.TinyInt;
@@ -688,7 +688,7 @@ SELECT CollectionEventID, Version, SeriesID, CollectorsEventNumber, CollectionDa
             p_update.SourceColumn = "CollectionMonth";
             p_update.SourceVersion = global::System.Data.DataRowVersion.Current;
             this._adapter.UpdateCommand.Parameters.Add(p_update);
-            p_update = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_update = new global::System.Data.SqlClient.SqlParameter();
             p_update.ParameterName = "@CollectionYear";
             p_update.DbType = global::System.Data.DbType.Int16;
             p_update.SqlDbType = global::System.Data.SqlDbType.SmallInt;
@@ -696,21 +696,21 @@ SELECT CollectionEventID, Version, SeriesID, CollectorsEventNumber, CollectionDa
             p_update.SourceColumn = "CollectionYear";
             p_update.SourceVersion = global::System.Data.DataRowVersion.Current;
             this._adapter.UpdateCommand.Parameters.Add(p_update);
-            p_update = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_update = new global::System.Data.SqlClient.SqlParameter();
             p_update.ParameterName = "@CollectionDateSupplement";
             p_update.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p_update.IsNullable = true;
             p_update.SourceColumn = "CollectionDateSupplement";
             p_update.SourceVersion = global::System.Data.DataRowVersion.Current;
             this._adapter.UpdateCommand.Parameters.Add(p_update);
-            p_update = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_update = new global::System.Data.SqlClient.SqlParameter();
             p_update.ParameterName = "@CollectionDateCategory";
             p_update.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p_update.IsNullable = true;
             p_update.SourceColumn = "CollectionDateCategory";
             p_update.SourceVersion = global::System.Data.DataRowVersion.Current;
             this._adapter.UpdateCommand.Parameters.Add(p_update);
-            p_update = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_update = new global::System.Data.SqlClient.SqlParameter();
             p_update.ParameterName = "@CollectionTime";
             p_update.DbType = global::System.Data.DbType.AnsiString;
             p_update.SqlDbType = global::System.Data.SqlDbType.VarChar;
@@ -718,7 +718,7 @@ SELECT CollectionEventID, Version, SeriesID, CollectorsEventNumber, CollectionDa
             p_update.SourceColumn = "CollectionTime";
             p_update.SourceVersion = global::System.Data.DataRowVersion.Current;
             this._adapter.UpdateCommand.Parameters.Add(p_update);
-            p_update = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_update = new global::System.Data.SqlClient.SqlParameter();
             p_update.ParameterName = "@CollectionTimeSpan";
             p_update.DbType = global::System.Data.DbType.AnsiString;
             p_update.SqlDbType = global::System.Data.SqlDbType.VarChar;
@@ -726,28 +726,28 @@ SELECT CollectionEventID, Version, SeriesID, CollectorsEventNumber, CollectionDa
             p_update.SourceColumn = "CollectionTimeSpan";
             p_update.SourceVersion = global::System.Data.DataRowVersion.Current;
             this._adapter.UpdateCommand.Parameters.Add(p_update);
-            p_update = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_update = new global::System.Data.SqlClient.SqlParameter();
             p_update.ParameterName = "@LocalityDescription";
             p_update.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p_update.IsNullable = true;
             p_update.SourceColumn = "LocalityDescription";
             p_update.SourceVersion = global::System.Data.DataRowVersion.Current;
             this._adapter.UpdateCommand.Parameters.Add(p_update);
-            p_update = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_update = new global::System.Data.SqlClient.SqlParameter();
             p_update.ParameterName = "@HabitatDescription";
             p_update.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p_update.IsNullable = true;
             p_update.SourceColumn = "HabitatDescription";
             p_update.SourceVersion = global::System.Data.DataRowVersion.Current;
             this._adapter.UpdateCommand.Parameters.Add(p_update);
-            p_update = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_update = new global::System.Data.SqlClient.SqlParameter();
             p_update.ParameterName = "@ReferenceTitle";
             p_update.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p_update.IsNullable = true;
             p_update.SourceColumn = "ReferenceTitle";
             p_update.SourceVersion = global::System.Data.DataRowVersion.Current;
             this._adapter.UpdateCommand.Parameters.Add(p_update);
-            p_update = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_update = new global::System.Data.SqlClient.SqlParameter();
             p_update.ParameterName = "@ReferenceURI";
             p_update.DbType = global::System.Data.DbType.AnsiString;
             p_update.SqlDbType = global::System.Data.SqlDbType.VarChar;
@@ -755,49 +755,49 @@ SELECT CollectionEventID, Version, SeriesID, CollectorsEventNumber, CollectionDa
             p_update.SourceColumn = "ReferenceURI";
             p_update.SourceVersion = global::System.Data.DataRowVersion.Current;
             this._adapter.UpdateCommand.Parameters.Add(p_update);
-            p_update = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_update = new global::System.Data.SqlClient.SqlParameter();
             p_update.ParameterName = "@CollectingMethod";
             p_update.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p_update.IsNullable = true;
             p_update.SourceColumn = "CollectingMethod";
             p_update.SourceVersion = global::System.Data.DataRowVersion.Current;
             this._adapter.UpdateCommand.Parameters.Add(p_update);
-            p_update = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_update = new global::System.Data.SqlClient.SqlParameter();
             p_update.ParameterName = "@Notes";
             p_update.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p_update.IsNullable = true;
             p_update.SourceColumn = "Notes";
             p_update.SourceVersion = global::System.Data.DataRowVersion.Current;
             this._adapter.UpdateCommand.Parameters.Add(p_update);
-            p_update = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_update = new global::System.Data.SqlClient.SqlParameter();
             p_update.ParameterName = "@CountryCache";
             p_update.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p_update.IsNullable = true;
             p_update.SourceColumn = "CountryCache";
             p_update.SourceVersion = global::System.Data.DataRowVersion.Current;
             this._adapter.UpdateCommand.Parameters.Add(p_update);
-            p_update = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_update = new global::System.Data.SqlClient.SqlParameter();
             p_update.ParameterName = "@DataWithholdingReason";
             p_update.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p_update.IsNullable = true;
             p_update.SourceColumn = "DataWithholdingReason";
             p_update.SourceVersion = global::System.Data.DataRowVersion.Current;
             this._adapter.UpdateCommand.Parameters.Add(p_update);
-            p_update = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_update = new global::System.Data.SqlClient.SqlParameter();
             p_update.ParameterName = "@ReferenceDetails";
             p_update.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p_update.IsNullable = true;
             p_update.SourceColumn = "ReferenceDetails";
             p_update.SourceVersion = global::System.Data.DataRowVersion.Current;
             this._adapter.UpdateCommand.Parameters.Add(p_update);
-            p_update = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_update = new global::System.Data.SqlClient.SqlParameter();
             p_update.ParameterName = "@LocalityVerbatim";
             p_update.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p_update.IsNullable = true;
             p_update.SourceColumn = "LocalityVerbatim";
             p_update.SourceVersion = global::System.Data.DataRowVersion.Current;
             this._adapter.UpdateCommand.Parameters.Add(p_update);
-            p_update = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_update = new global::System.Data.SqlClient.SqlParameter();
             p_update.ParameterName = "@CollectionEndDay";
             p_update.DbType = global::System.Data.DbType.Byte;
             p_update.SqlDbType = global::System.Data.SqlDbType.TinyInt;
@@ -805,7 +805,7 @@ SELECT CollectionEventID, Version, SeriesID, CollectorsEventNumber, CollectionDa
             p_update.SourceColumn = "CollectionEndDay";
             p_update.SourceVersion = global::System.Data.DataRowVersion.Current;
             this._adapter.UpdateCommand.Parameters.Add(p_update);
-            p_update = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_update = new global::System.Data.SqlClient.SqlParameter();
             p_update.ParameterName = "@CollectionEndMonth";
             p_update.DbType = global::System.Data.DbType.Byte;
             p_update.SqlDbType = global::System.Data.SqlDbType.TinyInt;
@@ -813,7 +813,7 @@ SELECT CollectionEventID, Version, SeriesID, CollectorsEventNumber, CollectionDa
             p_update.SourceColumn = "CollectionEndMonth";
             p_update.SourceVersion = global::System.Data.DataRowVersion.Current;
             this._adapter.UpdateCommand.Parameters.Add(p_update);
-            p_update = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_update = new global::System.Data.SqlClient.SqlParameter();
             p_update.ParameterName = "@CollectionEndYear";
             p_update.DbType = global::System.Data.DbType.Int16;
             p_update.SqlDbType = global::System.Data.SqlDbType.SmallInt;
@@ -821,14 +821,14 @@ SELECT CollectionEventID, Version, SeriesID, CollectorsEventNumber, CollectionDa
             p_update.SourceColumn = "CollectionEndYear";
             p_update.SourceVersion = global::System.Data.DataRowVersion.Current;
             this._adapter.UpdateCommand.Parameters.Add(p_update);
-            p_update = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_update = new global::System.Data.SqlClient.SqlParameter();
             p_update.ParameterName = "@DataWithholdingReasonDate";
             p_update.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p_update.IsNullable = true;
             p_update.SourceColumn = "DataWithholdingReasonDate";
             p_update.SourceVersion = global::System.Data.DataRowVersion.Current;
             this._adapter.UpdateCommand.Parameters.Add(p_update);
-            p_update = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_update = new global::System.Data.SqlClient.SqlParameter();
             p_update.ParameterName = "@Original_CollectionEventID";
             p_update.DbType = global::System.Data.DbType.Int32;
             p_update.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -836,7 +836,7 @@ SELECT CollectionEventID, Version, SeriesID, CollectorsEventNumber, CollectionDa
             p_update.SourceColumn = "CollectionEventID";
             p_update.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(p_update);
-            p_update = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_update = new global::System.Data.SqlClient.SqlParameter();
             p_update.ParameterName = "@Original_Version";
             p_update.DbType = global::System.Data.DbType.Int32;
             p_update.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -844,7 +844,7 @@ SELECT CollectionEventID, Version, SeriesID, CollectorsEventNumber, CollectionDa
             p_update.SourceColumn = "Version";
             p_update.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(p_update);
-            p_update = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_update = new global::System.Data.SqlClient.SqlParameter();
             p_update.ParameterName = "@IsNull_SeriesID";
             p_update.DbType = global::System.Data.DbType.Int32;
             p_update.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -853,7 +853,7 @@ SELECT CollectionEventID, Version, SeriesID, CollectorsEventNumber, CollectionDa
             p_update.SourceVersion = global::System.Data.DataRowVersion.Original;
             p_update.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(p_update);
-            p_update = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_update = new global::System.Data.SqlClient.SqlParameter();
             p_update.ParameterName = "@Original_SeriesID";
             p_update.DbType = global::System.Data.DbType.Int32;
             p_update.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -861,7 +861,7 @@ SELECT CollectionEventID, Version, SeriesID, CollectorsEventNumber, CollectionDa
             p_update.SourceColumn = "SeriesID";
             p_update.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(p_update);
-            p_update = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_update = new global::System.Data.SqlClient.SqlParameter();
             p_update.ParameterName = "@IsNull_CollectorsEventNumber";
             p_update.DbType = global::System.Data.DbType.Int32;
             p_update.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -870,14 +870,14 @@ SELECT CollectionEventID, Version, SeriesID, CollectorsEventNumber, CollectionDa
             p_update.SourceVersion = global::System.Data.DataRowVersion.Original;
             p_update.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(p_update);
-            p_update = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_update = new global::System.Data.SqlClient.SqlParameter();
             p_update.ParameterName = "@Original_CollectorsEventNumber";
             p_update.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p_update.IsNullable = true;
             p_update.SourceColumn = "CollectorsEventNumber";
             p_update.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(p_update);
-            p_update = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_update = new global::System.Data.SqlClient.SqlParameter();
             p_update.ParameterName = "@IsNull_CollectionDate";
             p_update.DbType = global::System.Data.DbType.Int32;
             p_update.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -886,7 +886,7 @@ SELECT CollectionEventID, Version, SeriesID, CollectorsEventNumber, CollectionDa
             p_update.SourceVersion = global::System.Data.DataRowVersion.Original;
             p_update.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(p_update);
-            p_update = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_update = new global::System.Data.SqlClient.SqlParameter();
             p_update.ParameterName = "@Original_CollectionDate";
             p_update.DbType = global::System.Data.DbType.DateTime;
             p_update.SqlDbType = global::System.Data.SqlDbType.DateTime;
@@ -894,7 +894,7 @@ SELECT CollectionEventID, Version, SeriesID, CollectorsEventNumber, CollectionDa
             p_update.SourceColumn = "CollectionDate";
             p_update.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(p_update);
-            p_update = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_update = new global::System.Data.SqlClient.SqlParameter();
             p_update.ParameterName = "@IsNull_CollectionDay";
             p_update.DbType = global::System.Data.DbType.Int32;
             p_update.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -903,7 +903,7 @@ SELECT CollectionEventID, Version, SeriesID, CollectorsEventNumber, CollectionDa
             p_update.SourceVersion = global::System.Data.DataRowVersion.Original;
             p_update.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(p_update);
-            p_update = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_update = new global::System.Data.SqlClient.SqlParameter();
             p_update.ParameterName = "@Original_CollectionDay";
             p_update.DbType = global::System.Data.DbType.Byte;
             p_update.SqlDbType = global::System.Data.SqlDbType.TinyInt;
@@ -911,7 +911,7 @@ SELECT CollectionEventID, Version, SeriesID, CollectorsEventNumber, CollectionDa
             p_update.SourceColumn = "CollectionDay";
             p_update.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(p_update);
-            p_update = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_update = new global::System.Data.SqlClient.SqlParameter();
             p_update.ParameterName = "@IsNull_CollectionMonth";
             p_update.DbType = global::System.Data.DbType.Int32;
             p_update.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -920,7 +920,7 @@ SELECT CollectionEventID, Version, SeriesID, CollectorsEventNumber, CollectionDa
             p_update.SourceVersion = global::System.Data.DataRowVersion.Original;
             p_update.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(p_update);
-            p_update = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_update = new global::System.Data.SqlClient.SqlParameter();
             p_update.ParameterName = "@Original_CollectionMonth";
             p_update.DbType = global::System.Data.DbType.Byte;
             p_update.SqlDbType = global::System.Data.SqlDbType.TinyInt;
@@ -928,7 +928,7 @@ SELECT CollectionEventID, Version, SeriesID, CollectorsEventNumber, CollectionDa
             p_update.SourceColumn = "CollectionMonth";
             p_update.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(p_update);
-            p_update = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_update = new global::System.Data.SqlClient.SqlParameter();
             p_update.ParameterName = "@IsNull_CollectionYear";
             p_update.DbType = global::System.Data.DbType.Int32;
             p_update.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -937,7 +937,7 @@ SELECT CollectionEventID, Version, SeriesID, CollectorsEventNumber, CollectionDa
             p_update.SourceVersion = global::System.Data.DataRowVersion.Original;
             p_update.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(p_update);
-            p_update = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_update = new global::System.Data.SqlClient.SqlParameter();
             p_update.ParameterName = "@Original_CollectionYear";
             p_update.DbType = global::System.Data.DbType.Int16;
             p_update.SqlDbType = global::System.Data.SqlDbType.SmallInt;
@@ -945,7 +945,7 @@ SELECT CollectionEventID, Version, SeriesID, CollectorsEventNumber, CollectionDa
             p_update.SourceColumn = "CollectionYear";
             p_update.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(p_update);
-            p_update = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_update = new global::System.Data.SqlClient.SqlParameter();
             p_update.ParameterName = "@IsNull_CollectionDateSupplement";
             p_update.DbType = global::System.Data.DbType.Int32;
             p_update.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -954,14 +954,14 @@ SELECT CollectionEventID, Version, SeriesID, CollectorsEventNumber, CollectionDa
             p_update.SourceVersion = global::System.Data.DataRowVersion.Original;
             p_update.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(p_update);
-            p_update = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_update = new global::System.Data.SqlClient.SqlParameter();
             p_update.ParameterName = "@Original_CollectionDateSupplement";
             p_update.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p_update.IsNullable = true;
             p_update.SourceColumn = "CollectionDateSupplement";
             p_update.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(p_update);
-            p_update = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_update = new global::System.Data.SqlClient.SqlParameter();
             p_update.ParameterName = "@IsNull_CollectionDateCategory";
             p_update.DbType = global::System.Data.DbType.Int32;
             p_update.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -970,14 +970,14 @@ SELECT CollectionEventID, Version, SeriesID, CollectorsEventNumber, CollectionDa
             p_update.SourceVersion = global::System.Data.DataRowVersion.Original;
             p_update.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(p_update);
-            p_update = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_update = new global::System.Data.SqlClient.SqlParameter();
             p_update.ParameterName = "@Original_CollectionDateCategory";
             p_update.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p_update.IsNullable = true;
             p_update.SourceColumn = "CollectionDateCategory";
             p_update.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(p_update);
-            p_update = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_update = new global::System.Data.SqlClient.SqlParameter();
             p_update.ParameterName = "@IsNull_CollectionTime";
             p_update.DbType = global::System.Data.DbType.Int32;
             p_update.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -986,7 +986,7 @@ SELECT CollectionEventID, Version, SeriesID, CollectorsEventNumber, CollectionDa
             p_update.SourceVersion = global::System.Data.DataRowVersion.Original;
             p_update.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(p_update);
-            p_update = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_update = new global::System.Data.SqlClient.SqlParameter();
             p_update.ParameterName = "@Original_CollectionTime";
             p_update.DbType = global::System.Data.DbType.AnsiString;
             p_update.SqlDbType = global::System.Data.SqlDbType.VarChar;
@@ -994,7 +994,7 @@ SELECT CollectionEventID, Version, SeriesID, CollectorsEventNumber, CollectionDa
             p_update.SourceColumn = "CollectionTime";
             p_update.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(p_update);
-            p_update = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_update = new global::System.Data.SqlClient.SqlParameter();
             p_update.ParameterName = "@IsNull_CollectionTimeSpan";
             p_update.DbType = global::System.Data.DbType.Int32;
             p_update.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -1003,7 +1003,7 @@ SELECT CollectionEventID, Version, SeriesID, CollectorsEventNumber, CollectionDa
             p_update.SourceVersion = global::System.Data.DataRowVersion.Original;
             p_update.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(p_update);
-            p_update = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_update = new global::System.Data.SqlClient.SqlParameter();
             p_update.ParameterName = "@Original_CollectionTimeSpan";
             p_update.DbType = global::System.Data.DbType.AnsiString;
             p_update.SqlDbType = global::System.Data.SqlDbType.VarChar;
@@ -1011,7 +1011,7 @@ SELECT CollectionEventID, Version, SeriesID, CollectorsEventNumber, CollectionDa
             p_update.SourceColumn = "CollectionTimeSpan";
             p_update.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(p_update);
-            p_update = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_update = new global::System.Data.SqlClient.SqlParameter();
             p_update.ParameterName = "@IsNull_ReferenceTitle";
             p_update.DbType = global::System.Data.DbType.Int32;
             p_update.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -1020,14 +1020,14 @@ SELECT CollectionEventID, Version, SeriesID, CollectorsEventNumber, CollectionDa
             p_update.SourceVersion = global::System.Data.DataRowVersion.Original;
             p_update.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(p_update);
-            p_update = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_update = new global::System.Data.SqlClient.SqlParameter();
             p_update.ParameterName = "@Original_ReferenceTitle";
             p_update.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p_update.IsNullable = true;
             p_update.SourceColumn = "ReferenceTitle";
             p_update.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(p_update);
-            p_update = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_update = new global::System.Data.SqlClient.SqlParameter();
             p_update.ParameterName = "@IsNull_ReferenceURI";
             p_update.DbType = global::System.Data.DbType.Int32;
             p_update.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -1036,7 +1036,7 @@ SELECT CollectionEventID, Version, SeriesID, CollectorsEventNumber, CollectionDa
             p_update.SourceVersion = global::System.Data.DataRowVersion.Original;
             p_update.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(p_update);
-            p_update = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_update = new global::System.Data.SqlClient.SqlParameter();
             p_update.ParameterName = "@Original_ReferenceURI";
             p_update.DbType = global::System.Data.DbType.AnsiString;
             p_update.SqlDbType = global::System.Data.SqlDbType.VarChar;
@@ -1044,7 +1044,7 @@ SELECT CollectionEventID, Version, SeriesID, CollectorsEventNumber, CollectionDa
             p_update.SourceColumn = "ReferenceURI";
             p_update.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(p_update);
-            p_update = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_update = new global::System.Data.SqlClient.SqlParameter();
             p_update.ParameterName = "@IsNull_CountryCache";
             p_update.DbType = global::System.Data.DbType.Int32;
             p_update.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -1053,14 +1053,14 @@ SELECT CollectionEventID, Version, SeriesID, CollectorsEventNumber, CollectionDa
             p_update.SourceVersion = global::System.Data.DataRowVersion.Original;
             p_update.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(p_update);
-            p_update = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_update = new global::System.Data.SqlClient.SqlParameter();
             p_update.ParameterName = "@Original_CountryCache";
             p_update.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p_update.IsNullable = true;
             p_update.SourceColumn = "CountryCache";
             p_update.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(p_update);
-            p_update = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_update = new global::System.Data.SqlClient.SqlParameter();
             p_update.ParameterName = "@IsNull_DataWithholdingReason";
             p_update.DbType = global::System.Data.DbType.Int32;
             p_update.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -1069,14 +1069,14 @@ SELECT CollectionEventID, Version, SeriesID, CollectorsEventNumber, CollectionDa
             p_update.SourceVersion = global::System.Data.DataRowVersion.Original;
             p_update.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(p_update);
-            p_update = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_update = new global::System.Data.SqlClient.SqlParameter();
             p_update.ParameterName = "@Original_DataWithholdingReason";
             p_update.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p_update.IsNullable = true;
             p_update.SourceColumn = "DataWithholdingReason";
             p_update.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(p_update);
-            p_update = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_update = new global::System.Data.SqlClient.SqlParameter();
             p_update.ParameterName = "@IsNull_ReferenceDetails";
             p_update.DbType = global::System.Data.DbType.Int32;
             p_update.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -1085,14 +1085,14 @@ SELECT CollectionEventID, Version, SeriesID, CollectorsEventNumber, CollectionDa
             p_update.SourceVersion = global::System.Data.DataRowVersion.Original;
             p_update.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(p_update);
-            p_update = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_update = new global::System.Data.SqlClient.SqlParameter();
             p_update.ParameterName = "@Original_ReferenceDetails";
             p_update.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p_update.IsNullable = true;
             p_update.SourceColumn = "ReferenceDetails";
             p_update.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(p_update);
-            p_update = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_update = new global::System.Data.SqlClient.SqlParameter();
             p_update.ParameterName = "@IsNull_CollectionEndDay";
             p_update.DbType = global::System.Data.DbType.Int32;
             p_update.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -1101,7 +1101,7 @@ SELECT CollectionEventID, Version, SeriesID, CollectorsEventNumber, CollectionDa
             p_update.SourceVersion = global::System.Data.DataRowVersion.Original;
             p_update.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(p_update);
-            p_update = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_update = new global::System.Data.SqlClient.SqlParameter();
             p_update.ParameterName = "@Original_CollectionEndDay";
             p_update.DbType = global::System.Data.DbType.Byte;
             p_update.SqlDbType = global::System.Data.SqlDbType.TinyInt;
@@ -1109,7 +1109,7 @@ SELECT CollectionEventID, Version, SeriesID, CollectorsEventNumber, CollectionDa
             p_update.SourceColumn = "CollectionEndDay";
             p_update.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(p_update);
-            p_update = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_update = new global::System.Data.SqlClient.SqlParameter();
             p_update.ParameterName = "@IsNull_CollectionEndMonth";
             p_update.DbType = global::System.Data.DbType.Int32;
             p_update.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -1118,7 +1118,7 @@ SELECT CollectionEventID, Version, SeriesID, CollectorsEventNumber, CollectionDa
             p_update.SourceVersion = global::System.Data.DataRowVersion.Original;
             p_update.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(p_update);
-            p_update = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_update = new global::System.Data.SqlClient.SqlParameter();
             p_update.ParameterName = "@Original_CollectionEndMonth";
             p_update.DbType = global::System.Data.DbType.Byte;
             p_update.SqlDbType = global::System.Data.SqlDbType.TinyInt;
@@ -1126,7 +1126,7 @@ SELECT CollectionEventID, Version, SeriesID, CollectorsEventNumber, CollectionDa
             p_update.SourceColumn = "CollectionEndMonth";
             p_update.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(p_update);
-            p_update = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_update = new global::System.Data.SqlClient.SqlParameter();
             p_update.ParameterName = "@IsNull_CollectionEndYear";
             p_update.DbType = global::System.Data.DbType.Int32;
             p_update.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -1135,7 +1135,7 @@ SELECT CollectionEventID, Version, SeriesID, CollectorsEventNumber, CollectionDa
             p_update.SourceVersion = global::System.Data.DataRowVersion.Original;
             p_update.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(p_update);
-            p_update = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_update = new global::System.Data.SqlClient.SqlParameter();
             p_update.ParameterName = "@Original_CollectionEndYear";
             p_update.DbType = global::System.Data.DbType.Int16;
             p_update.SqlDbType = global::System.Data.SqlDbType.SmallInt;
@@ -1143,7 +1143,7 @@ SELECT CollectionEventID, Version, SeriesID, CollectorsEventNumber, CollectionDa
             p_update.SourceColumn = "CollectionEndYear";
             p_update.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(p_update);
-            p_update = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_update = new global::System.Data.SqlClient.SqlParameter();
             p_update.ParameterName = "@IsNull_DataWithholdingReasonDate";
             p_update.DbType = global::System.Data.DbType.Int32;
             p_update.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -1152,14 +1152,14 @@ SELECT CollectionEventID, Version, SeriesID, CollectorsEventNumber, CollectionDa
             p_update.SourceVersion = global::System.Data.DataRowVersion.Original;
             p_update.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(p_update);
-            p_update = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_update = new global::System.Data.SqlClient.SqlParameter();
             p_update.ParameterName = "@Original_DataWithholdingReasonDate";
             p_update.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             p_update.IsNullable = true;
             p_update.SourceColumn = "DataWithholdingReasonDate";
             p_update.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(p_update);
-            p_update = new global::Microsoft.Data.SqlClient.SqlParameter();
+            p_update = new global::System.Data.SqlClient.SqlParameter();
             p_update.ParameterName = "@CollectionEventID";
             p_update.DbType = global::System.Data.DbType.Int32;
             p_update.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -1172,14 +1172,14 @@ SELECT CollectionEventID, Version, SeriesID, CollectorsEventNumber, CollectionDa
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         private void InitConnection() {
-            this._connection = new global::Microsoft.Data.SqlClient.SqlConnection();
+            this._connection = new global::System.Data.SqlClient.SqlConnection();
             this._connection.ConnectionString = global::DiversityCollection.Properties.Settings.Default.DiversityCollection_TestConnectionString;
         }
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         private void InitCommandCollection() {
-            this._commandCollection = new global::Microsoft.Data.SqlClient.SqlCommand[1];
-            this._commandCollection[0] = new global::Microsoft.Data.SqlClient.SqlCommand();
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = @"SELECT        CollectionEventID, Version, SeriesID, CollectorsEventNumber, CollectionDate, CollectionDay, CollectionMonth, CollectionYear, CollectionDateSupplement, 
                          CollectionDateCategory, CollectionTime, CollectionTimeSpan, LocalityDescription, HabitatDescription, ReferenceTitle, ReferenceURI, CollectingMethod, Notes, 

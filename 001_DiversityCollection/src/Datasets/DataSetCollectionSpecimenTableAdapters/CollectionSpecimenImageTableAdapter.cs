@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Data.Common;
 using System.Diagnostics;
-using Microsoft.Data.SqlClient;
+using System.Data.SqlClient;
 using DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters;
 using System.CodeDom.Compiler;
 using System.ComponentModel.Design;
@@ -26,11 +26,11 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
         /// Holds the insert, update and delete commands built in InitAdapter. Its select command is
         /// set by Fill and GetData.
         /// </summary>
-        private global::Microsoft.Data.SqlClient.SqlDataAdapter _adapter;
+        private global::System.Data.SqlClient.SqlDataAdapter _adapter;
         
-        private global::Microsoft.Data.SqlClient.SqlConnection _connection;
+        private global::System.Data.SqlClient.SqlConnection _connection;
         
-        private global::Microsoft.Data.SqlClient.SqlCommand[] _commandCollection;
+        private global::System.Data.SqlClient.SqlCommand[] _commandCollection;
 
         private bool _clearBeforeFill;
 
@@ -43,7 +43,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-        private global::Microsoft.Data.SqlClient.SqlDataAdapter Adapter {
+        private global::System.Data.SqlClient.SqlDataAdapter Adapter {
             get {
                 // Built on first access. That first access creates all three commands and may
                 // create the connection as well.
@@ -57,7 +57,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-        internal global::Microsoft.Data.SqlClient.SqlConnection Connection {
+        internal global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null))
                 {
@@ -91,7 +91,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
                 {
                     if ((this.CommandCollection[i] != null))
                     {
-                        ((global::Microsoft.Data.SqlClient.SqlCommand)(this.CommandCollection[i])).Connection = value;
+                        ((global::System.Data.SqlClient.SqlCommand)(this.CommandCollection[i])).Connection = value;
                     }
                 }
             }
@@ -99,7 +99,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-        protected global::Microsoft.Data.SqlClient.SqlCommand[] CommandCollection {
+        protected global::System.Data.SqlClient.SqlCommand[] CommandCollection {
             get {
                 if ((this._commandCollection == null))
                 {
@@ -134,7 +134,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         private void InitAdapter() {
-            this._adapter = new global::Microsoft.Data.SqlClient.SqlDataAdapter();
+            this._adapter = new global::System.Data.SqlClient.SqlDataAdapter();
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             // "Table" is the name DataAdapter gives to the first result set of a select. Mapping
             // it to CollectionSpecimenImage lets Fill load straight into the typed table.
@@ -167,7 +167,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             tableMapping.ColumnMappings.Add("LicenseURI", "LicenseURI");
             this._adapter.TableMappings.Add(tableMapping);
             // Reading this.Connection may create the connection from settings at this point.
-            this._adapter.DeleteCommand = new global::Microsoft.Data.SqlClient.SqlCommand();
+            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
             // Deletes only if the row is still as it was when read. It matches the key and the
             // original value of every other column except Notes and Description. If another
@@ -188,7 +188,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             // which fills indexes 2 to 39, 40 parameters in all. The SQL binds by name, but the
             // method binds by index, so inserting or removing a parameter here shifts every later
             // index used by Delete(...).
-            global::Microsoft.Data.SqlClient.SqlParameter prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            global::System.Data.SqlClient.SqlParameter prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@Original_CollectionSpecimenID";
             // DbType and SqlDbType are two views of one setting on SqlParameter, and the later
             // assignment wins. The two lines must agree, or the second decides.
@@ -201,7 +201,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             // made by others.
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@Original_URI";
             prm.DbType = global::System.Data.DbType.AnsiString;
             prm.SqlDbType = SqlDbType.VarChar;
@@ -209,7 +209,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             prm.SourceColumn = "URI";
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@IsNull_ResourceURI";
             prm.DbType = global::System.Data.DbType.Int32;
             prm.SqlDbType = SqlDbType.Int;
@@ -222,7 +222,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             // compares it with 1.
             prm.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@Original_ResourceURI";
             prm.DbType = global::System.Data.DbType.AnsiString;
             prm.SqlDbType = SqlDbType.VarChar;
@@ -230,7 +230,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             prm.SourceColumn = "ResourceURI";
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@IsNull_SpecimenPartID";
             prm.DbType = global::System.Data.DbType.Int32;
             prm.SqlDbType = SqlDbType.Int;
@@ -239,7 +239,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             prm.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@Original_SpecimenPartID";
             prm.DbType = global::System.Data.DbType.Int32;
             prm.SqlDbType = SqlDbType.Int;
@@ -247,7 +247,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             prm.SourceColumn = "SpecimenPartID";
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@IsNull_IdentificationUnitID";
             prm.DbType = global::System.Data.DbType.Int32;
             prm.SqlDbType = SqlDbType.Int;
@@ -256,7 +256,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             prm.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@Original_IdentificationUnitID";
             prm.DbType = global::System.Data.DbType.Int32;
             prm.SqlDbType = SqlDbType.Int;
@@ -264,7 +264,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             prm.SourceColumn = "IdentificationUnitID";
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@IsNull_ImageType";
             prm.DbType = global::System.Data.DbType.Int32;
             prm.SqlDbType = SqlDbType.Int;
@@ -273,7 +273,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             prm.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             // Only SqlDbType is set here. On SqlParameter it also fixes the matching DbType.
             prm.ParameterName = "@Original_ImageType";
             prm.SqlDbType = SqlDbType.NVarChar;
@@ -281,7 +281,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             prm.SourceColumn = "ImageType";
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@IsNull_DataWithholdingReason";
             prm.DbType = global::System.Data.DbType.Int32;
             prm.SqlDbType = SqlDbType.Int;
@@ -290,14 +290,14 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             prm.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@Original_DataWithholdingReason";
             prm.SqlDbType = SqlDbType.NVarChar;
             prm.IsNullable = true;
             prm.SourceColumn = "DataWithholdingReason";
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@IsNull_LogCreatedWhen";
             prm.DbType = global::System.Data.DbType.Int32;
             prm.SqlDbType = SqlDbType.Int;
@@ -306,7 +306,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             prm.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@Original_LogCreatedWhen";
             prm.DbType = global::System.Data.DbType.DateTime;
             prm.SqlDbType = SqlDbType.DateTime;
@@ -314,7 +314,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             prm.SourceColumn = "LogCreatedWhen";
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@IsNull_Title";
             prm.DbType = global::System.Data.DbType.Int32;
             prm.SqlDbType = SqlDbType.Int;
@@ -323,14 +323,14 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             prm.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@Original_Title";
             prm.SqlDbType = SqlDbType.NVarChar;
             prm.IsNullable = true;
             prm.SourceColumn = "Title";
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@IsNull_IPR";
             prm.DbType = global::System.Data.DbType.Int32;
             prm.SqlDbType = SqlDbType.Int;
@@ -339,14 +339,14 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             prm.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@Original_IPR";
             prm.SqlDbType = SqlDbType.NVarChar;
             prm.IsNullable = true;
             prm.SourceColumn = "IPR";
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@IsNull_CreatorAgent";
             prm.DbType = global::System.Data.DbType.Int32;
             prm.SqlDbType = SqlDbType.Int;
@@ -355,14 +355,14 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             prm.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@Original_CreatorAgent";
             prm.SqlDbType = SqlDbType.NVarChar;
             prm.IsNullable = true;
             prm.SourceColumn = "CreatorAgent";
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@IsNull_CreatorAgentURI";
             prm.DbType = global::System.Data.DbType.Int32;
             prm.SqlDbType = SqlDbType.Int;
@@ -371,7 +371,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             prm.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@Original_CreatorAgentURI";
             prm.DbType = global::System.Data.DbType.AnsiString;
             prm.SqlDbType = SqlDbType.VarChar;
@@ -379,7 +379,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             prm.SourceColumn = "CreatorAgentURI";
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@IsNull_CopyrightStatement";
             prm.DbType = global::System.Data.DbType.Int32;
             prm.SqlDbType = SqlDbType.Int;
@@ -388,14 +388,14 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             prm.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@Original_CopyrightStatement";
             prm.SqlDbType = SqlDbType.NVarChar;
             prm.IsNullable = true;
             prm.SourceColumn = "CopyrightStatement";
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@IsNull_LicenseType";
             prm.DbType = global::System.Data.DbType.Int32;
             prm.SqlDbType = SqlDbType.Int;
@@ -404,14 +404,14 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             prm.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@Original_LicenseType";
             prm.SqlDbType = SqlDbType.NVarChar;
             prm.IsNullable = true;
             prm.SourceColumn = "LicenseType";
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@IsNull_InternalNotes";
             prm.DbType = global::System.Data.DbType.Int32;
             prm.SqlDbType = SqlDbType.Int;
@@ -420,14 +420,14 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             prm.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@Original_InternalNotes";
             prm.SqlDbType = SqlDbType.NVarChar;
             prm.IsNullable = true;
             prm.SourceColumn = "InternalNotes";
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@IsNull_LicenseHolder";
             prm.DbType = global::System.Data.DbType.Int32;
             prm.SqlDbType = SqlDbType.Int;
@@ -436,14 +436,14 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             prm.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@Original_LicenseHolder";
             prm.SqlDbType = SqlDbType.NVarChar;
             prm.IsNullable = true;
             prm.SourceColumn = "LicenseHolder";
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@IsNull_LicenseHolderAgentURI";
             prm.DbType = global::System.Data.DbType.Int32;
             prm.SqlDbType = SqlDbType.Int;
@@ -452,7 +452,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             prm.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             // LicenseHolderAgentURI travels as NVarChar in all three commands, while the other URI
             // columns travel as VarChar. A type change for this column belongs in the insert,
             // update and delete commands alike.
@@ -462,7 +462,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             prm.SourceColumn = "LicenseHolderAgentURI";
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@IsNull_LicenseYear";
             prm.DbType = global::System.Data.DbType.Int32;
             prm.SqlDbType = SqlDbType.Int;
@@ -471,7 +471,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             prm.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             // LicenseYear is carried as text, not as a number. Delete(...) and Update(...) take it
             // as a string too.
             prm.ParameterName = "@Original_LicenseYear";
@@ -480,7 +480,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             prm.SourceColumn = "LicenseYear";
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@IsNull_DisplayOrder";
             prm.DbType = global::System.Data.DbType.Int32;
             prm.SqlDbType = SqlDbType.Int;
@@ -489,7 +489,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             prm.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@Original_DisplayOrder";
             prm.DbType = global::System.Data.DbType.Int32;
             prm.SqlDbType = SqlDbType.Int;
@@ -497,7 +497,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             prm.SourceColumn = "DisplayOrder";
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@IsNull_LicenseNotes";
             prm.DbType = global::System.Data.DbType.Int32;
             prm.SqlDbType = SqlDbType.Int;
@@ -506,14 +506,14 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             prm.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@Original_LicenseNotes";
             prm.SqlDbType = SqlDbType.NVarChar;
             prm.IsNullable = true;
             prm.SourceColumn = "LicenseNotes";
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@IsNull_LicenseURI";
             prm.DbType = global::System.Data.DbType.Int32;
             prm.SqlDbType = SqlDbType.Int;
@@ -522,7 +522,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             prm.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@Original_LicenseURI";
             prm.DbType = global::System.Data.DbType.AnsiString;
             prm.SqlDbType = SqlDbType.VarChar;
@@ -530,7 +530,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             prm.SourceColumn = "LicenseURI";
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(prm);
-            this._adapter.InsertCommand = new global::Microsoft.Data.SqlClient.SqlCommand();
+            this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
             // The INSERT is followed in the same batch by a SELECT of the new row, keyed on
             // @CollectionSpecimenID and @URI. When DataAdapter.Update runs this command, the first
@@ -544,67 +544,67 @@ SELECT CollectionSpecimenID, URI, ResourceURI, SpecimenPartID, IdentificationUni
             // No SourceVersion is set, so DataAdapter.Update sends each row's current, edited
             // values. The order 0 to 22 matches both the INSERT column list and the indexes used
             // by Insert(...).
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@CollectionSpecimenID";
             prm.DbType = global::System.Data.DbType.Int32;
             prm.SqlDbType = SqlDbType.Int;
             prm.IsNullable = true;
             prm.SourceColumn = "CollectionSpecimenID";
             this._adapter.InsertCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@URI";
             prm.DbType = global::System.Data.DbType.AnsiString;
             prm.SqlDbType = SqlDbType.VarChar;
             prm.IsNullable = true;
             prm.SourceColumn = "URI";
             this._adapter.InsertCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@ResourceURI";
             prm.DbType = global::System.Data.DbType.AnsiString;
             prm.SqlDbType = SqlDbType.VarChar;
             prm.IsNullable = true;
             prm.SourceColumn = "ResourceURI";
             this._adapter.InsertCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@SpecimenPartID";
             prm.DbType = global::System.Data.DbType.Int32;
             prm.SqlDbType = SqlDbType.Int;
             prm.IsNullable = true;
             prm.SourceColumn = "SpecimenPartID";
             this._adapter.InsertCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@IdentificationUnitID";
             prm.DbType = global::System.Data.DbType.Int32;
             prm.SqlDbType = SqlDbType.Int;
             prm.IsNullable = true;
             prm.SourceColumn = "IdentificationUnitID";
             this._adapter.InsertCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@ImageType";
             prm.SqlDbType = SqlDbType.NVarChar;
             prm.IsNullable = true;
             prm.SourceColumn = "ImageType";
             this._adapter.InsertCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@Notes";
             prm.SqlDbType = SqlDbType.NVarChar;
             prm.IsNullable = true;
             prm.SourceColumn = "Notes";
             this._adapter.InsertCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@DataWithholdingReason";
             prm.SqlDbType = SqlDbType.NVarChar;
             prm.IsNullable = true;
             prm.SourceColumn = "DataWithholdingReason";
             this._adapter.InsertCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@LogCreatedWhen";
             prm.DbType = global::System.Data.DbType.DateTime;
             prm.SqlDbType = SqlDbType.DateTime;
             prm.IsNullable = true;
             prm.SourceColumn = "LogCreatedWhen";
             this._adapter.InsertCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             // Description is sent as xml. It takes no part in the WHERE clauses of the update and
             // delete commands.
             prm.ParameterName = "@Description";
@@ -613,88 +613,88 @@ SELECT CollectionSpecimenID, URI, ResourceURI, SpecimenPartID, IdentificationUni
             prm.IsNullable = true;
             prm.SourceColumn = "Description";
             this._adapter.InsertCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@Title";
             prm.SqlDbType = SqlDbType.NVarChar;
             prm.IsNullable = true;
             prm.SourceColumn = "Title";
             this._adapter.InsertCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@IPR";
             prm.SqlDbType = SqlDbType.NVarChar;
             prm.IsNullable = true;
             prm.SourceColumn = "IPR";
             this._adapter.InsertCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@CreatorAgent";
             prm.SqlDbType = SqlDbType.NVarChar;
             prm.IsNullable = true;
             prm.SourceColumn = "CreatorAgent";
             this._adapter.InsertCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@CreatorAgentURI";
             prm.DbType = global::System.Data.DbType.AnsiString;
             prm.SqlDbType = SqlDbType.VarChar;
             prm.IsNullable = true;
             prm.SourceColumn = "CreatorAgentURI";
             this._adapter.InsertCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@CopyrightStatement";
             prm.SqlDbType = SqlDbType.NVarChar;
             prm.IsNullable = true;
             prm.SourceColumn = "CopyrightStatement";
             this._adapter.InsertCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@LicenseType";
             prm.SqlDbType = SqlDbType.NVarChar;
             prm.IsNullable = true;
             prm.SourceColumn = "LicenseType";
             this._adapter.InsertCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@InternalNotes";
             prm.SqlDbType = SqlDbType.NVarChar;
             prm.IsNullable = true;
             prm.SourceColumn = "InternalNotes";
             this._adapter.InsertCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@LicenseHolder";
             prm.SqlDbType = SqlDbType.NVarChar;
             prm.IsNullable = true;
             prm.SourceColumn = "LicenseHolder";
             this._adapter.InsertCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@LicenseHolderAgentURI";
             prm.SqlDbType = SqlDbType.NVarChar;
             prm.IsNullable = true;
             prm.SourceColumn = "LicenseHolderAgentURI";
             this._adapter.InsertCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@LicenseYear";
             prm.SqlDbType = SqlDbType.NVarChar;
             prm.IsNullable = true;
             prm.SourceColumn = "LicenseYear";
             this._adapter.InsertCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@DisplayOrder";
             prm.DbType = global::System.Data.DbType.Int32;
             prm.SqlDbType = SqlDbType.Int;
             prm.IsNullable = true;
             prm.SourceColumn = "DisplayOrder";
             this._adapter.InsertCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@LicenseNotes";
             prm.SqlDbType = SqlDbType.NVarChar;
             prm.IsNullable = true;
             prm.SourceColumn = "LicenseNotes";
             this._adapter.InsertCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@LicenseURI";
             prm.DbType = global::System.Data.DbType.AnsiString;
             prm.SqlDbType = SqlDbType.VarChar;
             prm.IsNullable = true;
             prm.SourceColumn = "LicenseURI";
             this._adapter.InsertCommand.Parameters.Add(prm);
-            this._adapter.UpdateCommand = new global::Microsoft.Data.SqlClient.SqlCommand();
+            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
             // The SET list writes every column, the key included, from the new values. The WHERE
             // clause is the same optimistic check as the delete command: the key plus the original
@@ -711,148 +711,148 @@ SELECT CollectionSpecimenID, URI, ResourceURI, SpecimenPartID, IdentificationUni
             // index, so this order must stay in step with that method. Worked example: the
             // LicenseURI pair, at 38 and 39 in the delete command, sits at 61 and 62 here, exactly
             // 23 positions later.
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@CollectionSpecimenID";
             prm.DbType = global::System.Data.DbType.Int32;
             prm.SqlDbType = SqlDbType.Int;
             prm.IsNullable = true;
             prm.SourceColumn = "CollectionSpecimenID";
             this._adapter.UpdateCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@URI";
             prm.DbType = global::System.Data.DbType.AnsiString;
             prm.SqlDbType = SqlDbType.VarChar;
             prm.IsNullable = true;
             prm.SourceColumn = "URI";
             this._adapter.UpdateCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@ResourceURI";
             prm.DbType = global::System.Data.DbType.AnsiString;
             prm.SqlDbType = SqlDbType.VarChar;
             prm.IsNullable = true;
             prm.SourceColumn = "ResourceURI";
             this._adapter.UpdateCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@SpecimenPartID";
             prm.DbType = global::System.Data.DbType.Int32;
             prm.SqlDbType = SqlDbType.Int;
             prm.IsNullable = true;
             prm.SourceColumn = "SpecimenPartID";
             this._adapter.UpdateCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@IdentificationUnitID";
             prm.DbType = global::System.Data.DbType.Int32;
             prm.SqlDbType = SqlDbType.Int;
             prm.IsNullable = true;
             prm.SourceColumn = "IdentificationUnitID";
             this._adapter.UpdateCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@ImageType";
             prm.SqlDbType = SqlDbType.NVarChar;
             prm.IsNullable = true;
             prm.SourceColumn = "ImageType";
             this._adapter.UpdateCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@Notes";
             prm.SqlDbType = SqlDbType.NVarChar;
             prm.IsNullable = true;
             prm.SourceColumn = "Notes";
             this._adapter.UpdateCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@DataWithholdingReason";
             prm.SqlDbType = SqlDbType.NVarChar;
             prm.IsNullable = true;
             prm.SourceColumn = "DataWithholdingReason";
             this._adapter.UpdateCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@LogCreatedWhen";
             prm.DbType = global::System.Data.DbType.DateTime;
             prm.SqlDbType = SqlDbType.DateTime;
             prm.IsNullable = true;
             prm.SourceColumn = "LogCreatedWhen";
             this._adapter.UpdateCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@Description";
             prm.DbType = global::System.Data.DbType.Xml;
             prm.SqlDbType = SqlDbType.Xml;
             prm.IsNullable = true;
             prm.SourceColumn = "Description";
             this._adapter.UpdateCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@Title";
             prm.SqlDbType = SqlDbType.NVarChar;
             prm.IsNullable = true;
             prm.SourceColumn = "Title";
             this._adapter.UpdateCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@IPR";
             prm.SqlDbType = SqlDbType.NVarChar;
             prm.IsNullable = true;
             prm.SourceColumn = "IPR";
             this._adapter.UpdateCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@CreatorAgent";
             prm.SqlDbType = SqlDbType.NVarChar;
             prm.IsNullable = true;
             prm.SourceColumn = "CreatorAgent";
             this._adapter.UpdateCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@CreatorAgentURI";
             prm.DbType = global::System.Data.DbType.AnsiString;
             prm.SqlDbType = SqlDbType.VarChar;
             prm.IsNullable = true;
             prm.SourceColumn = "CreatorAgentURI";
             this._adapter.UpdateCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@CopyrightStatement";
             prm.SqlDbType = SqlDbType.NVarChar;
             prm.IsNullable = true;
             prm.SourceColumn = "CopyrightStatement";
             this._adapter.UpdateCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@LicenseType";
             prm.SqlDbType = SqlDbType.NVarChar;
             prm.IsNullable = true;
             prm.SourceColumn = "LicenseType";
             this._adapter.UpdateCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@InternalNotes";
             prm.SqlDbType = SqlDbType.NVarChar;
             prm.IsNullable = true;
             prm.SourceColumn = "InternalNotes";
             this._adapter.UpdateCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@LicenseHolder";
             prm.SqlDbType = SqlDbType.NVarChar;
             prm.IsNullable = true;
             prm.SourceColumn = "LicenseHolder";
             this._adapter.UpdateCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@LicenseHolderAgentURI";
             prm.SqlDbType = SqlDbType.NVarChar;
             prm.IsNullable = true;
             prm.SourceColumn = "LicenseHolderAgentURI";
             this._adapter.UpdateCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@LicenseYear";
             prm.SqlDbType = SqlDbType.NVarChar;
             prm.IsNullable = true;
             prm.SourceColumn = "LicenseYear";
             this._adapter.UpdateCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@DisplayOrder";
             prm.DbType = global::System.Data.DbType.Int32;
             prm.SqlDbType = SqlDbType.Int;
             prm.IsNullable = true;
             prm.SourceColumn = "DisplayOrder";
             this._adapter.UpdateCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@LicenseNotes";
             prm.SqlDbType = SqlDbType.NVarChar;
             prm.IsNullable = true;
             prm.SourceColumn = "LicenseNotes";
             this._adapter.UpdateCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@LicenseURI";
             prm.DbType = global::System.Data.DbType.AnsiString;
             prm.SqlDbType = SqlDbType.VarChar;
@@ -861,7 +861,7 @@ SELECT CollectionSpecimenID, URI, ResourceURI, SpecimenPartID, IdentificationUni
             this._adapter.UpdateCommand.Parameters.Add(prm);
             // From here on the parameters carry original values for the WHERE clause. They repeat
             // the delete command's list in the same order, behind the 23 new-value parameters.
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@Original_CollectionSpecimenID";
             prm.DbType = global::System.Data.DbType.Int32;
             prm.SqlDbType = SqlDbType.Int;
@@ -869,7 +869,7 @@ SELECT CollectionSpecimenID, URI, ResourceURI, SpecimenPartID, IdentificationUni
             prm.SourceColumn = "CollectionSpecimenID";
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@Original_URI";
             prm.DbType = global::System.Data.DbType.AnsiString;
             prm.SqlDbType = SqlDbType.VarChar;
@@ -877,7 +877,7 @@ SELECT CollectionSpecimenID, URI, ResourceURI, SpecimenPartID, IdentificationUni
             prm.SourceColumn = "URI";
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@IsNull_ResourceURI";
             prm.DbType = global::System.Data.DbType.Int32;
             prm.SqlDbType = SqlDbType.Int;
@@ -886,7 +886,7 @@ SELECT CollectionSpecimenID, URI, ResourceURI, SpecimenPartID, IdentificationUni
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             prm.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@Original_ResourceURI";
             prm.DbType = global::System.Data.DbType.AnsiString;
             prm.SqlDbType = SqlDbType.VarChar;
@@ -894,7 +894,7 @@ SELECT CollectionSpecimenID, URI, ResourceURI, SpecimenPartID, IdentificationUni
             prm.SourceColumn = "ResourceURI";
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@IsNull_SpecimenPartID";
             prm.DbType = global::System.Data.DbType.Int32;
             prm.SqlDbType = SqlDbType.Int;
@@ -903,7 +903,7 @@ SELECT CollectionSpecimenID, URI, ResourceURI, SpecimenPartID, IdentificationUni
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             prm.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@Original_SpecimenPartID";
             prm.DbType = global::System.Data.DbType.Int32;
             prm.SqlDbType = SqlDbType.Int;
@@ -911,7 +911,7 @@ SELECT CollectionSpecimenID, URI, ResourceURI, SpecimenPartID, IdentificationUni
             prm.SourceColumn = "SpecimenPartID";
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@IsNull_IdentificationUnitID";
             prm.DbType = global::System.Data.DbType.Int32;
             prm.SqlDbType = SqlDbType.Int;
@@ -920,7 +920,7 @@ SELECT CollectionSpecimenID, URI, ResourceURI, SpecimenPartID, IdentificationUni
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             prm.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@Original_IdentificationUnitID";
             prm.DbType = global::System.Data.DbType.Int32;
             prm.SqlDbType = SqlDbType.Int;
@@ -928,7 +928,7 @@ SELECT CollectionSpecimenID, URI, ResourceURI, SpecimenPartID, IdentificationUni
             prm.SourceColumn = "IdentificationUnitID";
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@IsNull_ImageType";
             prm.DbType = global::System.Data.DbType.Int32;
             prm.SqlDbType = SqlDbType.Int;
@@ -937,14 +937,14 @@ SELECT CollectionSpecimenID, URI, ResourceURI, SpecimenPartID, IdentificationUni
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             prm.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@Original_ImageType";
             prm.SqlDbType = SqlDbType.NVarChar;
             prm.IsNullable = true;
             prm.SourceColumn = "ImageType";
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@IsNull_DataWithholdingReason";
             prm.DbType = global::System.Data.DbType.Int32;
             prm.SqlDbType = SqlDbType.Int;
@@ -953,14 +953,14 @@ SELECT CollectionSpecimenID, URI, ResourceURI, SpecimenPartID, IdentificationUni
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             prm.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@Original_DataWithholdingReason";
             prm.SqlDbType = SqlDbType.NVarChar;
             prm.IsNullable = true;
             prm.SourceColumn = "DataWithholdingReason";
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@IsNull_LogCreatedWhen";
             prm.DbType = global::System.Data.DbType.Int32;
             prm.SqlDbType = SqlDbType.Int;
@@ -969,7 +969,7 @@ SELECT CollectionSpecimenID, URI, ResourceURI, SpecimenPartID, IdentificationUni
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             prm.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@Original_LogCreatedWhen";
             prm.DbType = global::System.Data.DbType.DateTime;
             prm.SqlDbType = SqlDbType.DateTime;
@@ -977,7 +977,7 @@ SELECT CollectionSpecimenID, URI, ResourceURI, SpecimenPartID, IdentificationUni
             prm.SourceColumn = "LogCreatedWhen";
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@IsNull_Title";
             prm.DbType = global::System.Data.DbType.Int32;
             prm.SqlDbType = SqlDbType.Int;
@@ -986,14 +986,14 @@ SELECT CollectionSpecimenID, URI, ResourceURI, SpecimenPartID, IdentificationUni
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             prm.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@Original_Title";
             prm.SqlDbType = SqlDbType.NVarChar;
             prm.IsNullable = true;
             prm.SourceColumn = "Title";
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@IsNull_IPR";
             prm.DbType = global::System.Data.DbType.Int32;
             prm.SqlDbType = SqlDbType.Int;
@@ -1002,14 +1002,14 @@ SELECT CollectionSpecimenID, URI, ResourceURI, SpecimenPartID, IdentificationUni
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             prm.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@Original_IPR";
             prm.SqlDbType = SqlDbType.NVarChar;
             prm.IsNullable = true;
             prm.SourceColumn = "IPR";
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@IsNull_CreatorAgent";
             prm.DbType = global::System.Data.DbType.Int32;
             prm.SqlDbType = SqlDbType.Int;
@@ -1018,14 +1018,14 @@ SELECT CollectionSpecimenID, URI, ResourceURI, SpecimenPartID, IdentificationUni
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             prm.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@Original_CreatorAgent";
             prm.SqlDbType = SqlDbType.NVarChar;
             prm.IsNullable = true;
             prm.SourceColumn = "CreatorAgent";
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@IsNull_CreatorAgentURI";
             prm.DbType = global::System.Data.DbType.Int32;
             prm.SqlDbType = SqlDbType.Int;
@@ -1034,7 +1034,7 @@ SELECT CollectionSpecimenID, URI, ResourceURI, SpecimenPartID, IdentificationUni
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             prm.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@Original_CreatorAgentURI";
             prm.DbType = global::System.Data.DbType.AnsiString;
             prm.SqlDbType = SqlDbType.VarChar;
@@ -1042,7 +1042,7 @@ SELECT CollectionSpecimenID, URI, ResourceURI, SpecimenPartID, IdentificationUni
             prm.SourceColumn = "CreatorAgentURI";
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@IsNull_CopyrightStatement";
             prm.DbType = global::System.Data.DbType.Int32;
             prm.SqlDbType = SqlDbType.Int;
@@ -1051,14 +1051,14 @@ SELECT CollectionSpecimenID, URI, ResourceURI, SpecimenPartID, IdentificationUni
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             prm.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@Original_CopyrightStatement";
             prm.SqlDbType = SqlDbType.NVarChar;
             prm.IsNullable = true;
             prm.SourceColumn = "CopyrightStatement";
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@IsNull_LicenseType";
             prm.DbType = global::System.Data.DbType.Int32;
             prm.SqlDbType = SqlDbType.Int;
@@ -1067,14 +1067,14 @@ SELECT CollectionSpecimenID, URI, ResourceURI, SpecimenPartID, IdentificationUni
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             prm.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@Original_LicenseType";
             prm.SqlDbType = SqlDbType.NVarChar;
             prm.IsNullable = true;
             prm.SourceColumn = "LicenseType";
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@IsNull_InternalNotes";
             prm.DbType = global::System.Data.DbType.Int32;
             prm.SqlDbType = SqlDbType.Int;
@@ -1083,14 +1083,14 @@ SELECT CollectionSpecimenID, URI, ResourceURI, SpecimenPartID, IdentificationUni
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             prm.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@Original_InternalNotes";
             prm.SqlDbType = SqlDbType.NVarChar;
             prm.IsNullable = true;
             prm.SourceColumn = "InternalNotes";
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@IsNull_LicenseHolder";
             prm.DbType = global::System.Data.DbType.Int32;
             prm.SqlDbType = SqlDbType.Int;
@@ -1099,14 +1099,14 @@ SELECT CollectionSpecimenID, URI, ResourceURI, SpecimenPartID, IdentificationUni
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             prm.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@Original_LicenseHolder";
             prm.SqlDbType = SqlDbType.NVarChar;
             prm.IsNullable = true;
             prm.SourceColumn = "LicenseHolder";
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@IsNull_LicenseHolderAgentURI";
             prm.DbType = global::System.Data.DbType.Int32;
             prm.SqlDbType = SqlDbType.Int;
@@ -1115,14 +1115,14 @@ SELECT CollectionSpecimenID, URI, ResourceURI, SpecimenPartID, IdentificationUni
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             prm.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@Original_LicenseHolderAgentURI";
             prm.SqlDbType = SqlDbType.NVarChar;
             prm.IsNullable = true;
             prm.SourceColumn = "LicenseHolderAgentURI";
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@IsNull_LicenseYear";
             prm.DbType = global::System.Data.DbType.Int32;
             prm.SqlDbType = SqlDbType.Int;
@@ -1131,14 +1131,14 @@ SELECT CollectionSpecimenID, URI, ResourceURI, SpecimenPartID, IdentificationUni
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             prm.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@Original_LicenseYear";
             prm.SqlDbType = SqlDbType.NVarChar;
             prm.IsNullable = true;
             prm.SourceColumn = "LicenseYear";
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@IsNull_DisplayOrder";
             prm.DbType = global::System.Data.DbType.Int32;
             prm.SqlDbType = SqlDbType.Int;
@@ -1147,7 +1147,7 @@ SELECT CollectionSpecimenID, URI, ResourceURI, SpecimenPartID, IdentificationUni
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             prm.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@Original_DisplayOrder";
             prm.DbType = global::System.Data.DbType.Int32;
             prm.SqlDbType = SqlDbType.Int;
@@ -1155,7 +1155,7 @@ SELECT CollectionSpecimenID, URI, ResourceURI, SpecimenPartID, IdentificationUni
             prm.SourceColumn = "DisplayOrder";
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@IsNull_LicenseNotes";
             prm.DbType = global::System.Data.DbType.Int32;
             prm.SqlDbType = SqlDbType.Int;
@@ -1164,14 +1164,14 @@ SELECT CollectionSpecimenID, URI, ResourceURI, SpecimenPartID, IdentificationUni
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             prm.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@Original_LicenseNotes";
             prm.SqlDbType = SqlDbType.NVarChar;
             prm.IsNullable = true;
             prm.SourceColumn = "LicenseNotes";
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@IsNull_LicenseURI";
             prm.DbType = global::System.Data.DbType.Int32;
             prm.SqlDbType = SqlDbType.Int;
@@ -1180,7 +1180,7 @@ SELECT CollectionSpecimenID, URI, ResourceURI, SpecimenPartID, IdentificationUni
             prm.SourceVersion = global::System.Data.DataRowVersion.Original;
             prm.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(prm);
-            prm = new global::Microsoft.Data.SqlClient.SqlParameter();
+            prm = new global::System.Data.SqlClient.SqlParameter();
             prm.ParameterName = "@Original_LicenseURI";
             prm.DbType = global::System.Data.DbType.AnsiString;
             prm.SqlDbType = SqlDbType.VarChar;
@@ -1193,7 +1193,7 @@ SELECT CollectionSpecimenID, URI, ResourceURI, SpecimenPartID, IdentificationUni
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         private void InitConnection() {
-            this._connection = new global::Microsoft.Data.SqlClient.SqlConnection();
+            this._connection = new global::System.Data.SqlClient.SqlConnection();
             // The connection string comes from the application settings, under the name shown. The
             // connection is created but not opened; each method opens it only when needed.
             this._connection.ConnectionString = global::DiversityCollection.Properties.Settings.Default.DiversityCollection_TestConnectionString;
@@ -1204,8 +1204,8 @@ SELECT CollectionSpecimenID, URI, ResourceURI, SpecimenPartID, IdentificationUni
         private void InitCommandCollection() {
             // There is a single select, used at index 0 by Fill and GetData. The Connection setter
             // walks this array, so any command added here follows connection changes.
-            this._commandCollection = new global::Microsoft.Data.SqlClient.SqlCommand[1];
-            this._commandCollection[0] = new global::Microsoft.Data.SqlClient.SqlCommand();
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
             // No WHERE and no ORDER BY: the whole table is read. The column list matches the table
             // mapping.

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Data.Common;
 using System.Diagnostics;
-using Microsoft.Data.SqlClient;
+using System.Data.SqlClient;
 
 
 namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters

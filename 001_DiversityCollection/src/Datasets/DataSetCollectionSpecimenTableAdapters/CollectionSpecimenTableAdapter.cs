@@ -16,11 +16,11 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
         /// values originally read. The adapter, the connection and the command list are each built
         /// lazily on first use.
         /// </summary>
-        private global::Microsoft.Data.SqlClient.SqlDataAdapter _adapter;
+        private global::System.Data.SqlClient.SqlDataAdapter _adapter;
         
-        private global::Microsoft.Data.SqlClient.SqlConnection _connection;
+        private global::System.Data.SqlClient.SqlConnection _connection;
         
-        private global::Microsoft.Data.SqlClient.SqlCommand[] _commandCollection;
+        private global::System.Data.SqlClient.SqlCommand[] _commandCollection;
 
         /// <summary>
         /// Backing field for ClearBeforeFill, which the constructor sets to true.
@@ -36,7 +36,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-        private global::Microsoft.Data.SqlClient.SqlDataAdapter Adapter {
+        private global::System.Data.SqlClient.SqlDataAdapter Adapter {
             get {
                 // The first access builds all three write commands. This also creates the
                 // connection through the Connection getter if none was set.
@@ -49,7 +49,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-        internal global::Microsoft.Data.SqlClient.SqlConnection Connection {
+        internal global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 // Without an assigned connection, a default one is created from application
                 // settings on first read.
@@ -89,7 +89,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-        protected global::Microsoft.Data.SqlClient.SqlCommand[] CommandCollection {
+        protected global::System.Data.SqlClient.SqlCommand[] CommandCollection {
             get {
                 // The command list is built on first use and binds to the current Connection,
                 // which may create it.
@@ -122,7 +122,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         private void InitAdapter() {
-            this._adapter = new global::Microsoft.Data.SqlClient.SqlDataAdapter();
+            this._adapter = new global::System.Data.SqlClient.SqlDataAdapter();
             // SqlDataAdapter names the first result set "Table". This mapping routes that result
             // set into the CollectionSpecimen table of the typed data set. Every column maps to
             // the same name, so renaming a column means changing it here, in the SQL texts and in
@@ -163,7 +163,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             // Update also uses this mapping to locate the SourceColumn of each parameter in the
             // DataRow.
             this._adapter.TableMappings.Add(tableMapping);
-            this._adapter.DeleteCommand = new global::Microsoft.Data.SqlClient.SqlCommand();
+            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             // Reading this.Connection here creates the default connection if none was assigned
             // yet.
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -178,7 +178,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             // All delete parameters read DataRowVersion.Original. A deleted DataRow has no current
             // version, so only the values as read are available, and those are what the WHERE
             // clause compares.
-            global::Microsoft.Data.SqlClient.SqlParameter sqlParameter = new global::Microsoft.Data.SqlClient.SqlParameter("@Original_CollectionSpecimenID", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CollectionSpecimenID", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
+            global::System.Data.SqlClient.SqlParameter sqlParameter = new global::System.Data.SqlClient.SqlParameter("@Original_CollectionSpecimenID", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CollectionSpecimenID", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
             // IsNullable only describes the parameter and does not make the WHERE clause match
             // NULL. That is done by the @IsNull_ flag paired with each nullable column.
             sqlParameter.IsNullable = true;
@@ -186,7 +186,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             // Version is compared on every delete and update. A row saved elsewhere with a
             // different Version therefore no longer matches, even if every other column is
             // unchanged.
-            sqlParameter = new global::Microsoft.Data.SqlClient.SqlParameter("@Original_Version", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Version", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
+            sqlParameter = new global::System.Data.SqlClient.SqlParameter("@Original_Version", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Version", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
             sqlParameter.IsNullable = true;
             this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
             // Every nullable column is checked through a pair of parameters, because in SQL `col =
@@ -197,182 +197,182 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             // @IsNull_CollectionEventID = 1 and @Original_CollectionEventID = NULL, so only a
             // stored NULL matches. Original 42 gives 0 and 42, so only a stored 42 matches. The
             // same pairing repeats for every nullable column below.
-            sqlParameter = new global::Microsoft.Data.SqlClient.SqlParameter("@IsNull_CollectionEventID", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CollectionEventID", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
+            sqlParameter = new global::System.Data.SqlClient.SqlParameter("@IsNull_CollectionEventID", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CollectionEventID", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
             sqlParameter.IsNullable = true;
             sqlParameter.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
-            sqlParameter = new global::Microsoft.Data.SqlClient.SqlParameter("@Original_CollectionEventID", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CollectionEventID", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
+            sqlParameter = new global::System.Data.SqlClient.SqlParameter("@Original_CollectionEventID", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CollectionEventID", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
             sqlParameter.IsNullable = true;
             this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
-            sqlParameter = new global::Microsoft.Data.SqlClient.SqlParameter("@IsNull_CollectionID", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CollectionID", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
-            sqlParameter.IsNullable = true;
-            sqlParameter.SourceColumnNullMapping = true;
-            this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
-            sqlParameter = new global::Microsoft.Data.SqlClient.SqlParameter("@Original_CollectionID", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CollectionID", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
-            sqlParameter.IsNullable = true;
-            this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
-            sqlParameter = new global::Microsoft.Data.SqlClient.SqlParameter("@IsNull_AccessionNumber", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AccessionNumber", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
+            sqlParameter = new global::System.Data.SqlClient.SqlParameter("@IsNull_CollectionID", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CollectionID", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
             sqlParameter.IsNullable = true;
             sqlParameter.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
-            sqlParameter = new global::Microsoft.Data.SqlClient.SqlParameter("@Original_AccessionNumber", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AccessionNumber", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
+            sqlParameter = new global::System.Data.SqlClient.SqlParameter("@Original_CollectionID", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CollectionID", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
             sqlParameter.IsNullable = true;
             this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
-            sqlParameter = new global::Microsoft.Data.SqlClient.SqlParameter("@IsNull_AccessionDate", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AccessionDate", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
-            sqlParameter.IsNullable = true;
-            sqlParameter.SourceColumnNullMapping = true;
-            this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
-            sqlParameter = new global::Microsoft.Data.SqlClient.SqlParameter("@Original_AccessionDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AccessionDate", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
-            sqlParameter.IsNullable = true;
-            this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
-            sqlParameter = new global::Microsoft.Data.SqlClient.SqlParameter("@IsNull_AccessionDay", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AccessionDay", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
+            sqlParameter = new global::System.Data.SqlClient.SqlParameter("@IsNull_AccessionNumber", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AccessionNumber", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
             sqlParameter.IsNullable = true;
             sqlParameter.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
-            sqlParameter = new global::Microsoft.Data.SqlClient.SqlParameter("@Original_AccessionDay", global::System.Data.SqlDbType.TinyInt, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AccessionDay", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
+            sqlParameter = new global::System.Data.SqlClient.SqlParameter("@Original_AccessionNumber", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AccessionNumber", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
             sqlParameter.IsNullable = true;
             this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
-            sqlParameter = new global::Microsoft.Data.SqlClient.SqlParameter("@IsNull_AccessionMonth", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AccessionMonth", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
-            sqlParameter.IsNullable = true;
-            sqlParameter.SourceColumnNullMapping = true;
-            this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
-            sqlParameter = new global::Microsoft.Data.SqlClient.SqlParameter("@Original_AccessionMonth", global::System.Data.SqlDbType.TinyInt, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AccessionMonth", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
-            sqlParameter.IsNullable = true;
-            this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
-            sqlParameter = new global::Microsoft.Data.SqlClient.SqlParameter("@IsNull_AccessionYear", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AccessionYear", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
+            sqlParameter = new global::System.Data.SqlClient.SqlParameter("@IsNull_AccessionDate", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AccessionDate", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
             sqlParameter.IsNullable = true;
             sqlParameter.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
-            sqlParameter = new global::Microsoft.Data.SqlClient.SqlParameter("@Original_AccessionYear", global::System.Data.SqlDbType.SmallInt, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AccessionYear", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
+            sqlParameter = new global::System.Data.SqlClient.SqlParameter("@Original_AccessionDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AccessionDate", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
             sqlParameter.IsNullable = true;
             this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
-            sqlParameter = new global::Microsoft.Data.SqlClient.SqlParameter("@IsNull_AccessionDateSupplement", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AccessionDateSupplement", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
-            sqlParameter.IsNullable = true;
-            sqlParameter.SourceColumnNullMapping = true;
-            this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
-            sqlParameter = new global::Microsoft.Data.SqlClient.SqlParameter("@Original_AccessionDateSupplement", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AccessionDateSupplement", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
-            sqlParameter.IsNullable = true;
-            this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
-            sqlParameter = new global::Microsoft.Data.SqlClient.SqlParameter("@IsNull_AccessionDateCategory", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AccessionDateCategory", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
+            sqlParameter = new global::System.Data.SqlClient.SqlParameter("@IsNull_AccessionDay", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AccessionDay", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
             sqlParameter.IsNullable = true;
             sqlParameter.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
-            sqlParameter = new global::Microsoft.Data.SqlClient.SqlParameter("@Original_AccessionDateCategory", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AccessionDateCategory", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
+            sqlParameter = new global::System.Data.SqlClient.SqlParameter("@Original_AccessionDay", global::System.Data.SqlDbType.TinyInt, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AccessionDay", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
             sqlParameter.IsNullable = true;
             this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
-            sqlParameter = new global::Microsoft.Data.SqlClient.SqlParameter("@IsNull_DepositorsName", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DepositorsName", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
-            sqlParameter.IsNullable = true;
-            sqlParameter.SourceColumnNullMapping = true;
-            this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
-            sqlParameter = new global::Microsoft.Data.SqlClient.SqlParameter("@Original_DepositorsName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DepositorsName", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
-            sqlParameter.IsNullable = true;
-            this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
-            sqlParameter = new global::Microsoft.Data.SqlClient.SqlParameter("@IsNull_DepositorsAgentURI", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DepositorsAgentURI", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
+            sqlParameter = new global::System.Data.SqlClient.SqlParameter("@IsNull_AccessionMonth", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AccessionMonth", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
             sqlParameter.IsNullable = true;
             sqlParameter.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
-            sqlParameter = new global::Microsoft.Data.SqlClient.SqlParameter("@Original_DepositorsAgentURI", global::System.Data.SqlDbType.VarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DepositorsAgentURI", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
+            sqlParameter = new global::System.Data.SqlClient.SqlParameter("@Original_AccessionMonth", global::System.Data.SqlDbType.TinyInt, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AccessionMonth", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
             sqlParameter.IsNullable = true;
             this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
-            sqlParameter = new global::Microsoft.Data.SqlClient.SqlParameter("@IsNull_DepositorsAccessionNumber", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DepositorsAccessionNumber", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
-            sqlParameter.IsNullable = true;
-            sqlParameter.SourceColumnNullMapping = true;
-            this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
-            sqlParameter = new global::Microsoft.Data.SqlClient.SqlParameter("@Original_DepositorsAccessionNumber", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DepositorsAccessionNumber", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
-            sqlParameter.IsNullable = true;
-            this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
-            sqlParameter = new global::Microsoft.Data.SqlClient.SqlParameter("@IsNull_LabelTitle", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LabelTitle", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
+            sqlParameter = new global::System.Data.SqlClient.SqlParameter("@IsNull_AccessionYear", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AccessionYear", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
             sqlParameter.IsNullable = true;
             sqlParameter.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
-            sqlParameter = new global::Microsoft.Data.SqlClient.SqlParameter("@Original_LabelTitle", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LabelTitle", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
+            sqlParameter = new global::System.Data.SqlClient.SqlParameter("@Original_AccessionYear", global::System.Data.SqlDbType.SmallInt, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AccessionYear", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
             sqlParameter.IsNullable = true;
             this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
-            sqlParameter = new global::Microsoft.Data.SqlClient.SqlParameter("@IsNull_LabelType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LabelType", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
-            sqlParameter.IsNullable = true;
-            sqlParameter.SourceColumnNullMapping = true;
-            this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
-            sqlParameter = new global::Microsoft.Data.SqlClient.SqlParameter("@Original_LabelType", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LabelType", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
-            sqlParameter.IsNullable = true;
-            this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
-            sqlParameter = new global::Microsoft.Data.SqlClient.SqlParameter("@IsNull_LabelTranscriptionState", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LabelTranscriptionState", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
+            sqlParameter = new global::System.Data.SqlClient.SqlParameter("@IsNull_AccessionDateSupplement", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AccessionDateSupplement", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
             sqlParameter.IsNullable = true;
             sqlParameter.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
-            sqlParameter = new global::Microsoft.Data.SqlClient.SqlParameter("@Original_LabelTranscriptionState", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LabelTranscriptionState", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
+            sqlParameter = new global::System.Data.SqlClient.SqlParameter("@Original_AccessionDateSupplement", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AccessionDateSupplement", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
             sqlParameter.IsNullable = true;
             this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
-            sqlParameter = new global::Microsoft.Data.SqlClient.SqlParameter("@IsNull_LabelTranscriptionNotes", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LabelTranscriptionNotes", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
-            sqlParameter.IsNullable = true;
-            sqlParameter.SourceColumnNullMapping = true;
-            this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
-            sqlParameter = new global::Microsoft.Data.SqlClient.SqlParameter("@Original_LabelTranscriptionNotes", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LabelTranscriptionNotes", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
-            sqlParameter.IsNullable = true;
-            this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
-            sqlParameter = new global::Microsoft.Data.SqlClient.SqlParameter("@IsNull_ExsiccataURI", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ExsiccataURI", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
+            sqlParameter = new global::System.Data.SqlClient.SqlParameter("@IsNull_AccessionDateCategory", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AccessionDateCategory", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
             sqlParameter.IsNullable = true;
             sqlParameter.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
-            sqlParameter = new global::Microsoft.Data.SqlClient.SqlParameter("@Original_ExsiccataURI", global::System.Data.SqlDbType.VarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ExsiccataURI", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
+            sqlParameter = new global::System.Data.SqlClient.SqlParameter("@Original_AccessionDateCategory", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AccessionDateCategory", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
             sqlParameter.IsNullable = true;
             this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
-            sqlParameter = new global::Microsoft.Data.SqlClient.SqlParameter("@IsNull_ExsiccataAbbreviation", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ExsiccataAbbreviation", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
-            sqlParameter.IsNullable = true;
-            sqlParameter.SourceColumnNullMapping = true;
-            this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
-            sqlParameter = new global::Microsoft.Data.SqlClient.SqlParameter("@Original_ExsiccataAbbreviation", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ExsiccataAbbreviation", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
-            sqlParameter.IsNullable = true;
-            this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
-            sqlParameter = new global::Microsoft.Data.SqlClient.SqlParameter("@IsNull_ReferenceTitle", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ReferenceTitle", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
+            sqlParameter = new global::System.Data.SqlClient.SqlParameter("@IsNull_DepositorsName", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DepositorsName", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
             sqlParameter.IsNullable = true;
             sqlParameter.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
-            sqlParameter = new global::Microsoft.Data.SqlClient.SqlParameter("@Original_ReferenceTitle", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ReferenceTitle", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
+            sqlParameter = new global::System.Data.SqlClient.SqlParameter("@Original_DepositorsName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DepositorsName", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
             sqlParameter.IsNullable = true;
             this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
-            sqlParameter = new global::Microsoft.Data.SqlClient.SqlParameter("@IsNull_ReferenceURI", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ReferenceURI", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
-            sqlParameter.IsNullable = true;
-            sqlParameter.SourceColumnNullMapping = true;
-            this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
-            sqlParameter = new global::Microsoft.Data.SqlClient.SqlParameter("@Original_ReferenceURI", global::System.Data.SqlDbType.VarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ReferenceURI", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
-            sqlParameter.IsNullable = true;
-            this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
-            sqlParameter = new global::Microsoft.Data.SqlClient.SqlParameter("@IsNull_Problems", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Problems", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
+            sqlParameter = new global::System.Data.SqlClient.SqlParameter("@IsNull_DepositorsAgentURI", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DepositorsAgentURI", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
             sqlParameter.IsNullable = true;
             sqlParameter.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
-            sqlParameter = new global::Microsoft.Data.SqlClient.SqlParameter("@Original_Problems", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Problems", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
+            sqlParameter = new global::System.Data.SqlClient.SqlParameter("@Original_DepositorsAgentURI", global::System.Data.SqlDbType.VarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DepositorsAgentURI", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
             sqlParameter.IsNullable = true;
             this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
-            sqlParameter = new global::Microsoft.Data.SqlClient.SqlParameter("@IsNull_DataWithholdingReason", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DataWithholdingReason", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
-            sqlParameter.IsNullable = true;
-            sqlParameter.SourceColumnNullMapping = true;
-            this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
-            sqlParameter = new global::Microsoft.Data.SqlClient.SqlParameter("@Original_DataWithholdingReason", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DataWithholdingReason", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
-            sqlParameter.IsNullable = true;
-            this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
-            sqlParameter = new global::Microsoft.Data.SqlClient.SqlParameter("@IsNull_ExternalDatasourceID", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ExternalDatasourceID", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
+            sqlParameter = new global::System.Data.SqlClient.SqlParameter("@IsNull_DepositorsAccessionNumber", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DepositorsAccessionNumber", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
             sqlParameter.IsNullable = true;
             sqlParameter.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
-            sqlParameter = new global::Microsoft.Data.SqlClient.SqlParameter("@Original_ExternalDatasourceID", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ExternalDatasourceID", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
+            sqlParameter = new global::System.Data.SqlClient.SqlParameter("@Original_DepositorsAccessionNumber", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DepositorsAccessionNumber", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
             sqlParameter.IsNullable = true;
             this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
-            sqlParameter = new global::Microsoft.Data.SqlClient.SqlParameter("@IsNull_ExternalIdentifier", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ExternalIdentifier", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
-            sqlParameter.IsNullable = true;
-            sqlParameter.SourceColumnNullMapping = true;
-            this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
-            sqlParameter = new global::Microsoft.Data.SqlClient.SqlParameter("@Original_ExternalIdentifier", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ExternalIdentifier", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
-            sqlParameter.IsNullable = true;
-            this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
-            sqlParameter = new global::Microsoft.Data.SqlClient.SqlParameter("@IsNull_ReferenceDetails", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ReferenceDetails", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
+            sqlParameter = new global::System.Data.SqlClient.SqlParameter("@IsNull_LabelTitle", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LabelTitle", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
             sqlParameter.IsNullable = true;
             sqlParameter.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
-            sqlParameter = new global::Microsoft.Data.SqlClient.SqlParameter("@Original_ReferenceDetails", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ReferenceDetails", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
+            sqlParameter = new global::System.Data.SqlClient.SqlParameter("@Original_LabelTitle", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LabelTitle", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
             sqlParameter.IsNullable = true;
             this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
-            this._adapter.InsertCommand = new global::Microsoft.Data.SqlClient.SqlCommand();
+            sqlParameter = new global::System.Data.SqlClient.SqlParameter("@IsNull_LabelType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LabelType", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
+            sqlParameter.IsNullable = true;
+            sqlParameter.SourceColumnNullMapping = true;
+            this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
+            sqlParameter = new global::System.Data.SqlClient.SqlParameter("@Original_LabelType", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LabelType", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
+            sqlParameter.IsNullable = true;
+            this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
+            sqlParameter = new global::System.Data.SqlClient.SqlParameter("@IsNull_LabelTranscriptionState", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LabelTranscriptionState", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
+            sqlParameter.IsNullable = true;
+            sqlParameter.SourceColumnNullMapping = true;
+            this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
+            sqlParameter = new global::System.Data.SqlClient.SqlParameter("@Original_LabelTranscriptionState", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LabelTranscriptionState", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
+            sqlParameter.IsNullable = true;
+            this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
+            sqlParameter = new global::System.Data.SqlClient.SqlParameter("@IsNull_LabelTranscriptionNotes", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LabelTranscriptionNotes", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
+            sqlParameter.IsNullable = true;
+            sqlParameter.SourceColumnNullMapping = true;
+            this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
+            sqlParameter = new global::System.Data.SqlClient.SqlParameter("@Original_LabelTranscriptionNotes", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LabelTranscriptionNotes", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
+            sqlParameter.IsNullable = true;
+            this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
+            sqlParameter = new global::System.Data.SqlClient.SqlParameter("@IsNull_ExsiccataURI", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ExsiccataURI", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
+            sqlParameter.IsNullable = true;
+            sqlParameter.SourceColumnNullMapping = true;
+            this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
+            sqlParameter = new global::System.Data.SqlClient.SqlParameter("@Original_ExsiccataURI", global::System.Data.SqlDbType.VarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ExsiccataURI", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
+            sqlParameter.IsNullable = true;
+            this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
+            sqlParameter = new global::System.Data.SqlClient.SqlParameter("@IsNull_ExsiccataAbbreviation", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ExsiccataAbbreviation", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
+            sqlParameter.IsNullable = true;
+            sqlParameter.SourceColumnNullMapping = true;
+            this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
+            sqlParameter = new global::System.Data.SqlClient.SqlParameter("@Original_ExsiccataAbbreviation", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ExsiccataAbbreviation", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
+            sqlParameter.IsNullable = true;
+            this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
+            sqlParameter = new global::System.Data.SqlClient.SqlParameter("@IsNull_ReferenceTitle", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ReferenceTitle", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
+            sqlParameter.IsNullable = true;
+            sqlParameter.SourceColumnNullMapping = true;
+            this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
+            sqlParameter = new global::System.Data.SqlClient.SqlParameter("@Original_ReferenceTitle", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ReferenceTitle", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
+            sqlParameter.IsNullable = true;
+            this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
+            sqlParameter = new global::System.Data.SqlClient.SqlParameter("@IsNull_ReferenceURI", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ReferenceURI", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
+            sqlParameter.IsNullable = true;
+            sqlParameter.SourceColumnNullMapping = true;
+            this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
+            sqlParameter = new global::System.Data.SqlClient.SqlParameter("@Original_ReferenceURI", global::System.Data.SqlDbType.VarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ReferenceURI", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
+            sqlParameter.IsNullable = true;
+            this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
+            sqlParameter = new global::System.Data.SqlClient.SqlParameter("@IsNull_Problems", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Problems", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
+            sqlParameter.IsNullable = true;
+            sqlParameter.SourceColumnNullMapping = true;
+            this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
+            sqlParameter = new global::System.Data.SqlClient.SqlParameter("@Original_Problems", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Problems", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
+            sqlParameter.IsNullable = true;
+            this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
+            sqlParameter = new global::System.Data.SqlClient.SqlParameter("@IsNull_DataWithholdingReason", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DataWithholdingReason", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
+            sqlParameter.IsNullable = true;
+            sqlParameter.SourceColumnNullMapping = true;
+            this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
+            sqlParameter = new global::System.Data.SqlClient.SqlParameter("@Original_DataWithholdingReason", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DataWithholdingReason", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
+            sqlParameter.IsNullable = true;
+            this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
+            sqlParameter = new global::System.Data.SqlClient.SqlParameter("@IsNull_ExternalDatasourceID", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ExternalDatasourceID", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
+            sqlParameter.IsNullable = true;
+            sqlParameter.SourceColumnNullMapping = true;
+            this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
+            sqlParameter = new global::System.Data.SqlClient.SqlParameter("@Original_ExternalDatasourceID", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ExternalDatasourceID", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
+            sqlParameter.IsNullable = true;
+            this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
+            sqlParameter = new global::System.Data.SqlClient.SqlParameter("@IsNull_ExternalIdentifier", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ExternalIdentifier", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
+            sqlParameter.IsNullable = true;
+            sqlParameter.SourceColumnNullMapping = true;
+            this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
+            sqlParameter = new global::System.Data.SqlClient.SqlParameter("@Original_ExternalIdentifier", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ExternalIdentifier", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
+            sqlParameter.IsNullable = true;
+            this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
+            sqlParameter = new global::System.Data.SqlClient.SqlParameter("@IsNull_ReferenceDetails", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ReferenceDetails", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
+            sqlParameter.IsNullable = true;
+            sqlParameter.SourceColumnNullMapping = true;
+            this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
+            sqlParameter = new global::System.Data.SqlClient.SqlParameter("@Original_ReferenceDetails", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ReferenceDetails", global::System.Data.DataRowVersion.Original, false, null, "", "", "");
+            sqlParameter.IsNullable = true;
+            this._adapter.DeleteCommand.Parameters.Add(sqlParameter);
+            this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
             // CollectionSpecimenID is not in the column list, because the server assigns it. The
             // trailing SELECT re-reads the new row with SCOPE_IDENTITY(), which returns the last
@@ -407,36 +407,36 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             // Insert parameters read DataRowVersion.Current, because a newly added row has no
             // original version.
-            this._adapter.InsertCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@Version", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "Version", global::System.Data.DataRowVersion.Current, null));
-            this._adapter.InsertCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@CollectionEventID", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "CollectionEventID", global::System.Data.DataRowVersion.Current, null));
-            this._adapter.InsertCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@CollectionID", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "CollectionID", global::System.Data.DataRowVersion.Current, null));
-            this._adapter.InsertCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@AccessionNumber", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "AccessionNumber", global::System.Data.DataRowVersion.Current, null));
-            this._adapter.InsertCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@AccessionDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "AccessionDate", global::System.Data.DataRowVersion.Current, null));
-            this._adapter.InsertCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@AccessionDay", global::System.Data.SqlDbType.TinyInt, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "AccessionDay", global::System.Data.DataRowVersion.Current, null));
-            this._adapter.InsertCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@AccessionMonth", global::System.Data.SqlDbType.TinyInt, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "AccessionMonth", global::System.Data.DataRowVersion.Current, null));
-            this._adapter.InsertCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@AccessionYear", global::System.Data.SqlDbType.SmallInt, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "AccessionYear", global::System.Data.DataRowVersion.Current, null));
-            this._adapter.InsertCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@AccessionDateSupplement", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "AccessionDateSupplement", global::System.Data.DataRowVersion.Current, null));
-            this._adapter.InsertCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@AccessionDateCategory", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "AccessionDateCategory", global::System.Data.DataRowVersion.Current, null));
-            this._adapter.InsertCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@DepositorsName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "DepositorsName", global::System.Data.DataRowVersion.Current, null));
-            this._adapter.InsertCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@DepositorsAgentURI", global::System.Data.SqlDbType.VarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "DepositorsAgentURI", global::System.Data.DataRowVersion.Current, null));
-            this._adapter.InsertCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@DepositorsAccessionNumber", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "DepositorsAccessionNumber", global::System.Data.DataRowVersion.Current, null));
-            this._adapter.InsertCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@LabelTitle", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "LabelTitle", global::System.Data.DataRowVersion.Current, null));
-            this._adapter.InsertCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@LabelType", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "LabelType", global::System.Data.DataRowVersion.Current, null));
-            this._adapter.InsertCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@LabelTranscriptionState", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "LabelTranscriptionState", global::System.Data.DataRowVersion.Current, null));
-            this._adapter.InsertCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@LabelTranscriptionNotes", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "LabelTranscriptionNotes", global::System.Data.DataRowVersion.Current, null));
-            this._adapter.InsertCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@ExsiccataURI", global::System.Data.SqlDbType.VarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "ExsiccataURI", global::System.Data.DataRowVersion.Current, null));
-            this._adapter.InsertCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@ExsiccataAbbreviation", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "ExsiccataAbbreviation", global::System.Data.DataRowVersion.Current, null));
-            this._adapter.InsertCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@OriginalNotes", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "OriginalNotes", global::System.Data.DataRowVersion.Current, null));
-            this._adapter.InsertCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@AdditionalNotes", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "AdditionalNotes", global::System.Data.DataRowVersion.Current, null));
-            this._adapter.InsertCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@ReferenceTitle", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "ReferenceTitle", global::System.Data.DataRowVersion.Current, null));
-            this._adapter.InsertCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@ReferenceURI", global::System.Data.SqlDbType.VarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "ReferenceURI", global::System.Data.DataRowVersion.Current, null));
-            this._adapter.InsertCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@Problems", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "Problems", global::System.Data.DataRowVersion.Current, null));
-            this._adapter.InsertCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@DataWithholdingReason", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "DataWithholdingReason", global::System.Data.DataRowVersion.Current, null));
-            this._adapter.InsertCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@InternalNotes", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "InternalNotes", global::System.Data.DataRowVersion.Current, null));
-            this._adapter.InsertCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@ExternalDatasourceID", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "ExternalDatasourceID", global::System.Data.DataRowVersion.Current, null));
-            this._adapter.InsertCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@ExternalIdentifier", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "ExternalIdentifier", global::System.Data.DataRowVersion.Current, null));
-            this._adapter.InsertCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@ReferenceDetails", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "ReferenceDetails", global::System.Data.DataRowVersion.Current, null));
-            this._adapter.UpdateCommand = new global::Microsoft.Data.SqlClient.SqlCommand();
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Version", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "Version", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CollectionEventID", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "CollectionEventID", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CollectionID", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "CollectionID", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AccessionNumber", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "AccessionNumber", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AccessionDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "AccessionDate", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AccessionDay", global::System.Data.SqlDbType.TinyInt, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "AccessionDay", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AccessionMonth", global::System.Data.SqlDbType.TinyInt, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "AccessionMonth", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AccessionYear", global::System.Data.SqlDbType.SmallInt, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "AccessionYear", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AccessionDateSupplement", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "AccessionDateSupplement", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AccessionDateCategory", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "AccessionDateCategory", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DepositorsName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "DepositorsName", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DepositorsAgentURI", global::System.Data.SqlDbType.VarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "DepositorsAgentURI", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DepositorsAccessionNumber", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "DepositorsAccessionNumber", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LabelTitle", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "LabelTitle", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LabelType", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "LabelType", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LabelTranscriptionState", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "LabelTranscriptionState", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LabelTranscriptionNotes", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "LabelTranscriptionNotes", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ExsiccataURI", global::System.Data.SqlDbType.VarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "ExsiccataURI", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ExsiccataAbbreviation", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "ExsiccataAbbreviation", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OriginalNotes", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "OriginalNotes", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AdditionalNotes", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "AdditionalNotes", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReferenceTitle", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "ReferenceTitle", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReferenceURI", global::System.Data.SqlDbType.VarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "ReferenceURI", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Problems", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "Problems", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DataWithholdingReason", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "DataWithholdingReason", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InternalNotes", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "InternalNotes", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ExternalDatasourceID", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "ExternalDatasourceID", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ExternalIdentifier", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "ExternalIdentifier", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReferenceDetails", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "ReferenceDetails", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
             // The SET list writes all 29 non-key columns from the row's current values. The WHERE
             // clause is the same concurrency test as the delete, including its gaps for
@@ -513,125 +513,125 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             // The SET parameters take the current (edited) values. The WHERE parameters further
             // down take the original ones.
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@Version", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "Version", global::System.Data.DataRowVersion.Current, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@CollectionEventID", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "CollectionEventID", global::System.Data.DataRowVersion.Current, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@CollectionID", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "CollectionID", global::System.Data.DataRowVersion.Current, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@AccessionNumber", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "AccessionNumber", global::System.Data.DataRowVersion.Current, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@AccessionDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "AccessionDate", global::System.Data.DataRowVersion.Current, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@AccessionDay", global::System.Data.SqlDbType.TinyInt, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "AccessionDay", global::System.Data.DataRowVersion.Current, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@AccessionMonth", global::System.Data.SqlDbType.TinyInt, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "AccessionMonth", global::System.Data.DataRowVersion.Current, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@AccessionYear", global::System.Data.SqlDbType.SmallInt, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "AccessionYear", global::System.Data.DataRowVersion.Current, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@AccessionDateSupplement", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "AccessionDateSupplement", global::System.Data.DataRowVersion.Current, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@AccessionDateCategory", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "AccessionDateCategory", global::System.Data.DataRowVersion.Current, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@DepositorsName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "DepositorsName", global::System.Data.DataRowVersion.Current, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@DepositorsAgentURI", global::System.Data.SqlDbType.VarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "DepositorsAgentURI", global::System.Data.DataRowVersion.Current, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@DepositorsAccessionNumber", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "DepositorsAccessionNumber", global::System.Data.DataRowVersion.Current, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@LabelTitle", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "LabelTitle", global::System.Data.DataRowVersion.Current, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@LabelType", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "LabelType", global::System.Data.DataRowVersion.Current, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@LabelTranscriptionState", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "LabelTranscriptionState", global::System.Data.DataRowVersion.Current, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@LabelTranscriptionNotes", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "LabelTranscriptionNotes", global::System.Data.DataRowVersion.Current, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@ExsiccataURI", global::System.Data.SqlDbType.VarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "ExsiccataURI", global::System.Data.DataRowVersion.Current, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@ExsiccataAbbreviation", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "ExsiccataAbbreviation", global::System.Data.DataRowVersion.Current, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@OriginalNotes", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "OriginalNotes", global::System.Data.DataRowVersion.Current, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@AdditionalNotes", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "AdditionalNotes", global::System.Data.DataRowVersion.Current, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@ReferenceTitle", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "ReferenceTitle", global::System.Data.DataRowVersion.Current, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@ReferenceURI", global::System.Data.SqlDbType.VarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "ReferenceURI", global::System.Data.DataRowVersion.Current, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@Problems", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "Problems", global::System.Data.DataRowVersion.Current, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@DataWithholdingReason", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "DataWithholdingReason", global::System.Data.DataRowVersion.Current, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@InternalNotes", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "InternalNotes", global::System.Data.DataRowVersion.Current, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@ExternalDatasourceID", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "ExternalDatasourceID", global::System.Data.DataRowVersion.Current, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@ExternalIdentifier", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "ExternalIdentifier", global::System.Data.DataRowVersion.Current, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@ReferenceDetails", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "ReferenceDetails", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Version", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "Version", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CollectionEventID", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "CollectionEventID", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CollectionID", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "CollectionID", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AccessionNumber", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "AccessionNumber", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AccessionDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "AccessionDate", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AccessionDay", global::System.Data.SqlDbType.TinyInt, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "AccessionDay", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AccessionMonth", global::System.Data.SqlDbType.TinyInt, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "AccessionMonth", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AccessionYear", global::System.Data.SqlDbType.SmallInt, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "AccessionYear", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AccessionDateSupplement", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "AccessionDateSupplement", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AccessionDateCategory", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "AccessionDateCategory", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DepositorsName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "DepositorsName", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DepositorsAgentURI", global::System.Data.SqlDbType.VarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "DepositorsAgentURI", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DepositorsAccessionNumber", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "DepositorsAccessionNumber", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LabelTitle", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "LabelTitle", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LabelType", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "LabelType", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LabelTranscriptionState", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "LabelTranscriptionState", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LabelTranscriptionNotes", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "LabelTranscriptionNotes", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ExsiccataURI", global::System.Data.SqlDbType.VarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "ExsiccataURI", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ExsiccataAbbreviation", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "ExsiccataAbbreviation", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OriginalNotes", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "OriginalNotes", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AdditionalNotes", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "AdditionalNotes", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReferenceTitle", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "ReferenceTitle", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReferenceURI", global::System.Data.SqlDbType.VarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "ReferenceURI", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Problems", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "Problems", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DataWithholdingReason", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "DataWithholdingReason", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InternalNotes", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "InternalNotes", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ExternalDatasourceID", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "ExternalDatasourceID", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ExternalIdentifier", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "ExternalIdentifier", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReferenceDetails", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "ReferenceDetails", global::System.Data.DataRowVersion.Current, null));
             // From here on the parameters hold the WHERE values. The typed Update method addresses
             // every parameter by index in this exact order: 0–28 are the SET values, 29 and 30 are
             // the original key and Version, 31–80 are IsNull/Original pairs, and 81 is the refresh
             // key. Adding, removing or reordering any Add call shifts every later index and
             // silently binds values to the wrong column.
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@Original_CollectionSpecimenID", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "CollectionSpecimenID", global::System.Data.DataRowVersion.Original, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@Original_Version", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "Version", global::System.Data.DataRowVersion.Original, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@IsNull_CollectionEventID", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "CollectionEventID", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_CollectionSpecimenID", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "CollectionSpecimenID", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Version", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "Version", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsNull_CollectionEventID", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "CollectionEventID", global::System.Data.DataRowVersion.Original, null));
             // Same null mapping as the delete parameters, set after Add by looking the parameter
             // up by name. Without it the adapter would put the column value itself into this Int
             // flag.
             this._adapter.UpdateCommand.Parameters["@IsNull_CollectionEventID"].SourceColumnNullMapping = true;
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@Original_CollectionEventID", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "CollectionEventID", global::System.Data.DataRowVersion.Original, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@IsNull_CollectionID", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "CollectionID", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_CollectionEventID", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "CollectionEventID", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsNull_CollectionID", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "CollectionID", global::System.Data.DataRowVersion.Original, null));
             this._adapter.UpdateCommand.Parameters["@IsNull_CollectionID"].SourceColumnNullMapping = true;
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@Original_CollectionID", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "CollectionID", global::System.Data.DataRowVersion.Original, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@IsNull_AccessionNumber", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "AccessionNumber", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_CollectionID", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "CollectionID", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsNull_AccessionNumber", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "AccessionNumber", global::System.Data.DataRowVersion.Original, null));
             this._adapter.UpdateCommand.Parameters["@IsNull_AccessionNumber"].SourceColumnNullMapping = true;
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@Original_AccessionNumber", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "AccessionNumber", global::System.Data.DataRowVersion.Original, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@IsNull_AccessionDate", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "AccessionDate", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_AccessionNumber", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "AccessionNumber", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsNull_AccessionDate", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "AccessionDate", global::System.Data.DataRowVersion.Original, null));
             this._adapter.UpdateCommand.Parameters["@IsNull_AccessionDate"].SourceColumnNullMapping = true;
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@Original_AccessionDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "AccessionDate", global::System.Data.DataRowVersion.Original, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@IsNull_AccessionDay", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "AccessionDay", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_AccessionDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "AccessionDate", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsNull_AccessionDay", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "AccessionDay", global::System.Data.DataRowVersion.Original, null));
             this._adapter.UpdateCommand.Parameters["@IsNull_AccessionDay"].SourceColumnNullMapping = true;
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@Original_AccessionDay", global::System.Data.SqlDbType.TinyInt, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "AccessionDay", global::System.Data.DataRowVersion.Original, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@IsNull_AccessionMonth", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "AccessionMonth", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_AccessionDay", global::System.Data.SqlDbType.TinyInt, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "AccessionDay", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsNull_AccessionMonth", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "AccessionMonth", global::System.Data.DataRowVersion.Original, null));
             this._adapter.UpdateCommand.Parameters["@IsNull_AccessionMonth"].SourceColumnNullMapping = true;
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@Original_AccessionMonth", global::System.Data.SqlDbType.TinyInt, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "AccessionMonth", global::System.Data.DataRowVersion.Original, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@IsNull_AccessionYear", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "AccessionYear", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_AccessionMonth", global::System.Data.SqlDbType.TinyInt, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "AccessionMonth", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsNull_AccessionYear", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "AccessionYear", global::System.Data.DataRowVersion.Original, null));
             this._adapter.UpdateCommand.Parameters["@IsNull_AccessionYear"].SourceColumnNullMapping = true;
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@Original_AccessionYear", global::System.Data.SqlDbType.SmallInt, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "AccessionYear", global::System.Data.DataRowVersion.Original, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@IsNull_AccessionDateSupplement", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "AccessionDateSupplement", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_AccessionYear", global::System.Data.SqlDbType.SmallInt, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "AccessionYear", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsNull_AccessionDateSupplement", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "AccessionDateSupplement", global::System.Data.DataRowVersion.Original, null));
             this._adapter.UpdateCommand.Parameters["@IsNull_AccessionDateSupplement"].SourceColumnNullMapping = true;
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@Original_AccessionDateSupplement", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "AccessionDateSupplement", global::System.Data.DataRowVersion.Original, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@IsNull_AccessionDateCategory", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "AccessionDateCategory", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_AccessionDateSupplement", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "AccessionDateSupplement", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsNull_AccessionDateCategory", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "AccessionDateCategory", global::System.Data.DataRowVersion.Original, null));
             this._adapter.UpdateCommand.Parameters["@IsNull_AccessionDateCategory"].SourceColumnNullMapping = true;
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@Original_AccessionDateCategory", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "AccessionDateCategory", global::System.Data.DataRowVersion.Original, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@IsNull_DepositorsName", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "DepositorsName", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_AccessionDateCategory", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "AccessionDateCategory", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsNull_DepositorsName", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "DepositorsName", global::System.Data.DataRowVersion.Original, null));
             this._adapter.UpdateCommand.Parameters["@IsNull_DepositorsName"].SourceColumnNullMapping = true;
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@Original_DepositorsName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "DepositorsName", global::System.Data.DataRowVersion.Original, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@IsNull_DepositorsAgentURI", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "DepositorsAgentURI", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_DepositorsName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "DepositorsName", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsNull_DepositorsAgentURI", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "DepositorsAgentURI", global::System.Data.DataRowVersion.Original, null));
             this._adapter.UpdateCommand.Parameters["@IsNull_DepositorsAgentURI"].SourceColumnNullMapping = true;
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@Original_DepositorsAgentURI", global::System.Data.SqlDbType.VarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "DepositorsAgentURI", global::System.Data.DataRowVersion.Original, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@IsNull_DepositorsAccessionNumber", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "DepositorsAccessionNumber", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_DepositorsAgentURI", global::System.Data.SqlDbType.VarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "DepositorsAgentURI", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsNull_DepositorsAccessionNumber", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "DepositorsAccessionNumber", global::System.Data.DataRowVersion.Original, null));
             this._adapter.UpdateCommand.Parameters["@IsNull_DepositorsAccessionNumber"].SourceColumnNullMapping = true;
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@Original_DepositorsAccessionNumber", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "DepositorsAccessionNumber", global::System.Data.DataRowVersion.Original, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@IsNull_LabelTitle", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "LabelTitle", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_DepositorsAccessionNumber", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "DepositorsAccessionNumber", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsNull_LabelTitle", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "LabelTitle", global::System.Data.DataRowVersion.Original, null));
             this._adapter.UpdateCommand.Parameters["@IsNull_LabelTitle"].SourceColumnNullMapping = true;
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@Original_LabelTitle", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "LabelTitle", global::System.Data.DataRowVersion.Original, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@IsNull_LabelType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "LabelType", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_LabelTitle", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "LabelTitle", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsNull_LabelType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "LabelType", global::System.Data.DataRowVersion.Original, null));
             this._adapter.UpdateCommand.Parameters["@IsNull_LabelType"].SourceColumnNullMapping = true;
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@Original_LabelType", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "LabelType", global::System.Data.DataRowVersion.Original, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@IsNull_LabelTranscriptionState", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "LabelTranscriptionState", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_LabelType", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "LabelType", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsNull_LabelTranscriptionState", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "LabelTranscriptionState", global::System.Data.DataRowVersion.Original, null));
             this._adapter.UpdateCommand.Parameters["@IsNull_LabelTranscriptionState"].SourceColumnNullMapping = true;
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@Original_LabelTranscriptionState", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "LabelTranscriptionState", global::System.Data.DataRowVersion.Original, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@IsNull_LabelTranscriptionNotes", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "LabelTranscriptionNotes", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_LabelTranscriptionState", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "LabelTranscriptionState", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsNull_LabelTranscriptionNotes", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "LabelTranscriptionNotes", global::System.Data.DataRowVersion.Original, null));
             this._adapter.UpdateCommand.Parameters["@IsNull_LabelTranscriptionNotes"].SourceColumnNullMapping = true;
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@Original_LabelTranscriptionNotes", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "LabelTranscriptionNotes", global::System.Data.DataRowVersion.Original, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@IsNull_ExsiccataURI", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "ExsiccataURI", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_LabelTranscriptionNotes", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "LabelTranscriptionNotes", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsNull_ExsiccataURI", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "ExsiccataURI", global::System.Data.DataRowVersion.Original, null));
             this._adapter.UpdateCommand.Parameters["@IsNull_ExsiccataURI"].SourceColumnNullMapping = true;
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@Original_ExsiccataURI", global::System.Data.SqlDbType.VarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "ExsiccataURI", global::System.Data.DataRowVersion.Original, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@IsNull_ExsiccataAbbreviation", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "ExsiccataAbbreviation", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_ExsiccataURI", global::System.Data.SqlDbType.VarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "ExsiccataURI", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsNull_ExsiccataAbbreviation", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "ExsiccataAbbreviation", global::System.Data.DataRowVersion.Original, null));
             this._adapter.UpdateCommand.Parameters["@IsNull_ExsiccataAbbreviation"].SourceColumnNullMapping = true;
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@Original_ExsiccataAbbreviation", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "ExsiccataAbbreviation", global::System.Data.DataRowVersion.Original, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@IsNull_ReferenceTitle", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "ReferenceTitle", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_ExsiccataAbbreviation", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "ExsiccataAbbreviation", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsNull_ReferenceTitle", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "ReferenceTitle", global::System.Data.DataRowVersion.Original, null));
             this._adapter.UpdateCommand.Parameters["@IsNull_ReferenceTitle"].SourceColumnNullMapping = true;
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@Original_ReferenceTitle", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "ReferenceTitle", global::System.Data.DataRowVersion.Original, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@IsNull_ReferenceURI", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "ReferenceURI", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_ReferenceTitle", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "ReferenceTitle", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsNull_ReferenceURI", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "ReferenceURI", global::System.Data.DataRowVersion.Original, null));
             this._adapter.UpdateCommand.Parameters["@IsNull_ReferenceURI"].SourceColumnNullMapping = true;
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@Original_ReferenceURI", global::System.Data.SqlDbType.VarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "ReferenceURI", global::System.Data.DataRowVersion.Original, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@IsNull_Problems", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "Problems", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_ReferenceURI", global::System.Data.SqlDbType.VarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "ReferenceURI", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsNull_Problems", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "Problems", global::System.Data.DataRowVersion.Original, null));
             this._adapter.UpdateCommand.Parameters["@IsNull_Problems"].SourceColumnNullMapping = true;
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@Original_Problems", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "Problems", global::System.Data.DataRowVersion.Original, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@IsNull_DataWithholdingReason", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "DataWithholdingReason", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Problems", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "Problems", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsNull_DataWithholdingReason", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "DataWithholdingReason", global::System.Data.DataRowVersion.Original, null));
             this._adapter.UpdateCommand.Parameters["@IsNull_DataWithholdingReason"].SourceColumnNullMapping = true;
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@Original_DataWithholdingReason", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "DataWithholdingReason", global::System.Data.DataRowVersion.Original, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@IsNull_ExternalDatasourceID", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "ExternalDatasourceID", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_DataWithholdingReason", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "DataWithholdingReason", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsNull_ExternalDatasourceID", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "ExternalDatasourceID", global::System.Data.DataRowVersion.Original, null));
             this._adapter.UpdateCommand.Parameters["@IsNull_ExternalDatasourceID"].SourceColumnNullMapping = true;
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@Original_ExternalDatasourceID", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "ExternalDatasourceID", global::System.Data.DataRowVersion.Original, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@IsNull_ExternalIdentifier", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "ExternalIdentifier", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_ExternalDatasourceID", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "ExternalDatasourceID", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsNull_ExternalIdentifier", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "ExternalIdentifier", global::System.Data.DataRowVersion.Original, null));
             this._adapter.UpdateCommand.Parameters["@IsNull_ExternalIdentifier"].SourceColumnNullMapping = true;
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@Original_ExternalIdentifier", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "ExternalIdentifier", global::System.Data.DataRowVersion.Original, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@IsNull_ReferenceDetails", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "ReferenceDetails", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_ExternalIdentifier", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "ExternalIdentifier", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsNull_ReferenceDetails", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "ReferenceDetails", global::System.Data.DataRowVersion.Original, null));
             this._adapter.UpdateCommand.Parameters["@IsNull_ReferenceDetails"].SourceColumnNullMapping = true;
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@Original_ReferenceDetails", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "ReferenceDetails", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_ReferenceDetails", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "ReferenceDetails", global::System.Data.DataRowVersion.Original, null));
             // This parameter feeds only the refresh SELECT after the UPDATE, not the WHERE clause.
             // It reads the current key, which equals the original because the key is not in the
             // SET list. Size 4 is the byte width of int. The other parameters pass 0 and let the
             // size follow the value.
-            this._adapter.UpdateCommand.Parameters.Add(new global::Microsoft.Data.SqlClient.SqlParameter("@CollectionSpecimenID", global::System.Data.SqlDbType.Int, 4, global::System.Data.ParameterDirection.Input, true, 0, 0, "CollectionSpecimenID", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CollectionSpecimenID", global::System.Data.SqlDbType.Int, 4, global::System.Data.ParameterDirection.Input, true, 0, 0, "CollectionSpecimenID", global::System.Data.DataRowVersion.Current, null));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -640,7 +640,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             // The connection is created but not opened. Each command opens and closes it as
             // needed. The connection string is read from application settings once, so changing
             // the setting later does not affect this connection.
-            this._connection = new global::Microsoft.Data.SqlClient.SqlConnection();
+            this._connection = new global::System.Data.SqlClient.SqlConnection();
             this._connection.ConnectionString = global::DiversityCollection.Properties.Settings.Default.DiversityCollection_TestConnectionString;
         }
         
@@ -648,8 +648,8 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         private void InitCommandCollection() {
             // One query only, at index 0, which Fill and GetData use.
-            this._commandCollection = new global::Microsoft.Data.SqlClient.SqlCommand[1];
-            this._commandCollection[0] = new global::Microsoft.Data.SqlClient.SqlCommand();
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
             // There is no WHERE or ORDER BY, so every row of the table is read, in an order the
             // server chooses. The column list must stay in step with the table mapping in

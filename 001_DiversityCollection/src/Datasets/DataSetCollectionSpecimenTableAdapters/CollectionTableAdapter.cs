@@ -17,14 +17,14 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
         /// row still matches the values originally read; otherwise they affect no row. Adapter,
         /// commands and connection are created lazily on first use and share one connection.
         /// </summary>
-        private global::Microsoft.Data.SqlClient.SqlDataAdapter _adapter;
+        private global::System.Data.SqlClient.SqlDataAdapter _adapter;
         
-        private global::Microsoft.Data.SqlClient.SqlConnection _connection;
+        private global::System.Data.SqlClient.SqlConnection _connection;
         
         /// <summary>
         /// Slot 0 holds the full SELECT used by Fill and GetData.
         /// </summary>
-        private global::Microsoft.Data.SqlClient.SqlCommand[] _commandCollection;
+        private global::System.Data.SqlClient.SqlCommand[] _commandCollection;
 
         /// <summary>
         /// Read by Fill to decide whether the table is emptied first.
@@ -40,7 +40,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-        private global::Microsoft.Data.SqlClient.SqlDataAdapter Adapter {
+        private global::System.Data.SqlClient.SqlDataAdapter Adapter {
             // Built on first read, so a connection assigned before that is used by every command.
             get {
                 if ((this._adapter == null)) {
@@ -57,7 +57,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-        internal global::Microsoft.Data.SqlClient.SqlConnection Connection {
+        internal global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -94,7 +94,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-        protected global::Microsoft.Data.SqlClient.SqlCommand[] CommandCollection {
+        protected global::System.Data.SqlClient.SqlCommand[] CommandCollection {
             get {
                 if ((this._commandCollection == null)) {
                     this.InitCommandCollection();
@@ -124,7 +124,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
         private void InitAdapter() {
             // Runs once, on first use of Adapter. All three write commands take the connection
             // present at that time, and later assignments to Connection move them along.
-            this._adapter = new global::Microsoft.Data.SqlClient.SqlDataAdapter();
+            this._adapter = new global::System.Data.SqlClient.SqlDataAdapter();
             // Fill puts its result into a source table named "Table". This mapping routes that
             // result, and the rows sent back by Update, to the Collection DataTable. Columns are
             // matched by name, one to one, so a column renamed in any query here needs the same
@@ -151,7 +151,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             // Update(dataSet) looks up the name "Collection" in this mapping, so the DataSetTable
             // name here and the string used there must agree.
             this._adapter.TableMappings.Add(tableMapping);
-            this._adapter.DeleteCommand = new global::Microsoft.Data.SqlClient.SqlCommand();
+            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             // Reading Connection here creates the default connection if none was assigned before.
             this._adapter.DeleteCommand.Connection = this.Connection;
             // The row is deleted only if every compared column still holds the value it had when
@@ -187,14 +187,14 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
                 "ID] = @Original_LocationParentID)) AND ((@IsNull_LocationPlanDate = 1 AND [Locat" +
                 "ionPlanDate] IS NULL) OR ([LocationPlanDate] = @Original_LocationPlanDate)))";
             this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
-            global::Microsoft.Data.SqlClient.SqlParameter param = null;
+            global::System.Data.SqlClient.SqlParameter param = null;
             // Parameter order is part of the contract. The Delete method fills these by index: 0
             // is Original_CollectionID, 1 and 2 are the CollectionParentID pair, and 3 is
             // Original_CollectionName. Each later nullable column takes two slots, the @IsNull_
             // flag first, ending with 26 and 27 for LocationPlanDate. Adding, removing or moving a
             // parameter shifts every later index and makes the method write values into the wrong
             // slots.
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Original_CollectionID";
             param.DbType = global::System.Data.DbType.Int32;
             param.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -204,7 +204,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             // WHERE clause therefore tests what the user saw, not what the user typed.
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@IsNull_CollectionParentID";
             param.DbType = global::System.Data.DbType.Int32;
             param.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -217,7 +217,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             // The same rule holds for every @IsNull_ parameter below.
             param.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Original_CollectionParentID";
             param.DbType = global::System.Data.DbType.Int32;
             param.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -225,14 +225,14 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             param.SourceColumn = "CollectionParentID";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Original_CollectionName";
             param.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             param.IsNullable = true;
             param.SourceColumn = "CollectionName";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@IsNull_CollectionAcronym";
             param.DbType = global::System.Data.DbType.Int32;
             param.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -241,14 +241,14 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             param.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Original_CollectionAcronym";
             param.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             param.IsNullable = true;
             param.SourceColumn = "CollectionAcronym";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@IsNull_AdministrativeContactName";
             param.DbType = global::System.Data.DbType.Int32;
             param.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -257,14 +257,14 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             param.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Original_AdministrativeContactName";
             param.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             param.IsNullable = true;
             param.SourceColumn = "AdministrativeContactName";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@IsNull_AdministrativeContactAgentURI";
             param.DbType = global::System.Data.DbType.Int32;
             param.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -273,7 +273,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             param.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Original_AdministrativeContactAgentURI";
             // This column and LocationPlan are sent as non-Unicode VarChar in all three commands,
             // while the other text columns use NVarChar. The value is compared in the same type it
@@ -284,7 +284,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             param.SourceColumn = "AdministrativeContactAgentURI";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@IsNull_Location";
             param.DbType = global::System.Data.DbType.Int32;
             param.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -293,14 +293,14 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             param.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Original_Location";
             param.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             param.IsNullable = true;
             param.SourceColumn = "Location";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@IsNull_CollectionOwner";
             param.DbType = global::System.Data.DbType.Int32;
             param.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -309,14 +309,14 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             param.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Original_CollectionOwner";
             param.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             param.IsNullable = true;
             param.SourceColumn = "CollectionOwner";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@IsNull_DisplayOrder";
             param.DbType = global::System.Data.DbType.Int32;
             param.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -327,7 +327,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(param);
             // DisplayOrder travels as SmallInt and is a short in the method signatures. Only
             // values from -32768 to 32767 fit; a value such as 40000 cannot be represented.
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Original_DisplayOrder";
             param.DbType = global::System.Data.DbType.Int16;
             param.SqlDbType = global::System.Data.SqlDbType.SmallInt;
@@ -335,7 +335,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             param.SourceColumn = "DisplayOrder";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@IsNull_Type";
             param.DbType = global::System.Data.DbType.Int32;
             param.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -344,14 +344,14 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             param.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Original_Type";
             param.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             param.IsNullable = true;
             param.SourceColumn = "Type";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@IsNull_LocationPlan";
             param.DbType = global::System.Data.DbType.Int32;
             param.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -360,7 +360,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             param.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Original_LocationPlan";
             param.DbType = global::System.Data.DbType.AnsiString;
             param.SqlDbType = global::System.Data.SqlDbType.VarChar;
@@ -368,7 +368,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             param.SourceColumn = "LocationPlan";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@IsNull_LocationPlanWidth";
             param.DbType = global::System.Data.DbType.Int32;
             param.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -377,7 +377,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             param.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Original_LocationPlanWidth";
             // The plan width and the height travel as Float, which holds a .NET double.
             param.DbType = global::System.Data.DbType.Double;
@@ -386,7 +386,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             param.SourceColumn = "LocationPlanWidth";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@IsNull_LocationHeight";
             param.DbType = global::System.Data.DbType.Int32;
             param.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -395,7 +395,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             param.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Original_LocationHeight";
             param.DbType = global::System.Data.DbType.Double;
             param.SqlDbType = global::System.Data.SqlDbType.Float;
@@ -403,7 +403,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             param.SourceColumn = "LocationHeight";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@IsNull_LocationParentID";
             param.DbType = global::System.Data.DbType.Int32;
             param.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -412,7 +412,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             param.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Original_LocationParentID";
             param.DbType = global::System.Data.DbType.Int32;
             param.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -420,7 +420,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             param.SourceColumn = "LocationParentID";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@IsNull_LocationPlanDate";
             param.DbType = global::System.Data.DbType.Int32;
             param.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -429,7 +429,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             param.SourceColumnNullMapping = true;
             this._adapter.DeleteCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Original_LocationPlanDate";
             // SQL Server's datetime type covers only 1753-01-01 to 9999-12-31. A DateTime outside
             // that range, for example DateTime.MinValue, fails when the command runs.
@@ -439,7 +439,7 @@ namespace DiversityCollection.Datasets.DataSetCollectionSpecimenTableAdapters {
             param.SourceColumn = "LocationPlanDate";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(param);
-            this._adapter.InsertCommand = new global::Microsoft.Data.SqlClient.SqlCommand();
+            this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
             // CollectionID is not in the column list, because the database assigns it. The SELECT
             // that follows reads the new row back by SCOPE_IDENTITY(). Through the adapter, this
@@ -451,7 +451,7 @@ SELECT CollectionID, CollectionParentID, CollectionName, CollectionAcronym, Admi
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             // The Insert method fills these by index, 0 to 14, in the same order as the INSERT
             // column list. Keep the two in step.
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@CollectionParentID";
             param.DbType = global::System.Data.DbType.Int32;
             param.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -460,98 +460,98 @@ SELECT CollectionID, CollectionParentID, CollectionName, CollectionAcronym, Admi
             // This is the value that gets written.
             param.SourceColumn = "CollectionParentID";
             this._adapter.InsertCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@CollectionName";
             param.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             param.IsNullable = true;
             param.SourceColumn = "CollectionName";
             this._adapter.InsertCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@CollectionAcronym";
             param.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             param.IsNullable = true;
             param.SourceColumn = "CollectionAcronym";
             this._adapter.InsertCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@AdministrativeContactName";
             param.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             param.IsNullable = true;
             param.SourceColumn = "AdministrativeContactName";
             this._adapter.InsertCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@AdministrativeContactAgentURI";
             param.DbType = global::System.Data.DbType.AnsiString;
             param.SqlDbType = global::System.Data.SqlDbType.VarChar;
             param.IsNullable = true;
             param.SourceColumn = "AdministrativeContactAgentURI";
             this._adapter.InsertCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Description";
             param.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             param.IsNullable = true;
             param.SourceColumn = "Description";
             this._adapter.InsertCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Location";
             param.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             param.IsNullable = true;
             param.SourceColumn = "Location";
             this._adapter.InsertCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@CollectionOwner";
             param.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             param.IsNullable = true;
             param.SourceColumn = "CollectionOwner";
             this._adapter.InsertCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@DisplayOrder";
             param.DbType = global::System.Data.DbType.Int16;
             param.SqlDbType = global::System.Data.SqlDbType.SmallInt;
             param.IsNullable = true;
             param.SourceColumn = "DisplayOrder";
             this._adapter.InsertCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Type";
             param.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             param.IsNullable = true;
             param.SourceColumn = "Type";
             this._adapter.InsertCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@LocationPlan";
             param.DbType = global::System.Data.DbType.AnsiString;
             param.SqlDbType = global::System.Data.SqlDbType.VarChar;
             param.IsNullable = true;
             param.SourceColumn = "LocationPlan";
             this._adapter.InsertCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@LocationPlanWidth";
             param.DbType = global::System.Data.DbType.Double;
             param.SqlDbType = global::System.Data.SqlDbType.Float;
             param.IsNullable = true;
             param.SourceColumn = "LocationPlanWidth";
             this._adapter.InsertCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@LocationHeight";
             param.DbType = global::System.Data.DbType.Double;
             param.SqlDbType = global::System.Data.SqlDbType.Float;
             param.IsNullable = true;
             param.SourceColumn = "LocationHeight";
             this._adapter.InsertCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@LocationParentID";
             param.DbType = global::System.Data.DbType.Int32;
             param.SqlDbType = global::System.Data.SqlDbType.Int;
             param.IsNullable = true;
             param.SourceColumn = "LocationParentID";
             this._adapter.InsertCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@LocationPlanDate";
             param.DbType = global::System.Data.DbType.DateTime;
             param.SqlDbType = global::System.Data.SqlDbType.DateTime;
             param.IsNullable = true;
             param.SourceColumn = "LocationPlanDate";
             this._adapter.InsertCommand.Parameters.Add(param);
-            this._adapter.UpdateCommand = new global::Microsoft.Data.SqlClient.SqlCommand();
+            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
             // The WHERE clause is the same concurrency test as in the delete: the new values are
             // written only if every compared column, Description excepted, still matches what was
@@ -568,98 +568,98 @@ SELECT CollectionID, CollectionParentID, CollectionName, CollectionAcronym, Admi
             // 15 is Original_CollectionID, 16 to 42 are the original-value pairs in the same
             // layout as the delete, and 43 is @CollectionID for the trailing SELECT. Keep this
             // order when editing, or every later index in that method goes wrong.
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@CollectionParentID";
             param.DbType = global::System.Data.DbType.Int32;
             param.SqlDbType = global::System.Data.SqlDbType.Int;
             param.IsNullable = true;
             param.SourceColumn = "CollectionParentID";
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@CollectionName";
             param.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             param.IsNullable = true;
             param.SourceColumn = "CollectionName";
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@CollectionAcronym";
             param.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             param.IsNullable = true;
             param.SourceColumn = "CollectionAcronym";
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@AdministrativeContactName";
             param.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             param.IsNullable = true;
             param.SourceColumn = "AdministrativeContactName";
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@AdministrativeContactAgentURI";
             param.DbType = global::System.Data.DbType.AnsiString;
             param.SqlDbType = global::System.Data.SqlDbType.VarChar;
             param.IsNullable = true;
             param.SourceColumn = "AdministrativeContactAgentURI";
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Description";
             param.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             param.IsNullable = true;
             param.SourceColumn = "Description";
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Location";
             param.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             param.IsNullable = true;
             param.SourceColumn = "Location";
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@CollectionOwner";
             param.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             param.IsNullable = true;
             param.SourceColumn = "CollectionOwner";
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@DisplayOrder";
             param.DbType = global::System.Data.DbType.Int16;
             param.SqlDbType = global::System.Data.SqlDbType.SmallInt;
             param.IsNullable = true;
             param.SourceColumn = "DisplayOrder";
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Type";
             param.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             param.IsNullable = true;
             param.SourceColumn = "Type";
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@LocationPlan";
             param.DbType = global::System.Data.DbType.AnsiString;
             param.SqlDbType = global::System.Data.SqlDbType.VarChar;
             param.IsNullable = true;
             param.SourceColumn = "LocationPlan";
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@LocationPlanWidth";
             param.DbType = global::System.Data.DbType.Double;
             param.SqlDbType = global::System.Data.SqlDbType.Float;
             param.IsNullable = true;
             param.SourceColumn = "LocationPlanWidth";
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@LocationHeight";
             param.DbType = global::System.Data.DbType.Double;
             param.SqlDbType = global::System.Data.SqlDbType.Float;
             param.IsNullable = true;
             param.SourceColumn = "LocationHeight";
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@LocationParentID";
             param.DbType = global::System.Data.DbType.Int32;
             param.SqlDbType = global::System.Data.SqlDbType.Int;
             param.IsNullable = true;
             param.SourceColumn = "LocationParentID";
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@LocationPlanDate";
             param.DbType = global::System.Data.DbType.DateTime;
             param.SqlDbType = global::System.Data.SqlDbType.DateTime;
@@ -668,7 +668,7 @@ SELECT CollectionID, CollectionParentID, CollectionName, CollectionAcronym, Admi
             this._adapter.UpdateCommand.Parameters.Add(param);
             // Together with the pairs below, this identifies the row as it was read. It feeds the
             // WHERE clause, never the SET list.
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Original_CollectionID";
             param.DbType = global::System.Data.DbType.Int32;
             param.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -676,7 +676,7 @@ SELECT CollectionID, CollectionParentID, CollectionName, CollectionAcronym, Admi
             param.SourceColumn = "CollectionID";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@IsNull_CollectionParentID";
             param.DbType = global::System.Data.DbType.Int32;
             param.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -685,7 +685,7 @@ SELECT CollectionID, CollectionParentID, CollectionName, CollectionAcronym, Admi
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             param.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Original_CollectionParentID";
             param.DbType = global::System.Data.DbType.Int32;
             param.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -693,14 +693,14 @@ SELECT CollectionID, CollectionParentID, CollectionName, CollectionAcronym, Admi
             param.SourceColumn = "CollectionParentID";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Original_CollectionName";
             param.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             param.IsNullable = true;
             param.SourceColumn = "CollectionName";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@IsNull_CollectionAcronym";
             param.DbType = global::System.Data.DbType.Int32;
             param.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -709,14 +709,14 @@ SELECT CollectionID, CollectionParentID, CollectionName, CollectionAcronym, Admi
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             param.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Original_CollectionAcronym";
             param.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             param.IsNullable = true;
             param.SourceColumn = "CollectionAcronym";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@IsNull_AdministrativeContactName";
             param.DbType = global::System.Data.DbType.Int32;
             param.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -725,14 +725,14 @@ SELECT CollectionID, CollectionParentID, CollectionName, CollectionAcronym, Admi
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             param.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Original_AdministrativeContactName";
             param.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             param.IsNullable = true;
             param.SourceColumn = "AdministrativeContactName";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@IsNull_AdministrativeContactAgentURI";
             param.DbType = global::System.Data.DbType.Int32;
             param.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -741,7 +741,7 @@ SELECT CollectionID, CollectionParentID, CollectionName, CollectionAcronym, Admi
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             param.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Original_AdministrativeContactAgentURI";
             param.DbType = global::System.Data.DbType.AnsiString;
             param.SqlDbType = global::System.Data.SqlDbType.VarChar;
@@ -749,7 +749,7 @@ SELECT CollectionID, CollectionParentID, CollectionName, CollectionAcronym, Admi
             param.SourceColumn = "AdministrativeContactAgentURI";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@IsNull_Location";
             param.DbType = global::System.Data.DbType.Int32;
             param.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -758,14 +758,14 @@ SELECT CollectionID, CollectionParentID, CollectionName, CollectionAcronym, Admi
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             param.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Original_Location";
             param.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             param.IsNullable = true;
             param.SourceColumn = "Location";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@IsNull_CollectionOwner";
             param.DbType = global::System.Data.DbType.Int32;
             param.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -774,14 +774,14 @@ SELECT CollectionID, CollectionParentID, CollectionName, CollectionAcronym, Admi
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             param.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Original_CollectionOwner";
             param.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             param.IsNullable = true;
             param.SourceColumn = "CollectionOwner";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@IsNull_DisplayOrder";
             param.DbType = global::System.Data.DbType.Int32;
             param.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -790,7 +790,7 @@ SELECT CollectionID, CollectionParentID, CollectionName, CollectionAcronym, Admi
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             param.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Original_DisplayOrder";
             param.DbType = global::System.Data.DbType.Int16;
             param.SqlDbType = global::System.Data.SqlDbType.SmallInt;
@@ -798,7 +798,7 @@ SELECT CollectionID, CollectionParentID, CollectionName, CollectionAcronym, Admi
             param.SourceColumn = "DisplayOrder";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@IsNull_Type";
             param.DbType = global::System.Data.DbType.Int32;
             param.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -807,14 +807,14 @@ SELECT CollectionID, CollectionParentID, CollectionName, CollectionAcronym, Admi
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             param.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Original_Type";
             param.SqlDbType = global::System.Data.SqlDbType.NVarChar;
             param.IsNullable = true;
             param.SourceColumn = "Type";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@IsNull_LocationPlan";
             param.DbType = global::System.Data.DbType.Int32;
             param.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -823,7 +823,7 @@ SELECT CollectionID, CollectionParentID, CollectionName, CollectionAcronym, Admi
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             param.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Original_LocationPlan";
             param.DbType = global::System.Data.DbType.AnsiString;
             param.SqlDbType = global::System.Data.SqlDbType.VarChar;
@@ -831,7 +831,7 @@ SELECT CollectionID, CollectionParentID, CollectionName, CollectionAcronym, Admi
             param.SourceColumn = "LocationPlan";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@IsNull_LocationPlanWidth";
             param.DbType = global::System.Data.DbType.Int32;
             param.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -840,7 +840,7 @@ SELECT CollectionID, CollectionParentID, CollectionName, CollectionAcronym, Admi
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             param.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Original_LocationPlanWidth";
             param.DbType = global::System.Data.DbType.Double;
             param.SqlDbType = global::System.Data.SqlDbType.Float;
@@ -848,7 +848,7 @@ SELECT CollectionID, CollectionParentID, CollectionName, CollectionAcronym, Admi
             param.SourceColumn = "LocationPlanWidth";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@IsNull_LocationHeight";
             param.DbType = global::System.Data.DbType.Int32;
             param.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -857,7 +857,7 @@ SELECT CollectionID, CollectionParentID, CollectionName, CollectionAcronym, Admi
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             param.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Original_LocationHeight";
             param.DbType = global::System.Data.DbType.Double;
             param.SqlDbType = global::System.Data.SqlDbType.Float;
@@ -865,7 +865,7 @@ SELECT CollectionID, CollectionParentID, CollectionName, CollectionAcronym, Admi
             param.SourceColumn = "LocationHeight";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@IsNull_LocationParentID";
             param.DbType = global::System.Data.DbType.Int32;
             param.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -874,7 +874,7 @@ SELECT CollectionID, CollectionParentID, CollectionName, CollectionAcronym, Admi
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             param.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Original_LocationParentID";
             param.DbType = global::System.Data.DbType.Int32;
             param.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -882,7 +882,7 @@ SELECT CollectionID, CollectionParentID, CollectionName, CollectionAcronym, Admi
             param.SourceColumn = "LocationParentID";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@IsNull_LocationPlanDate";
             param.DbType = global::System.Data.DbType.Int32;
             param.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -891,7 +891,7 @@ SELECT CollectionID, CollectionParentID, CollectionName, CollectionAcronym, Admi
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             param.SourceColumnNullMapping = true;
             this._adapter.UpdateCommand.Parameters.Add(param);
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@Original_LocationPlanDate";
             param.DbType = global::System.Data.DbType.DateTime;
             param.SqlDbType = global::System.Data.SqlDbType.DateTime;
@@ -902,7 +902,7 @@ SELECT CollectionID, CollectionParentID, CollectionName, CollectionAcronym, Admi
             // This parameter is used only by the SELECT that re-reads the row after the update. It
             // takes the row's current CollectionID, which equals the original one because the
             // UPDATE never changes the key. Size 4 is the byte width of an int.
-            param = new global::Microsoft.Data.SqlClient.SqlParameter();
+            param = new global::System.Data.SqlClient.SqlParameter();
             param.ParameterName = "@CollectionID";
             param.DbType = global::System.Data.DbType.Int32;
             param.SqlDbType = global::System.Data.SqlDbType.Int;
@@ -917,7 +917,7 @@ SELECT CollectionID, CollectionParentID, CollectionName, CollectionAcronym, Admi
         private void InitConnection() {
             // Only creates the connection; it is opened later by the methods or by Fill, and only
             // when needed.
-            this._connection = new global::Microsoft.Data.SqlClient.SqlConnection();
+            this._connection = new global::System.Data.SqlClient.SqlConnection();
             // The connection string comes from the application settings. Assigning Connection
             // replaces it for every command here.
             this._connection.ConnectionString = global::DiversityCollection.Properties.Settings.Default.DiversityCollection_TestConnectionString;
@@ -928,8 +928,8 @@ SELECT CollectionID, CollectionParentID, CollectionName, CollectionAcronym, Admi
         private void InitCommandCollection() {
             // One query, with no WHERE clause: every row of the Collection table is read, so the
             // load grows with the table.
-            this._commandCollection = new global::Microsoft.Data.SqlClient.SqlCommand[1];
-            this._commandCollection[0] = new global::Microsoft.Data.SqlClient.SqlCommand();
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
             // Columns are matched to the DataTable by name, not by position, through the table
             // mapping. A column left out here stays at its default in the filled rows.
@@ -1035,17 +1035,17 @@ FROM            Collection";
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Delete, true)]
         public virtual int Delete(int Original_CollectionID, global::System.Nullable<int> Original_CollectionParentID, string Original_CollectionName, string Original_CollectionAcronym, string Original_AdministrativeContactName, string Original_AdministrativeContactAgentURI, string Original_Location, string Original_CollectionOwner, global::System.Nullable<short> Original_DisplayOrder, string Original_Type, string Original_LocationPlan, global::System.Nullable<double> Original_LocationPlanWidth, global::System.Nullable<double> Original_LocationHeight, global::System.Nullable<int> Original_LocationParentID, global::System.Nullable<System.DateTime> Original_LocationPlanDate) {
-            ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[0])).Value = ((int)(Original_CollectionID));
+            ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[0])).Value = ((int)(Original_CollectionID));
             // Sets each original-value pair by hand, mirroring what SourceColumnNullMapping does
             // on the adapter path. A value gives flag 0 plus the value. No value gives flag 1 plus
             // DBNull, which makes the WHERE clause look for a NULL column.
             if ((Original_CollectionParentID.HasValue == true)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[1])).Value = ((object)(0));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[2])).Value = ((int)(Original_CollectionParentID.Value));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[1])).Value = ((object)(0));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[2])).Value = ((int)(Original_CollectionParentID.Value));
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[1])).Value = ((object)(1));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[2])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[1])).Value = ((object)(1));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[2])).Value = global::System.DBNull.Value;
             }
             // CollectionName has no NULL branch in the WHERE clause, so a null is rejected here
             // instead of sending a comparison that could never match. Parameters 0 to 2 are
@@ -1054,106 +1054,106 @@ FROM            Collection";
                 throw new global::System.ArgumentNullException("Original_CollectionName");
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[3])).Value = ((string)(Original_CollectionName));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[3])).Value = ((string)(Original_CollectionName));
             }
             if ((Original_CollectionAcronym == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[4])).Value = ((object)(1));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[5])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[4])).Value = ((object)(1));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[5])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[4])).Value = ((object)(0));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[5])).Value = ((string)(Original_CollectionAcronym));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[4])).Value = ((object)(0));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[5])).Value = ((string)(Original_CollectionAcronym));
             }
             if ((Original_AdministrativeContactName == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[6])).Value = ((object)(1));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[7])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[6])).Value = ((object)(1));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[7])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[6])).Value = ((object)(0));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[7])).Value = ((string)(Original_AdministrativeContactName));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[6])).Value = ((object)(0));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[7])).Value = ((string)(Original_AdministrativeContactName));
             }
             if ((Original_AdministrativeContactAgentURI == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[8])).Value = ((object)(1));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[9])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[8])).Value = ((object)(1));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[9])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[8])).Value = ((object)(0));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[9])).Value = ((string)(Original_AdministrativeContactAgentURI));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[8])).Value = ((object)(0));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[9])).Value = ((string)(Original_AdministrativeContactAgentURI));
             }
             if ((Original_Location == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[10])).Value = ((object)(1));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[11])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[10])).Value = ((object)(1));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[11])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[10])).Value = ((object)(0));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[11])).Value = ((string)(Original_Location));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[10])).Value = ((object)(0));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[11])).Value = ((string)(Original_Location));
             }
             if ((Original_CollectionOwner == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[12])).Value = ((object)(1));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[13])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[12])).Value = ((object)(1));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[13])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[12])).Value = ((object)(0));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[13])).Value = ((string)(Original_CollectionOwner));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[12])).Value = ((object)(0));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[13])).Value = ((string)(Original_CollectionOwner));
             }
             // Original_DisplayOrder goes out as a short, matching the SmallInt parameter.
             if ((Original_DisplayOrder.HasValue == true)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[14])).Value = ((object)(0));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[15])).Value = ((short)(Original_DisplayOrder.Value));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[14])).Value = ((object)(0));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[15])).Value = ((short)(Original_DisplayOrder.Value));
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[14])).Value = ((object)(1));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[15])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[14])).Value = ((object)(1));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[15])).Value = global::System.DBNull.Value;
             }
             if ((Original_Type == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[16])).Value = ((object)(1));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[17])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[16])).Value = ((object)(1));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[17])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[16])).Value = ((object)(0));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[17])).Value = ((string)(Original_Type));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[16])).Value = ((object)(0));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[17])).Value = ((string)(Original_Type));
             }
             if ((Original_LocationPlan == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[18])).Value = ((object)(1));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[19])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[18])).Value = ((object)(1));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[19])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[18])).Value = ((object)(0));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[19])).Value = ((string)(Original_LocationPlan));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[18])).Value = ((object)(0));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[19])).Value = ((string)(Original_LocationPlan));
             }
             if ((Original_LocationPlanWidth.HasValue == true)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[20])).Value = ((object)(0));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[21])).Value = ((double)(Original_LocationPlanWidth.Value));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[20])).Value = ((object)(0));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[21])).Value = ((double)(Original_LocationPlanWidth.Value));
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[20])).Value = ((object)(1));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[21])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[20])).Value = ((object)(1));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[21])).Value = global::System.DBNull.Value;
             }
             if ((Original_LocationHeight.HasValue == true)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[22])).Value = ((object)(0));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[23])).Value = ((double)(Original_LocationHeight.Value));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[22])).Value = ((object)(0));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[23])).Value = ((double)(Original_LocationHeight.Value));
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[22])).Value = ((object)(1));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[23])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[22])).Value = ((object)(1));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[23])).Value = global::System.DBNull.Value;
             }
             if ((Original_LocationParentID.HasValue == true)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[24])).Value = ((object)(0));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[25])).Value = ((int)(Original_LocationParentID.Value));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[24])).Value = ((object)(0));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[25])).Value = ((int)(Original_LocationParentID.Value));
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[24])).Value = ((object)(1));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[25])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[24])).Value = ((object)(1));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[25])).Value = global::System.DBNull.Value;
             }
             // A date without a value turns the pair into flag 1 plus DBNull, like the other
             // nullable columns.
             if ((Original_LocationPlanDate.HasValue == true)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[26])).Value = ((object)(0));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[27])).Value = ((System.DateTime)(Original_LocationPlanDate.Value));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[26])).Value = ((object)(0));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[27])).Value = ((System.DateTime)(Original_LocationPlanDate.Value));
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[26])).Value = ((object)(1));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[27])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[26])).Value = ((object)(1));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.DeleteCommand.Parameters[27])).Value = global::System.DBNull.Value;
             }
             // Remembers whether the connection was closed so it can be put back in the same state.
             // It opens the connection only when it is not already open.
@@ -1191,10 +1191,10 @@ FROM            Collection";
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Insert, true)]
         public virtual int Insert(global::System.Nullable<int> CollectionParentID, string CollectionName, string CollectionAcronym, string AdministrativeContactName, string AdministrativeContactAgentURI, string Description, string Location, string CollectionOwner, global::System.Nullable<short> DisplayOrder, string Type, string LocationPlan, global::System.Nullable<double> LocationPlanWidth, global::System.Nullable<double> LocationHeight, global::System.Nullable<int> LocationParentID, global::System.Nullable<System.DateTime> LocationPlanDate) {
             if ((CollectionParentID.HasValue == true)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[0])).Value = ((int)(CollectionParentID.Value));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[0])).Value = ((int)(CollectionParentID.Value));
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[0])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[0])).Value = global::System.DBNull.Value;
             }
             // The CollectionName argument is never turned into DBNull. A null throws before the
             // connection is opened.
@@ -1202,86 +1202,86 @@ FROM            Collection";
                 throw new global::System.ArgumentNullException("CollectionName");
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[1])).Value = ((string)(CollectionName));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[1])).Value = ((string)(CollectionName));
             }
             if ((CollectionAcronym == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[2])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[2])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[2])).Value = ((string)(CollectionAcronym));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[2])).Value = ((string)(CollectionAcronym));
             }
             if ((AdministrativeContactName == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[3])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[3])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[3])).Value = ((string)(AdministrativeContactName));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[3])).Value = ((string)(AdministrativeContactName));
             }
             if ((AdministrativeContactAgentURI == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[4])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[4])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[4])).Value = ((string)(AdministrativeContactAgentURI));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[4])).Value = ((string)(AdministrativeContactAgentURI));
             }
             if ((Description == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[5])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[5])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[5])).Value = ((string)(Description));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[5])).Value = ((string)(Description));
             }
             if ((Location == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[6])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[6])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[6])).Value = ((string)(Location));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[6])).Value = ((string)(Location));
             }
             if ((CollectionOwner == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[7])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[7])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[7])).Value = ((string)(CollectionOwner));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[7])).Value = ((string)(CollectionOwner));
             }
             // A DisplayOrder without a value is stored as NULL, not as 0.
             if ((DisplayOrder.HasValue == true)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[8])).Value = ((short)(DisplayOrder.Value));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[8])).Value = ((short)(DisplayOrder.Value));
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[8])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[8])).Value = global::System.DBNull.Value;
             }
             if ((Type == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[9])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[9])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[9])).Value = ((string)(Type));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[9])).Value = ((string)(Type));
             }
             if ((LocationPlan == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[10])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[10])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[10])).Value = ((string)(LocationPlan));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[10])).Value = ((string)(LocationPlan));
             }
             if ((LocationPlanWidth.HasValue == true)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[11])).Value = ((double)(LocationPlanWidth.Value));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[11])).Value = ((double)(LocationPlanWidth.Value));
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[11])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[11])).Value = global::System.DBNull.Value;
             }
             if ((LocationHeight.HasValue == true)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[12])).Value = ((double)(LocationHeight.Value));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[12])).Value = ((double)(LocationHeight.Value));
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[12])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[12])).Value = global::System.DBNull.Value;
             }
             if ((LocationParentID.HasValue == true)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[13])).Value = ((int)(LocationParentID.Value));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[13])).Value = ((int)(LocationParentID.Value));
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[13])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[13])).Value = global::System.DBNull.Value;
             }
             if ((LocationPlanDate.HasValue == true)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[14])).Value = ((System.DateTime)(LocationPlanDate.Value));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[14])).Value = ((System.DateTime)(LocationPlanDate.Value));
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[14])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.InsertCommand.Parameters[14])).Value = global::System.DBNull.Value;
             }
             global::System.Data.ConnectionState previousConnectionState = this.Adapter.InsertCommand.Connection.State;
             if (((this.Adapter.InsertCommand.Connection.State & global::System.Data.ConnectionState.Open) 
@@ -1315,106 +1315,106 @@ FROM            Collection";
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Update, true)]
         public virtual int Update(global::System.Nullable<int> CollectionParentID, string CollectionName, string CollectionAcronym, string AdministrativeContactName, string AdministrativeContactAgentURI, string Description, string Location, string CollectionOwner, global::System.Nullable<short> DisplayOrder, string Type, string LocationPlan, global::System.Nullable<double> LocationPlanWidth, global::System.Nullable<double> LocationHeight, global::System.Nullable<int> LocationParentID, global::System.Nullable<System.DateTime> LocationPlanDate, int Original_CollectionID, global::System.Nullable<int> Original_CollectionParentID, string Original_CollectionName, string Original_CollectionAcronym, string Original_AdministrativeContactName, string Original_AdministrativeContactAgentURI, string Original_Location, string Original_CollectionOwner, global::System.Nullable<short> Original_DisplayOrder, string Original_Type, string Original_LocationPlan, global::System.Nullable<double> Original_LocationPlanWidth, global::System.Nullable<double> Original_LocationHeight, global::System.Nullable<int> Original_LocationParentID, global::System.Nullable<System.DateTime> Original_LocationPlanDate, int CollectionID) {
             if ((CollectionParentID.HasValue == true)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[0])).Value = ((int)(CollectionParentID.Value));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[0])).Value = ((int)(CollectionParentID.Value));
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[0])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[0])).Value = global::System.DBNull.Value;
             }
             if ((CollectionName == null)) {
                 throw new global::System.ArgumentNullException("CollectionName");
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[1])).Value = ((string)(CollectionName));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[1])).Value = ((string)(CollectionName));
             }
             if ((CollectionAcronym == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[2])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[2])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[2])).Value = ((string)(CollectionAcronym));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[2])).Value = ((string)(CollectionAcronym));
             }
             if ((AdministrativeContactName == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[3])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[3])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[3])).Value = ((string)(AdministrativeContactName));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[3])).Value = ((string)(AdministrativeContactName));
             }
             if ((AdministrativeContactAgentURI == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[4])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[4])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[4])).Value = ((string)(AdministrativeContactAgentURI));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[4])).Value = ((string)(AdministrativeContactAgentURI));
             }
             if ((Description == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[5])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[5])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[5])).Value = ((string)(Description));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[5])).Value = ((string)(Description));
             }
             if ((Location == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[6])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[6])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[6])).Value = ((string)(Location));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[6])).Value = ((string)(Location));
             }
             if ((CollectionOwner == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[7])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[7])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[7])).Value = ((string)(CollectionOwner));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[7])).Value = ((string)(CollectionOwner));
             }
             if ((DisplayOrder.HasValue == true)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[8])).Value = ((short)(DisplayOrder.Value));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[8])).Value = ((short)(DisplayOrder.Value));
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[8])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[8])).Value = global::System.DBNull.Value;
             }
             if ((Type == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[9])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[9])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[9])).Value = ((string)(Type));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[9])).Value = ((string)(Type));
             }
             if ((LocationPlan == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[10])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[10])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[10])).Value = ((string)(LocationPlan));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[10])).Value = ((string)(LocationPlan));
             }
             if ((LocationPlanWidth.HasValue == true)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[11])).Value = ((double)(LocationPlanWidth.Value));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[11])).Value = ((double)(LocationPlanWidth.Value));
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[11])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[11])).Value = global::System.DBNull.Value;
             }
             if ((LocationHeight.HasValue == true)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[12])).Value = ((double)(LocationHeight.Value));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[12])).Value = ((double)(LocationHeight.Value));
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[12])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[12])).Value = global::System.DBNull.Value;
             }
             if ((LocationParentID.HasValue == true)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[13])).Value = ((int)(LocationParentID.Value));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[13])).Value = ((int)(LocationParentID.Value));
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[13])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[13])).Value = global::System.DBNull.Value;
             }
             if ((LocationPlanDate.HasValue == true)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[14])).Value = ((System.DateTime)(LocationPlanDate.Value));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[14])).Value = ((System.DateTime)(LocationPlanDate.Value));
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[14])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[14])).Value = global::System.DBNull.Value;
             }
-            ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[15])).Value = ((int)(Original_CollectionID));
+            ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[15])).Value = ((int)(Original_CollectionID));
             // Parameter 15, set just above, holds Original_CollectionID. From here on, each
             // nullable original value fills a pair, flag first, from 16 up to 42, in the same
             // pattern as in Delete.
             if ((Original_CollectionParentID.HasValue == true)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[16])).Value = ((object)(0));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[17])).Value = ((int)(Original_CollectionParentID.Value));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[16])).Value = ((object)(0));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[17])).Value = ((int)(Original_CollectionParentID.Value));
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[16])).Value = ((object)(1));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[17])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[16])).Value = ((object)(1));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[17])).Value = global::System.DBNull.Value;
             }
             // The original CollectionName is compared by plain equality, so a null is rejected
             // here. By this point the new values are already in their parameters, but nothing has
@@ -1423,105 +1423,105 @@ FROM            Collection";
                 throw new global::System.ArgumentNullException("Original_CollectionName");
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[18])).Value = ((string)(Original_CollectionName));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[18])).Value = ((string)(Original_CollectionName));
             }
             if ((Original_CollectionAcronym == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[19])).Value = ((object)(1));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[20])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[19])).Value = ((object)(1));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[20])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[19])).Value = ((object)(0));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[20])).Value = ((string)(Original_CollectionAcronym));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[19])).Value = ((object)(0));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[20])).Value = ((string)(Original_CollectionAcronym));
             }
             if ((Original_AdministrativeContactName == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[21])).Value = ((object)(1));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[22])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[21])).Value = ((object)(1));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[22])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[21])).Value = ((object)(0));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[22])).Value = ((string)(Original_AdministrativeContactName));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[21])).Value = ((object)(0));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[22])).Value = ((string)(Original_AdministrativeContactName));
             }
             if ((Original_AdministrativeContactAgentURI == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[23])).Value = ((object)(1));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[24])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[23])).Value = ((object)(1));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[24])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[23])).Value = ((object)(0));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[24])).Value = ((string)(Original_AdministrativeContactAgentURI));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[23])).Value = ((object)(0));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[24])).Value = ((string)(Original_AdministrativeContactAgentURI));
             }
             if ((Original_Location == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[25])).Value = ((object)(1));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[26])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[25])).Value = ((object)(1));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[26])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[25])).Value = ((object)(0));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[26])).Value = ((string)(Original_Location));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[25])).Value = ((object)(0));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[26])).Value = ((string)(Original_Location));
             }
             if ((Original_CollectionOwner == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[27])).Value = ((object)(1));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[28])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[27])).Value = ((object)(1));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[28])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[27])).Value = ((object)(0));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[28])).Value = ((string)(Original_CollectionOwner));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[27])).Value = ((object)(0));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[28])).Value = ((string)(Original_CollectionOwner));
             }
             if ((Original_DisplayOrder.HasValue == true)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[29])).Value = ((object)(0));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[30])).Value = ((short)(Original_DisplayOrder.Value));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[29])).Value = ((object)(0));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[30])).Value = ((short)(Original_DisplayOrder.Value));
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[29])).Value = ((object)(1));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[30])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[29])).Value = ((object)(1));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[30])).Value = global::System.DBNull.Value;
             }
             if ((Original_Type == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[31])).Value = ((object)(1));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[32])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[31])).Value = ((object)(1));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[32])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[31])).Value = ((object)(0));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[32])).Value = ((string)(Original_Type));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[31])).Value = ((object)(0));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[32])).Value = ((string)(Original_Type));
             }
             if ((Original_LocationPlan == null)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[33])).Value = ((object)(1));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[34])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[33])).Value = ((object)(1));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[34])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[33])).Value = ((object)(0));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[34])).Value = ((string)(Original_LocationPlan));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[33])).Value = ((object)(0));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[34])).Value = ((string)(Original_LocationPlan));
             }
             if ((Original_LocationPlanWidth.HasValue == true)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[35])).Value = ((object)(0));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[36])).Value = ((double)(Original_LocationPlanWidth.Value));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[35])).Value = ((object)(0));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[36])).Value = ((double)(Original_LocationPlanWidth.Value));
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[35])).Value = ((object)(1));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[36])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[35])).Value = ((object)(1));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[36])).Value = global::System.DBNull.Value;
             }
             if ((Original_LocationHeight.HasValue == true)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[37])).Value = ((object)(0));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[38])).Value = ((double)(Original_LocationHeight.Value));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[37])).Value = ((object)(0));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[38])).Value = ((double)(Original_LocationHeight.Value));
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[37])).Value = ((object)(1));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[38])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[37])).Value = ((object)(1));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[38])).Value = global::System.DBNull.Value;
             }
             if ((Original_LocationParentID.HasValue == true)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[39])).Value = ((object)(0));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[40])).Value = ((int)(Original_LocationParentID.Value));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[39])).Value = ((object)(0));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[40])).Value = ((int)(Original_LocationParentID.Value));
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[39])).Value = ((object)(1));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[40])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[39])).Value = ((object)(1));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[40])).Value = global::System.DBNull.Value;
             }
             if ((Original_LocationPlanDate.HasValue == true)) {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[41])).Value = ((object)(0));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[42])).Value = ((System.DateTime)(Original_LocationPlanDate.Value));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[41])).Value = ((object)(0));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[42])).Value = ((System.DateTime)(Original_LocationPlanDate.Value));
             }
             else {
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[41])).Value = ((object)(1));
-                ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[42])).Value = global::System.DBNull.Value;
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[41])).Value = ((object)(1));
+                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[42])).Value = global::System.DBNull.Value;
             }
-            ((global::Microsoft.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[43])).Value = ((int)(CollectionID));
+            ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[43])).Value = ((int)(CollectionID));
             // Opens the connection only if needed and, in the finally block, closes it only if it
             // was closed on entry.
             global::System.Data.ConnectionState previousConnectionState = this.Adapter.UpdateCommand.Connection.State;

@@ -405,6 +405,10 @@ CREATE TABLE [dbo].[CollectionSpecimenPart] (
     [PreparationMethod] nvarchar(max) NULL,
     [PreparationDate] datetime NULL,
     [Notes] nvarchar(max) NULL,
+    [DerivedFromSpecimenPartID] int NULL,
+    [ResponsibleName] nvarchar(255) NULL,
+    [ResponsibleAgentURI] varchar(255) NULL,
+    [DataWithholdingReason] nvarchar(255) NULL,
     CONSTRAINT [PK_CollectionSpecimenPart] PRIMARY KEY ([SpecimenPartID])
 )
 GO
@@ -1017,29 +1021,7 @@ CREATE TABLE [dbo].[Regulation] (
 )
 GO
 
--- Parts, images and processing methods of specimens (read and written by the TableAdapters of the DataSet DataSetCollectionSpecimen)
-
-CREATE TABLE [dbo].[CollectionSpecimenPart] (
-    [CollectionSpecimenID] int NOT NULL,
-    [SpecimenPartID] int IDENTITY(1,1) NOT NULL,
-    [DerivedFromSpecimenPartID] int NULL,
-    [PreparationMethod] nvarchar(max) NULL,
-    [PreparationDate] datetime NULL,
-    [AccessionNumber] nvarchar(50) NULL,
-    [PartSublabel] nvarchar(50) NULL,
-    [CollectionID] int NOT NULL,
-    [MaterialCategory] nvarchar(50) NOT NULL,
-    [StorageLocation] nvarchar(255) NULL,
-    [StorageContainer] nvarchar(500) NULL,
-    [Stock] float NULL,
-    [StockUnit] nvarchar(50) NULL,
-    [Notes] nvarchar(max) NULL,
-    [ResponsibleName] nvarchar(255) NULL,
-    [ResponsibleAgentURI] varchar(255) NULL,
-    [DataWithholdingReason] nvarchar(255) NULL,
-    CONSTRAINT [PK_CollectionSpecimenPart] PRIMARY KEY ([CollectionSpecimenID], [SpecimenPartID])
-)
-GO
+-- Images and processing methods of specimens (read and written by the TableAdapters of the DataSet DataSetCollectionSpecimen)
 
 CREATE TABLE [dbo].[CollectionSpecimenImage] (
     [CollectionSpecimenID] int NOT NULL,

@@ -128,12 +128,9 @@ namespace DiversityCollection.Tests
                 ProgramRun.Control<MaskedTextBox>(form, "maskedTextBoxNagoyaCollectionDateToYear").Text = "2021";
                 ProgramRun.Control<CheckBox>(form, "checkBoxNagoyaCollectionDate").Checked = true;
 
-                ProgramRun.WhenShown<DiversityWorkbench.Forms.FormGetStringFromList>(list =>
-                {
-                    ProgramRun.Control<ListBox>(list, "listBox").SelectedItem = "Nagoya ABS Peru";
-                    ProgramRun.Control<Button>(list, "buttonOK").PerformClick();
-                });
-                ProgramRun.Control<Button>(form, "buttonSearchForRegulation").PerformClick();
+                var regulation = ProgramRun.Control<Button>(form, "buttonSearchForRegulation");
+                regulation.PerformClick();
+                regulation.ContextMenuStrip.Items.Cast<ToolStripItem>().Single(i => i.Text == "Nagoya ABS Peru").PerformClick();
                 Assert.Equal("Nagoya ABS Peru", ProgramRun.Control<TextBox>(form, "textBoxRegulation").Text);
                 Assert.Equal(new[] { "M-E1", "M-E4" }, listed());
 

@@ -109,14 +109,11 @@ namespace DiversityCollection
 
         private void buttonSearchForRegulation_Click(object sender, EventArgs e)
         {
-            List<string> Regulations = new List<string>();
+            DataTable dt = new DataTable();
             try
             {
-                DataTable dt = new DataTable();
                 using (SqlDataAdapter ad = new SqlDataAdapter("SELECT Regulation FROM Regulation ORDER BY Regulation", DiversityWorkbench.Settings.ConnectionString))
                     ad.Fill(dt);
-                foreach (DataRow R in dt.Rows)
-                    Regulations.Add(R[0].ToString());
             }
             catch (Exception ex)
             {
@@ -124,13 +121,11 @@ namespace DiversityCollection
                 MessageBox.Show(ex.Message);
                 return;
             }
-            using (DiversityWorkbench.Forms.FormGetStringFromList f = new DiversityWorkbench.Forms.FormGetStringFromList("Regulation", "Please select a regulation", Regulations))
-            {
-                if (f.ShowDialog(this) != DialogResult.OK || f.SelectedString == null)
-                    return;
-                this.textBoxRegulation.Text = f.SelectedString;
-            }
-            this.NagoyaListData();
+            ContextMenuStrip menu = new ContextMenuStrip();
+            foreach (DataRow R in dt.Rows)
+                menu.Items.Add(R[0].ToString(), null, (s, a) => { this.textBoxRegulation.Text = ((ToolStripItem)s).Text; this.NagoyaListData(); });
+            this.buttonSearchForRegulation.ContextMenuStrip = menu;
+            menu.Show(this.buttonSearchForRegulation, 0, this.buttonSearchForRegulation.Height);
         }
 
         /// <summary>

@@ -118,7 +118,9 @@ sealed partial class Session
         while (sel.Count > 0 && sel[^1].IsOp(";")) sel.RemoveAt(sel.Count - 1);
         if (sel.Count > 3 && sel[^3].Is("WITH") && sel[^2].Is("CHECK")) sel.RemoveRange(sel.Count - 3, 3);
         var tr = new Translator(this);
-        string body = tr.Statement(sel);
+        inView = true;
+        string body;
+        try { body = tr.Statement(sel); } finally { inView = false; }
         if (alter) { NonQuery($"DROP VIEW IF EXISTS {Translator.Q(name)}"); lock (Catalog.Lock) Target(db).TempViews.Remove(name); }
         if (!tr.OtherDb) { NonQuery($"CREATE VIEW {Translator.Q(name)} {cols}AS {body}"); return; }
         // SQLite keeps a view from reaching another database; such views live as TEMP views on every connection

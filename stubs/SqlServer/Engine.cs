@@ -126,7 +126,9 @@ sealed partial class Session : IDisposable
         lock (Catalog.Lock)
             return Catalog.Dbs.TryGetValue(db ?? Db, out var d) && d.Funcs.TryGetValue(name, out var f) ? f : null;
     }
-    public string FuncSqlName(FuncDef f) => f.Db.Equals(Db, StringComparison.OrdinalIgnoreCase) ? f.Name : f.Db + "__" + f.Name;
+    // a view names its functions with their database, so that it reaches them from any other database too
+    bool inView;
+    public string FuncSqlName(FuncDef f) => f.Db.Equals(Db, StringComparison.OrdinalIgnoreCase) && !inView ? f.Name : f.Db + "__" + f.Name;
 
     // ---- batches ----
     public void Batch(string sql)

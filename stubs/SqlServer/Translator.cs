@@ -492,9 +492,33 @@ sealed class Translator
             else if (call && f.Kind == TK.Word && f.Up is "COUNT" or "LEN" or "DATEDIFF" or "CHARINDEX" or "DATEPART") h = "int";
             else if (f.Is("CURRENT_TIMESTAMP")) h = "datetime";
             else if (call && f.Is("NEWID")) h = "uniqueidentifier";
+            else if (Joins(t, a, b)) h = "nvarchar";
             hints.Add(h);
         }
         return hints;
+    }
+
+    /// <summary>Whether the expression joins strings with +: a string literal or a CAST to a character type among its operands.</summary>
+    static bool Joins(List<Token> t, int a, int b)
+    {
+        bool plus = false, text = false;
+        for (int k = a; k < b; k++)
+        {
+            if (t[k].IsOp("+")) plus = true;
+            else if (t[k].Kind == TK.Str) text = true;
+            else if (t[k].Is("CAST") && k + 1 < b && t[k + 1].IsOp("("))
+            {
+                int close = Lexer.Close(t, k + 1);
+                for (int m = k + 2; m < close; m++)
+                {
+                    if (t[m].IsOp("(") || t[m].Is("CASE")) m = Lexer.Close(t, m);
+                    else if (t[m].Is("AS")) { text |= t[m + 1].Up is "VARCHAR" or "NVARCHAR" or "CHAR" or "NCHAR"; break; }
+                }
+                k = close;
+            }
+            else if (t[k].IsOp("(") || t[k].Is("CASE")) k = Lexer.Close(t, k);
+        }
+        return plus && text;
     }
 
     /// <summary>CREATE TABLE in SQLite's terms: IDENTITY becomes the rowid alias, text columns compare case-insensitively.</summary>

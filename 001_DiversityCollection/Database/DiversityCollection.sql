@@ -1060,3 +1060,24 @@ CREATE TABLE [dbo].[CollectionSpecimenProcessingMethod] (
     CONSTRAINT [PK_CollectionSpecimenProcessingMethod] PRIMARY KEY ([CollectionSpecimenID], [SpecimenProcessingID], [MethodID], [ProcessingID])
 )
 GO
+
+-- The identifications of a unit, the latest with the highest IdentificationSequence; TaxonomicName is
+-- the name as text, NameURI its link to a taxon names database or service
+CREATE TABLE [dbo].[Identification] (
+    [CollectionSpecimenID] int NOT NULL,
+    [IdentificationUnitID] int NOT NULL,
+    [IdentificationSequence] smallint NOT NULL,
+    [TaxonomicName] nvarchar(255) NULL,
+    [NameURI] varchar(255) NULL,
+    CONSTRAINT [PK_Identification] PRIMARY KEY ([CollectionSpecimenID], [IdentificationUnitID], [IdentificationSequence])
+)
+GO
+
+-- The prefix of the URIs of this database's entries
+CREATE FUNCTION [dbo].[BaseURL] ()
+RETURNS varchar(255)
+AS
+BEGIN
+    RETURN 'http://127.0.0.1/DiversityCollection/'
+END
+GO

@@ -233,6 +233,18 @@ namespace DiversityCollection
             this.tabControlMain.SuspendLayout();
             this.tabPageSynchronize.SuspendLayout();
             this.tabControlSynchronize.SuspendLayout();
+            this.tabPageCollTax.SuspendLayout();
+            this.tabControlTaxonNames.SuspendLayout();
+            this.tabPageText.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.splitContainerSynColTaxText)).BeginInit();
+            this.splitContainerSynColTaxText.Panel1.SuspendLayout();
+            this.splitContainerSynColTaxText.Panel2.SuspendLayout();
+            this.splitContainerSynColTaxText.SuspendLayout();
+            this.tableLayoutPanelSynColTaxText.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownSynColTaxTextMax)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownSynColTaxTextCompareParts)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownSynColTaxTextFuzzySearch)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridViewSynColTaxText)).BeginInit();
             this.tabPageColExs.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerSynColExs)).BeginInit();
             this.splitContainerSynColExs.Panel1.SuspendLayout();
@@ -655,6 +667,7 @@ namespace DiversityCollection
             // 
             // tabControlSynchronize
             // 
+            this.tabControlSynchronize.Controls.Add(this.tabPageCollTax);
             this.tabControlSynchronize.Controls.Add(this.tabPageColExs);
             this.tabControlSynchronize.Controls.Add(this.tabPageCollGaz);
             this.tabControlSynchronize.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -1448,6 +1461,19 @@ namespace DiversityCollection
             this.tabControlMain.ResumeLayout(false);
             this.tabPageSynchronize.ResumeLayout(false);
             this.tabControlSynchronize.ResumeLayout(false);
+            this.tabPageCollTax.ResumeLayout(false);
+            this.tabControlTaxonNames.ResumeLayout(false);
+            this.tabPageText.ResumeLayout(false);
+            this.splitContainerSynColTaxText.Panel1.ResumeLayout(false);
+            this.splitContainerSynColTaxText.Panel2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.splitContainerSynColTaxText)).EndInit();
+            this.splitContainerSynColTaxText.ResumeLayout(false);
+            this.tableLayoutPanelSynColTaxText.ResumeLayout(false);
+            this.tableLayoutPanelSynColTaxText.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownSynColTaxTextMax)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownSynColTaxTextCompareParts)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownSynColTaxTextFuzzySearch)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridViewSynColTaxText)).EndInit();
             this.tabPageColExs.ResumeLayout(false);
             this.splitContainerSynColExs.Panel1.ResumeLayout(false);
             this.splitContainerSynColExs.Panel2.ResumeLayout(false);

@@ -781,6 +781,7 @@ namespace DiversityCollection
             InitializeComponentPart5();
             InitializeComponentPart6();
             InitializeComponentPart7();
+            InitializeComponentPartSynColTaxText();
             InitializeComponentPart8();
             InitializeComponentPart9();
             InitializeComponentPart10();

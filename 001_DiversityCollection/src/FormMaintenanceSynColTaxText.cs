@@ -14,6 +14,341 @@ namespace DiversityCollection
     /// </summary>
     public partial class FormMaintenance : Form
     {
+        #region Lists, choice and update of the names given as text
+
+        /// <summary>
+        /// The web services the names can be compared with, listed after the taxon names databases
+        /// </summary>
+        private static readonly string[] SynchronizeColTaxTextWebservices = { "IndexFungorum", "CatalogueOfLife", "PalaeoDB", "MycoBank" };
+
+        /// <summary>
+        /// The names of the identifications without a link: [0] matched, [1] the name as text, [2] the proposed
+        /// name, [3] its URI, then the accession number and specimen, the number of names found and the hierarchy
+        /// as the options say
+        /// </summary>
+        private System.Data.DataTable _dtSynColTaxText;
+
+        /// <summary>
+        /// Per name as text, the names found for it when there were several
+        /// </summary>
+        private Dictionary<string, DataTable> _SynColTaxTextNameLists;
+
+        /// <summary>
+        /// The rank codes that may stand inside a name, loaded once per database
+        /// </summary>
+        private System.Collections.Generic.List<string> _TaxonomicRanks;
+
+        /// <summary>
+        /// The linked server through which the taxon names database is reached; empty for a database on this server
+        /// </summary>
+        private string SynchronizeColTaxTextLinkedServer = "";
+
+        /// <summary>
+        /// The prefix of the URIs found by the last search: the address of the web service, empty for a database
+        /// </summary>
+        private string _SynColTaxTextBaseURL = "";
+
+        /// <summary>
+        /// The restriction of the identifications of the list and its parameters, kept for the update
+        /// </summary>
+        private string _SynColTaxTextRestriction;
+        private Dictionary<string, object> _SynColTaxTextRestrictionParameters;
+
+        private void tabPageText_VisibleChanged(object sender, EventArgs e)
+        {
+            if (!this.tabPageText.Visible || this.comboBoxSynColTaxTextDatabase.Items.Count > 0)
+                return;
+            System.Data.DataTable dt = this.SynchronizeColTaxTextList("SELECT name FROM sys.databases WHERE name LIKE 'DiversityTaxonNames%' ORDER BY name", false);
+            foreach (System.Data.DataRow r in dt.Rows)
+                this.comboBoxSynColTaxTextDatabase.Items.Add(r[0].ToString());
+            this.comboBoxSynColTaxTextDatabase.Items.AddRange(SynchronizeColTaxTextWebservices);
+            this.comboBoxSynColTaxTextProject.DisplayMember = "Project";
+            this.comboBoxSynColTaxTextProject.ValueMember = "ProjectID";
+            this.comboBoxSynColTaxTextProject.DataSource = this.SynchronizeColTaxTextList("SELECT ProjectID, Project FROM ProjectProxy ORDER BY Project", true);
+            this.comboBoxSynColTaxTextTaxonomicGroup.DisplayMember = "TaxonomicGroup";
+            this.comboBoxSynColTaxTextTaxonomicGroup.ValueMember = "TaxonomicGroup";
+            this.comboBoxSynColTaxTextTaxonomicGroup.DataSource = this.SynchronizeColTaxTextList("SELECT DISTINCT TaxonomicGroup FROM IdentificationUnit WHERE TaxonomicGroup <> '' ORDER BY TaxonomicGroup", true);
+        }
+
+        /// <summary>
+        /// The result of the query on the program's database; an empty first row stands for no restriction
+        /// </summary>
+        private System.Data.DataTable SynchronizeColTaxTextList(string SQL, bool WithEmptyRow)
+        {
+            System.Data.DataTable dt = new System.Data.DataTable();
+            try
+            {
+                using (SqlDataAdapter ad = new SqlDataAdapter(SQL, DiversityWorkbench.Settings.ConnectionString))
+                    ad.Fill(dt);
+                if (WithEmptyRow)
+                    dt.Rows.InsertAt(dt.NewRow(), 0);
+            }
+            catch (Exception ex)
+            {
+                DiversityWorkbench.ExceptionHandling.WriteToErrorLogFile(ex, SQL);
+            }
+            return dt;
+        }
+
+        /// <summary>
+        /// A taxon names database offers its projects and ranks; the web services take no project, rank or fuzzy search
+        /// </summary>
+        private void comboBoxSynColTaxTextDatabase_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            string Database = this.comboBoxSynColTaxTextDatabase.Text;
+            bool IsDatabase = Database.Length > 0 && !SynchronizeColTaxTextWebservices.Contains(Database);
+            this._TaxonomicRanks = null;
+            this.comboBoxSynColTaxTextTaxonNameProject.DataSource = null;
+            this.comboBoxSynColTaxTextRank.DataSource = null;
+            if (IsDatabase)
+            {
+                string Prefix = Database + ".dbo.";
+                if (this.SynchronizeColTaxTextLinkedServer.Length > 0)
+                    Prefix = "[" + this.SynchronizeColTaxTextLinkedServer + "]." + Prefix;
+                this.comboBoxSynColTaxTextTaxonNameProject.DisplayMember = "Project";
+                this.comboBoxSynColTaxTextTaxonNameProject.ValueMember = "ProjectID";
+                this.comboBoxSynColTaxTextTaxonNameProject.DataSource = this.SynchronizeColTaxTextList("SELECT ProjectID, Project FROM " + Prefix + "ProjectProxy ORDER BY Project", false);
+                this.comboBoxSynColTaxTextRank.DisplayMember = "DisplayText";
+                this.comboBoxSynColTaxTextRank.ValueMember = "Code";
+                this.comboBoxSynColTaxTextRank.DataSource = this.SynchronizeColTaxTextList("SELECT Code, DisplayText FROM " + Prefix + "TaxonNameTaxonomicRank_Enum ORDER BY DisplayOrder", true);
+            }
+            this.comboBoxSynColTaxTextTaxonNameProject.Enabled = IsDatabase;
+            this.comboBoxSynColTaxTextRank.Enabled = IsDatabase;
+            this.checkBoxSynColTaxTextCompareAllExcludeAuthors.Enabled = IsDatabase;
+            this.checkBoxSynColTaxTextFuzzySearch.Enabled = IsDatabase;
+            this.numericUpDownSynColTaxTextFuzzySearch.Enabled = IsDatabase;
+        }
+
+        /// <summary>
+        /// Searches the names of the list in the chosen taxon names database or web service
+        /// </summary>
+        private void buttonSynColTaxTextCheck_Click(object sender, EventArgs e)
+        {
+            string Source = this.comboBoxSynColTaxTextDatabase.Text;
+            if (Source.Length == 0)
+            {
+                System.Windows.Forms.MessageBox.Show("Please select a database or a web service");
+                return;
+            }
+            if (SynchronizeColTaxTextWebservices.Contains(Source))
+            {
+                this._SynColTaxTextBaseURL = DiversityWorkbench.Settings.WebservicesBaseAddress.TrimEnd('/') + "/" + Source + "/";
+                this.SynchronizeColTaxTextWithWebService(this._SynColTaxTextBaseURL);
+            }
+            else if (this.comboBoxSynColTaxTextTaxonNameProject.SelectedValue == null)
+                System.Windows.Forms.MessageBox.Show("Please select a project of the taxon names");
+            else
+            {
+                this._SynColTaxTextBaseURL = "";
+                this.SynchronizeColTaxTextWithWorkbenchModuleOnDifferentServer(Source, DiversityWorkbench.Settings.ConnectionString, "");
+            }
+        }
+
+        /// <summary>
+        /// Lists the names of the identifications that have no link, restricted to the start of the name, the
+        /// project, the taxonomic group, the last identification of a unit and the maximal number as chosen
+        /// </summary>
+        private void SynchronizeColTaxTextFillList()
+        {
+            bool AccNr = this.checkBoxSynColTaxTextIncludeAccNr.Checked;
+            this._dtSynColTaxText = new System.Data.DataTable("SynColTaxText");
+            this._dtSynColTaxText.Columns.Add("Match", typeof(bool));
+            this._dtSynColTaxText.Columns.Add("TaxonomicName", typeof(string));
+            this._dtSynColTaxText.Columns.Add("NewTaxonomicName", typeof(string));
+            this._dtSynColTaxText.Columns.Add("NameURI", typeof(string));
+            if (AccNr)
+            {
+                this._dtSynColTaxText.Columns.Add("AccessionNumber", typeof(string));
+                this._dtSynColTaxText.Columns.Add("CollectionSpecimenID", typeof(int));
+            }
+            this._dtSynColTaxText.Columns.Add("Similarities", typeof(int));
+            if (this.checkBoxSynColTaxTextIncludeHierarchy.Checked)
+            {
+                this._dtSynColTaxText.Columns.Add("Family", typeof(string));
+                this._dtSynColTaxText.Columns.Add("Order", typeof(string));
+                this._dtSynColTaxText.Columns.Add("Hierarchy", typeof(string));
+            }
+
+            this._SynColTaxTextRestrictionParameters = new Dictionary<string, object>();
+            string Where = "(Identification.NameURI IS NULL OR Identification.NameURI = '') AND Identification.TaxonomicName <> ''";
+            if (this.textBoxSynColTaxTextStartString.Text.Length > 0)
+            {
+                Where += " AND Identification.TaxonomicName LIKE @StartString";
+                this._SynColTaxTextRestrictionParameters.Add("@StartString", this.textBoxSynColTaxTextStartString.Text + "%");
+            }
+            if (this.comboBoxSynColTaxTextProject.SelectedValue != null && this.comboBoxSynColTaxTextProject.SelectedValue != System.DBNull.Value)
+            {
+                Where += " AND Identification.CollectionSpecimenID IN (SELECT P.CollectionSpecimenID FROM CollectionProject P WHERE P.ProjectID = @ProjectID)";
+                this._SynColTaxTextRestrictionParameters.Add("@ProjectID", this.comboBoxSynColTaxTextProject.SelectedValue);
+            }
+            if (this.comboBoxSynColTaxTextTaxonomicGroup.SelectedValue != null && this.comboBoxSynColTaxTextTaxonomicGroup.SelectedValue != System.DBNull.Value)
+            {
+                Where += " AND Identification.IdentificationUnitID IN (SELECT U.IdentificationUnitID FROM IdentificationUnit U WHERE U.TaxonomicGroup = @TaxonomicGroup)";
+                this._SynColTaxTextRestrictionParameters.Add("@TaxonomicGroup", this.comboBoxSynColTaxTextTaxonomicGroup.SelectedValue);
+            }
+            if (this.checkBoxSynColTaxTextComparePartsRestrictToLastIdent.Checked)
+                Where += " AND Identification.IdentificationSequence = (SELECT MAX(L.IdentificationSequence) FROM Identification L " +
+                    "WHERE L.CollectionSpecimenID = Identification.CollectionSpecimenID AND L.IdentificationUnitID = Identification.IdentificationUnitID)";
+            this._SynColTaxTextRestriction = Where;
+
+            string SQL = "SELECT DISTINCT " + (this.checkBoxSynColTaxTextMax.Checked ? "TOP (@Max) " : "") + "Identification.TaxonomicName" +
+                (AccNr ? ", S.AccessionNumber, S.CollectionSpecimenID FROM Identification INNER JOIN CollectionSpecimen S ON S.CollectionSpecimenID = Identification.CollectionSpecimenID" : " FROM Identification") +
+                " WHERE " + Where + " ORDER BY Identification.TaxonomicName" + (AccNr ? ", S.AccessionNumber" : "");
+            System.Data.DataTable dt = new System.Data.DataTable();
+            try
+            {
+                using (SqlDataAdapter ad = new SqlDataAdapter(SQL, DiversityWorkbench.Settings.ConnectionString))
+                {
+                    foreach (KeyValuePair<string, object> P in this._SynColTaxTextRestrictionParameters)
+                        ad.SelectCommand.Parameters.AddWithValue(P.Key, P.Value);
+                    ad.SelectCommand.Parameters.AddWithValue("@Max", (int)this.numericUpDownSynColTaxTextMax.Value);
+                    ad.Fill(dt);
+                }
+            }
+            catch (Exception ex)
+            {
+                DiversityWorkbench.ExceptionHandling.WriteToErrorLogFile(ex, SQL);
+                System.Windows.Forms.MessageBox.Show(ex.Message);
+            }
+            foreach (System.Data.DataRow r in dt.Rows)
+            {
+                System.Data.DataRow R = this._dtSynColTaxText.NewRow();
+                R["Match"] = false;
+                R["TaxonomicName"] = r["TaxonomicName"];
+                R["NewTaxonomicName"] = "";
+                R["NameURI"] = "";
+                if (AccNr)
+                {
+                    R["AccessionNumber"] = r["AccessionNumber"];
+                    R["CollectionSpecimenID"] = r["CollectionSpecimenID"];
+                }
+                R["Similarities"] = 0;
+                this._dtSynColTaxText.Rows.Add(R);
+            }
+            this._dtSynColTaxText.AcceptChanges();
+            this.dataGridViewSynColTaxText.DataSource = this._dtSynColTaxText;
+            foreach (System.Windows.Forms.DataGridViewColumn c in this.dataGridViewSynColTaxText.Columns)
+                c.ReadOnly = c.Index > 0;
+            this.labelSynColTaxCheckText.Text = this._dtSynColTaxText.Rows.Count.ToString() + " names without a link";
+        }
+
+        private void buttonSynColTaxTextCheckAll_Click(object sender, EventArgs e)
+        {
+            this.SynchronizeColTaxTextCheckRows(true);
+        }
+
+        private void buttonSynColTaxTextCheckNone_Click(object sender, EventArgs e)
+        {
+            this.SynchronizeColTaxTextCheckRows(false);
+        }
+
+        private void SynchronizeColTaxTextCheckRows(bool Check)
+        {
+            if (this._dtSynColTaxText == null)
+                return;
+            this.dataGridViewSynColTaxText.EndEdit();
+            foreach (System.Data.DataRow r in this._dtSynColTaxText.Rows)
+                r[0] = Check;
+        }
+
+        /// <summary>
+        /// Offers the names found for the name of the selected row in its proposal cell
+        /// </summary>
+        private void buttonSynColTaxTextCheckNameList_Click(object sender, EventArgs e)
+        {
+            System.Windows.Forms.DataGridViewRow Row = this.dataGridViewSynColTaxText.CurrentRow;
+            if (Row == null || this._SynColTaxTextNameLists == null)
+                return;
+            string Taxon = Row.Cells[1].Value.ToString();
+            if (!this._SynColTaxTextNameLists.ContainsKey(Taxon))
+            {
+                System.Windows.Forms.MessageBox.Show("There is no choice of names for " + Taxon);
+                return;
+            }
+            System.Windows.Forms.DataGridViewComboBoxCell Cell = new System.Windows.Forms.DataGridViewComboBoxCell();
+            foreach (System.Data.DataRow r in this._SynColTaxTextNameLists[Taxon].Rows)
+            {
+                if (!Cell.Items.Contains(r[1].ToString().Trim()))
+                    Cell.Items.Add(r[1].ToString().Trim());
+            }
+            Row.Cells[2] = Cell;
+            Cell.ReadOnly = false;
+            this.dataGridViewSynColTaxText.CurrentCell = Cell;
+            this.dataGridViewSynColTaxText.BeginEdit(true);
+        }
+
+        /// <summary>
+        /// A name chosen among those found takes its URI along and is marked for the update
+        /// </summary>
+        private void dataGridViewSynColTaxText_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0 || e.ColumnIndex != 2 || this._SynColTaxTextNameLists == null
+                || !(this.dataGridViewSynColTaxText.Rows[e.RowIndex].Cells[2] is System.Windows.Forms.DataGridViewComboBoxCell))
+                return;
+            System.Data.DataRow R = ((System.Data.DataRowView)this.dataGridViewSynColTaxText.Rows[e.RowIndex].DataBoundItem).Row;
+            if (!this._SynColTaxTextNameLists.ContainsKey(R[1].ToString()))
+                return;
+            foreach (System.Data.DataRow r in this._SynColTaxTextNameLists[R[1].ToString()].Rows)
+            {
+                if (r[1].ToString().Trim() == R[2].ToString())
+                {
+                    R[3] = this._SynColTaxTextBaseURL + r[0].ToString().Trim();
+                    R[0] = true;
+                    break;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Writes the proposed name and its URI into the identifications of the ticked rows and lists the names
+        /// still without a link
+        /// </summary>
+        private void buttonSynColTaxTextUpdate_Click(object sender, EventArgs e)
+        {
+            if (this._dtSynColTaxText == null)
+                return;
+            this.dataGridViewSynColTaxText.EndEdit();
+            bool AccNr = this._dtSynColTaxText.Columns.Contains("CollectionSpecimenID");
+            int Updated = 0;
+            try
+            {
+                using (SqlConnection con = new SqlConnection(DiversityWorkbench.Settings.ConnectionString))
+                {
+                    con.Open();
+                    SqlCommand cmd = new SqlCommand("UPDATE Identification SET TaxonomicName = @NewTaxonomicName, NameURI = @NameURI " +
+                        "WHERE Identification.TaxonomicName = @TaxonomicName AND " + this._SynColTaxTextRestriction +
+                        (AccNr ? " AND Identification.CollectionSpecimenID = @CollectionSpecimenID" : ""), con);
+                    foreach (KeyValuePair<string, object> P in this._SynColTaxTextRestrictionParameters)
+                        cmd.Parameters.AddWithValue(P.Key, P.Value);
+                    cmd.Parameters.Add("@NewTaxonomicName", SqlDbType.NVarChar, 255);
+                    cmd.Parameters.Add("@NameURI", SqlDbType.VarChar, 255);
+                    cmd.Parameters.Add("@TaxonomicName", SqlDbType.NVarChar, 255);
+                    cmd.Parameters.Add("@CollectionSpecimenID", SqlDbType.Int);
+                    foreach (System.Data.DataRow r in this._dtSynColTaxText.Rows)
+                    {
+                        if (!r[0].Equals(true) || r[3].ToString().Length == 0)
+                            continue;
+                        cmd.Parameters["@NewTaxonomicName"].Value = r[2].ToString();
+                        cmd.Parameters["@NameURI"].Value = r[3].ToString();
+                        cmd.Parameters["@TaxonomicName"].Value = r[1].ToString();
+                        if (AccNr)
+                            cmd.Parameters["@CollectionSpecimenID"].Value = r["CollectionSpecimenID"];
+                        Updated += cmd.ExecuteNonQuery();
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                DiversityWorkbench.ExceptionHandling.WriteToErrorLogFile(ex);
+                System.Windows.Forms.MessageBox.Show(ex.Message);
+            }
+            this.SynchronizeColTaxTextFillList();
+            this.labelSynColTaxCheckText.Text = Updated.ToString() + " identifications updated, " + this.labelSynColTaxCheckText.Text;
+            this.buttonSynColTaxTextUpdate.Enabled = false;
+        }
+
+        #endregion
+
         #region Dealing with the ColTaxTextNameCache table in a different database
         private void SynchronizeColTaxTextWithWorkbenchModuleOnDifferentServer(string SelectedDatabase, string ConnectionString, string BaseURL)
         {
@@ -810,7 +1145,7 @@ namespace DiversityCollection
                 int i_Processed = 0;
                 this._SynColTaxTextNameLists = new Dictionary<string, DataTable>();
                 DiversityWorkbench.WebserviceIndexFungorum EoL = new DiversityWorkbench.WebserviceIndexFungorum();
-                DiversityWorkbench.CatalogueOfLifeWebservice COL = new DiversityWorkbench.CatalogueOfLifeWebservice();
+                DiversityWorkbench.WebserviceCatalogueOfLife COL = new DiversityWorkbench.WebserviceCatalogueOfLife();
                 foreach (System.Data.DataRow r in this._dtSynColTaxText.Rows)
                 {
                     dtQueryResults.Clear();

@@ -8,4 +8,5 @@ exec dotnet stubs/SqlServer/bin/Release/net10.0/SqlServer.dll --port "$1" \
     --db DiversityCollection=001_DiversityCollection/Database/DiversityCollection.sql \
     --db DiversityCollectionCache=001_DiversityCollection/Database/DiversityCollectionCache.sql \
     --db DiversityExsiccatae=stubs/SqlServer/DiversityExsiccatae.sql \
-    --db DiversityGazetteer=stubs/SqlServer/DiversityGazetteer.sql
+    --db DiversityGazetteer=stubs/SqlServer/DiversityGazetteer.sql \
+    --db DiversityTaxonNames=stubs/SqlServer/DiversityTaxonNames.sql

@@ -99,8 +99,10 @@ namespace DiversityCollection.Tests
                 DataGridViewRow pinus = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells[1].Value.ToString() == "Pinus sylvestris");
                 grid.CurrentCell = pinus.Cells[1];
                 ProgramRun.Control<Button>(form, "buttonSynColTaxTextCheckNameList").PerformClick();
-                Assert.Equal(new object[] { "Pinus sylvestris Hook.", "Pinus sylvestris L." }, ((DataGridViewComboBoxCell)pinus.Cells[2]).Items.Cast<object>().ToArray());
-                pinus.Cells[2].Value = "Pinus sylvestris L.";
+                var choice = (ComboBox)grid.EditingControl;
+                Assert.Equal(new object[] { "Pinus sylvestris Hook.", "Pinus sylvestris L." }, choice.Items.Cast<object>().ToArray());
+                choice.SelectedItem = "Pinus sylvestris L.";
+                grid.EndEdit();
                 grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells[1].Value.ToString() == "Picea abies L.").Cells[0].Value = false;
                 ProgramRun.Control<Button>(form, "buttonSynColTaxTextUpdate").PerformClick();
                 Assert.Equal(new[] { "Picea abies L.", "Quercus robur" }, ((DataTable)grid.DataSource).Rows.Cast<DataRow>().Select(r => r[1].ToString()).ToArray());

@@ -548,6 +548,7 @@ namespace DiversityCollection
             this.dataGridViewSynColTaxText.RowHeadersDefaultCellStyle = dataGridViewCellStyle33;
             this.dataGridViewSynColTaxText.Size = new System.Drawing.Size(888, 585);
             this.dataGridViewSynColTaxText.TabIndex = 0;
+            this.dataGridViewSynColTaxText.CellBeginEdit += new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.dataGridViewSynColTaxText_CellBeginEdit);
             this.dataGridViewSynColTaxText.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridViewSynColTaxText_CellValueChanged);
         }
     }

@@ -227,8 +227,6 @@ namespace DiversityCollection
             }
             this._dtSynColTaxText.AcceptChanges();
             this.dataGridViewSynColTaxText.DataSource = this._dtSynColTaxText;
-            foreach (System.Windows.Forms.DataGridViewColumn c in this.dataGridViewSynColTaxText.Columns)
-                c.ReadOnly = c.Index > 0;
             this.labelSynColTaxCheckText.Text = this._dtSynColTaxText.Rows.Count.ToString() + " names without a link";
         }
 
@@ -272,9 +270,16 @@ namespace DiversityCollection
                     Cell.Items.Add(r[1].ToString().Trim());
             }
             Row.Cells[2] = Cell;
-            Cell.ReadOnly = false;
             this.dataGridViewSynColTaxText.CurrentCell = Cell;
             this.dataGridViewSynColTaxText.BeginEdit(true);
+        }
+
+        /// <summary>
+        /// Only the tick and a choice among the names found can be edited
+        /// </summary>
+        private void dataGridViewSynColTaxText_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
+        {
+            e.Cancel = e.ColumnIndex > 0 && !(this.dataGridViewSynColTaxText.Rows[e.RowIndex].Cells[e.ColumnIndex] is System.Windows.Forms.DataGridViewComboBoxCell);
         }
 
         /// <summary>

@@ -31,6 +31,7 @@ namespace DiversityCollection.Forms
             this.menuStripMain = new System.Windows.Forms.MenuStrip();
             this.dataToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.quitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.tableEditorToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.administrationToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.collectionToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.maintenanceToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -52,6 +53,7 @@ namespace DiversityCollection.Forms
             // dataToolStripMenuItem
             // 
             this.dataToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.tableEditorToolStripMenuItem,
             this.quitToolStripMenuItem});
             this.dataToolStripMenuItem.Name = "dataToolStripMenuItem";
             this.dataToolStripMenuItem.Size = new System.Drawing.Size(43, 20);
@@ -63,6 +65,13 @@ namespace DiversityCollection.Forms
             this.quitToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
             this.quitToolStripMenuItem.Text = "Quit";
             this.quitToolStripMenuItem.Click += new System.EventHandler(this.quitToolStripMenuItem_Click);
+            // 
+            // tableEditorToolStripMenuItem
+            // 
+            this.tableEditorToolStripMenuItem.Name = "tableEditorToolStripMenuItem";
+            this.tableEditorToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
+            this.tableEditorToolStripMenuItem.Text = "Table editor";
+            this.tableEditorToolStripMenuItem.Click += new System.EventHandler(this.tableEditorToolStripMenuItem_Click);
             // 
             // administrationToolStripMenuItem
             // 
@@ -116,6 +125,7 @@ namespace DiversityCollection.Forms
         private System.Windows.Forms.MenuStrip menuStripMain;
         private System.Windows.Forms.ToolStripMenuItem dataToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem quitToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem tableEditorToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem administrationToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem collectionToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem maintenanceToolStripMenuItem;

@@ -280,6 +280,7 @@ namespace DiversityWorkbench.Spreadsheet
         private void SetValue(DataGridViewCell cell, object value)
         {
             if (cell.ReadOnly || sheet.ReadOnly) return;
+            dataGridView.EndEdit();
             try { Row(cell.RowIndex)[cell.OwningColumn.DataPropertyName] = value == null || value.ToString() == "" ? DBNull.Value : value; }
             catch (Exception ex) { cell.ErrorText = ex.Message; }
         }

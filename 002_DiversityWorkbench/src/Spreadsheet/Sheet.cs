@@ -165,10 +165,12 @@ namespace DiversityWorkbench.Spreadsheet
         public int Save()
         {
             if (Data == null || Data.GetChanges() == null) return 0;
-            if (ReadOnly) { Data.RejectChanges(); return 0; }
+            var rows = Data.Rows.Cast<DataRow>().Where(r => r.RowState == DataRowState.Modified).ToList();
+            if (ReadOnly) { rows.ForEach(r => r.RejectChanges()); return 0; }
             int n = 0;
             using (var con = Connect())
-                foreach (DataRow row in Data.Rows.Cast<DataRow>().Where(r => r.RowState == DataRowState.Modified))
+                foreach (DataRow row in rows)
+                {
                     foreach (var t in Visible.Where(t => row[t.ColumnName(t.Key)] != DBNull.Value))
                     {
                         var cmd = Command(con, "");
@@ -183,7 +185,8 @@ namespace DiversityWorkbench.Spreadsheet
                         cmd.Parameters.AddWithValue("@Key", row[t.ColumnName(t.Key)]);
                         n += cmd.ExecuteNonQuery();
                     }
-            Data.AcceptChanges();
+                    row.AcceptChanges();
+                }
             return n;
         }
 

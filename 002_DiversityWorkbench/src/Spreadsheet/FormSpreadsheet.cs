@@ -184,7 +184,7 @@ namespace DiversityWorkbench.Spreadsheet
                     dataGridViewFilter.Columns.Add(t.ColumnName(c), c);
                     dataGridViewAdding.Columns.Add(t.ColumnName(c), c);
                 }
-                panelTableMarker.Controls.Add(new Label { Text = t.Name, Tag = t, BorderStyle = BorderStyle.FixedSingle, TextAlign = ContentAlignment.MiddleCenter, ContextMenuStrip = contextMenuStripTableMarker });
+                panelTableMarker.Controls.Add(new Label { Text = t.Name, Tag = t, BorderStyle = BorderStyle.FixedSingle, TextAlign = ContentAlignment.MiddleLeft, ContextMenuStrip = contextMenuStripTableMarker });
             }
             if (dataGridViewFilter.Columns.Count > 0) { dataGridViewFilter.Rows.Add(); dataGridViewAdding.Rows.Add(); }
             foreach (DataGridViewColumn column in dataGridViewFilter.Columns)

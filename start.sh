@@ -4,8 +4,8 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 dotnet build 001_DiversityCollection -nologo -v q
-port=$(grep -oP '127\.0\.0\.1,\K[0-9]+' 001_DiversityCollection/app.config)
-wport=$(grep -oP '127\.0\.0\.1:\K[0-9]+' 001_DiversityCollection/app.config)
+port=$(grep -m1 -oP '127\.0\.0\.1,\K[0-9]+' 001_DiversityCollection/app.config)
+wport=$(grep -m1 -oP '127\.0\.0\.1:\K[0-9]+' 001_DiversityCollection/app.config)
 log=$(mktemp)
 stubs/SqlServer/start.sh "$port" > "$log" 2>&1 &
 server=$!

@@ -8,7 +8,7 @@ dotnet build tests -nologo -v q
 dotnet build examples/CatalogueOfLifeControl -nologo -v q
 dotnet build examples/SamplingPlotResources -nologo -v q
 # a free port for the stand-in (from $TEST_PORT if set), written into the built tests' settings, so that runs can go side by side
-port=${TEST_PORT:-$(grep -oP '127\.0\.0\.1,\K[0-9]+' tests/App.config)}
+port=${TEST_PORT:-$(grep -m1 -oP '127\.0\.0\.1,\K[0-9]+' tests/App.config)}
 while (exec 3<> "/dev/tcp/127.0.0.1/$port") 2> /dev/null; do port=$((port + 1)); done
 wport=$((port + 1))
 while (exec 3<> "/dev/tcp/127.0.0.1/$wport") 2> /dev/null; do wport=$((wport + 1)); done

@@ -130,5 +130,22 @@ namespace DiversityCollection.Tests
                     "Boletus edulis Bull. | False | Boletus edulis Bull. | " + service + "10131" }, Proposals(table));
             });
         }
+
+        [Fact]
+        public void AWebServiceRowWithSeveralNamesIsColouredBlueAlsoWithAccessionNumbers()
+        {
+            Db.Execute("DELETE FROM CollectionSpecimen; INSERT INTO CollectionSpecimen (AccessionNumber) VALUES ('A-1'); " +
+                "INSERT INTO Identification (CollectionSpecimenID, IdentificationUnitID, IdentificationSequence, TaxonomicName) SELECT CollectionSpecimenID, 1, 1, 'Amanita muscaria' FROM CollectionSpecimen");
+            Search("IndexFungorum", form =>
+            {
+                ProgramRun.Control<RadioButton>(form, "radioButtonSynColTaxTextCompareParts").Checked = true;
+                ProgramRun.Control<CheckBox>(form, "checkBoxSynColTaxTextIncludeAccNr").Checked = true;
+            }, (form, table) =>
+            {
+                DataGridViewRow row = ProgramRun.Control<DataGridView>(form, "dataGridViewSynColTaxText").Rows[0];
+                Assert.Equal("A-1", row.Cells["AccessionNumber"].Value);
+                Assert.Equal(System.Drawing.Color.LightBlue, row.Cells[1].Style.BackColor);
+            });
+        }
     }
 }

@@ -1122,7 +1122,7 @@ namespace DiversityCollection
                     int I;
                     Color c = Color.LightYellow;
                     Color fc = Color.Black;
-                    if (int.TryParse(r.Cells[4].Value.ToString(), out I) && I > 1)
+                    if (int.TryParse(r.Cells["Similarities"].Value.ToString(), out I) && I > 1)
                     {
                         fc = Color.DarkBlue;
                         c = Color.LightBlue;

@@ -56,19 +56,15 @@ namespace DiversityCollection
         {
             string Country = this.comboBoxNagoyaCountry.Text;
             this.comboBoxNagoyaCountry.Items.Clear();
-            DataTable dt = new DataTable();
             try
             {
-                using (SqlDataAdapter ad = new SqlDataAdapter("SELECT DISTINCT CountryCache FROM CollectionEvent WHERE CountryCache <> '' ORDER BY CountryCache", DiversityWorkbench.Settings.ConnectionString))
-                    ad.Fill(dt);
+                this.comboBoxNagoyaCountry.Items.AddRange(this.EventCountries().ToArray());
             }
             catch (Exception ex)
             {
                 DiversityWorkbench.ExceptionHandling.WriteToErrorLogFile(ex);
                 MessageBox.Show(ex.Message);
             }
-            foreach (DataRow R in dt.Rows)
-                this.comboBoxNagoyaCountry.Items.Add(R[0].ToString());
             this.comboBoxNagoyaCountry.Text = Country;
             if (this.comboBoxNagoyaProject.Items.Count == 0)
                 this.FillProjectList(this.comboBoxNagoyaProject, true);
@@ -109,11 +105,10 @@ namespace DiversityCollection
 
         private void buttonSearchForRegulation_Click(object sender, EventArgs e)
         {
-            DataTable dt = new DataTable();
+            List<string> Regulations;
             try
             {
-                using (SqlDataAdapter ad = new SqlDataAdapter("SELECT Regulation FROM Regulation ORDER BY Regulation", DiversityWorkbench.Settings.ConnectionString))
-                    ad.Fill(dt);
+                Regulations = this.ListOfValues("SELECT Regulation FROM Regulation ORDER BY Regulation");
             }
             catch (Exception ex)
             {
@@ -122,8 +117,8 @@ namespace DiversityCollection
                 return;
             }
             ContextMenuStrip menu = new ContextMenuStrip();
-            foreach (DataRow R in dt.Rows)
-                menu.Items.Add(R[0].ToString(), null, (s, a) => { this.textBoxRegulation.Text = ((ToolStripItem)s).Text; this.NagoyaListData(); });
+            foreach (string Regulation in Regulations)
+                menu.Items.Add(Regulation, null, (s, a) => { this.textBoxRegulation.Text = ((ToolStripItem)s).Text; this.NagoyaListData(); });
             this.buttonSearchForRegulation.ContextMenuStrip = menu;
             menu.Show(this.buttonSearchForRegulation, 0, this.buttonSearchForRegulation.Height);
         }

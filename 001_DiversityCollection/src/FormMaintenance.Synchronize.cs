@@ -28,7 +28,7 @@ namespace DiversityCollection
                 this.FillList(this.comboBoxSynColGazDatabase, Gazetteers);
                 this.FillList(this.comboBoxGazetteerDatabase, Gazetteers);
                 List<string> Projects = new List<string>() { "" };
-                Projects.AddRange(this.ListOfValues("SELECT Project FROM ProjectProxy ORDER BY Project", null));
+                Projects.AddRange(this.ListOfValues("SELECT Project FROM ProjectProxy ORDER BY Project"));
                 this.FillList(this.comboBoxSynColExsProject, Projects);
                 this.FillList(this.comboBoxSynColGazProject, Projects);
                 this.FillList(this.comboBoxGazetteerForProject, Projects);
@@ -55,14 +55,24 @@ namespace DiversityCollection
             return this.ListOfValues("SELECT name FROM sys.databases WHERE name LIKE @Module ORDER BY name", new SqlParameter("@Module", Module + "%"));
         }
 
-        private List<string> ListOfValues(string SQL, SqlParameter Parameter)
+        /// <summary>
+        /// The countries of the collection events
+        /// </summary>
+        private List<string> EventCountries()
+        {
+            return this.ListOfValues("SELECT DISTINCT CountryCache FROM CollectionEvent WHERE CountryCache <> '' ORDER BY CountryCache");
+        }
+
+        /// <summary>
+        /// The values of the first column of the query's result
+        /// </summary>
+        private List<string> ListOfValues(string SQL, params SqlParameter[] Parameters)
         {
             List<string> Values = new List<string>();
             DataTable dt = new DataTable();
             using (SqlDataAdapter ad = new SqlDataAdapter(SQL, DiversityWorkbench.Settings.ConnectionString))
             {
-                if (Parameter != null)
-                    ad.SelectCommand.Parameters.Add(Parameter);
+                ad.SelectCommand.Parameters.AddRange(Parameters);
                 ad.Fill(dt);
             }
             foreach (DataRow R in dt.Rows)
@@ -386,7 +396,7 @@ namespace DiversityCollection
             {
                 try
                 {
-                    this.FillList(this.comboBoxSynColGazSelectedCountry, this.ListOfValues("SELECT DISTINCT CountryCache FROM CollectionEvent WHERE CountryCache <> '' ORDER BY CountryCache", null));
+                    this.FillList(this.comboBoxSynColGazSelectedCountry, this.EventCountries());
                 }
                 catch (Exception ex)
                 {
@@ -413,7 +423,7 @@ namespace DiversityCollection
             {
                 this.comboBoxSynColGazCountry.Items.Clear();
                 this.comboBoxSynColGazCountry.Items.AddRange(this.ListOfValues("SELECT DISTINCT Country FROM [" + this.comboBoxSynColGazDatabase.Text + "].[dbo].Place " +
-                    "WHERE Country <> '' ORDER BY Country", null).ToArray());
+                    "WHERE Country <> '' ORDER BY Country").ToArray());
             }
             catch (Exception ex)
             {

@@ -134,14 +134,7 @@ namespace DiversityCollection
             comboBox.Items.Clear();
             try
             {
-                DataTable dt = new DataTable();
-                using (SqlDataAdapter ad = new SqlDataAdapter(SQL, DiversityWorkbench.Settings.ConnectionString))
-                {
-                    ad.SelectCommand.Parameters.AddRange(Parameters);
-                    ad.Fill(dt);
-                }
-                foreach (DataRow R in dt.Rows)
-                    comboBox.Items.Add(R[0].ToString());
+                comboBox.Items.AddRange(this.ListOfValues(SQL, Parameters).ToArray());
             }
             catch (Exception ex)
             {

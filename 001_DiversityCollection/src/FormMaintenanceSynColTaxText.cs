@@ -58,9 +58,14 @@ namespace DiversityCollection
         {
             if (!this.tabPageText.Visible || this.comboBoxSynColTaxTextDatabase.Items.Count > 0)
                 return;
-            System.Data.DataTable dt = this.SynchronizeColTaxTextList("SELECT name FROM sys.databases WHERE name LIKE 'DiversityTaxonNames%' ORDER BY name", false);
-            foreach (System.Data.DataRow r in dt.Rows)
-                this.comboBoxSynColTaxTextDatabase.Items.Add(r[0].ToString());
+            try
+            {
+                this.comboBoxSynColTaxTextDatabase.Items.AddRange(this.ModuleDatabases("DiversityTaxonNames").ToArray());
+            }
+            catch (Exception ex)
+            {
+                DiversityWorkbench.ExceptionHandling.WriteToErrorLogFile(ex);
+            }
             this.comboBoxSynColTaxTextDatabase.Items.AddRange(SynchronizeColTaxTextWebservices);
             this.comboBoxSynColTaxTextProject.DisplayMember = "Project";
             this.comboBoxSynColTaxTextProject.ValueMember = "ProjectID";

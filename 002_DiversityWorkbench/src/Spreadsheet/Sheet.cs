@@ -40,7 +40,7 @@ namespace DiversityWorkbench.Spreadsheet
     {
         public readonly string ConnectionString;
         public readonly List<SheetTable> Tables;
-        public int MaxResults = 50, Offset, Count, Timeout = 30;
+        public int MaxResults, Offset, Count, Timeout;
         public bool ReadOnly, RestrictToProject;
         public object ProjectID;
         /// <summary>
@@ -56,6 +56,7 @@ namespace DiversityWorkbench.Spreadsheet
         {
             ConnectionString = connectionString;
             Tables = tables.ToList();
+            Reset();
             SettingsFile = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "DiversityWorkbench", "Spreadsheet", Main.Name + ".txt");
         }
 

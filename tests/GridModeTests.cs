@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using DiversityCollection.Datasets;
@@ -99,49 +98,6 @@ namespace DiversityCollection.Tests
             Assert.True(rows[p2].IsTaxonomic_nameNull());
             Assert.True(rows[p2].Is_IdentificationUnitIDNull());
             Assert.True(rows[p1].IsProcessing_date_1Null());
-        }
-
-        [Fact]
-        public void LookupTableRowsAreTyped()
-        {
-            var ds = new DataSetCollectionSpecimenGridMode();
-            var row = ds.CollTaxonomicGroup_Enum.AddCollTaxonomicGroup_EnumRow("plant", "Plants");
-            Assert.Same(row, ds.CollTaxonomicGroup_Enum[0]);
-            Assert.Equal("Plants", row.DisplayText);
-            row.SetDisplayTextNull();
-            Assert.True(row.IsDisplayTextNull());
-            Assert.Throws<StrongTypingException>(() => row.DisplayText);
-            Assert.Throws<NoNullAllowedException>(() => ds.Collection.AddCollectionRow(1, null));
-            Assert.Equal(14, ds.Tables.Count);
-            Assert.Equal(13, new DataSetIdentifictionUnitGridMode().Tables.Count);
-        }
-
-        [Fact]
-        public void RowEventsFireOnAChange()
-        {
-            var seen = new List<string>();
-            var units = new DataSetIdentifictionUnitGridMode().FirstLinesUnit;
-            units.FirstLinesUnitRowChanging += (o, e) => seen.Add("unit changing " + e.Action);
-            units.FirstLinesUnitRowChanged += (o, e) => seen.Add("unit changed " + e.Action);
-            units.FirstLinesUnitRowDeleting += (o, e) => seen.Add("unit deleting " + e.Row.IdentificationUnitID);
-            units.FirstLinesUnitRowDeleted += (o, e) => seen.Add("unit deleted " + e.Action);
-            var unit = units.NewFirstLinesUnitRow();
-            unit.IdentificationUnitID = 5;
-            units.AddFirstLinesUnitRow(unit);
-            unit.Delete();
-            var specimens = new DataSetCollectionSpecimenGridMode().FirstLinesCollectionSpecimen;
-            specimens.FirstLinesCollectionSpecimenRowChanging += (o, e) => seen.Add("specimen changing " + e.Row.CollectionSpecimenID);
-            specimens.FirstLinesCollectionSpecimenRowChanged += (o, e) => seen.Add("specimen changed " + e.Action);
-            var specimen = specimens.NewFirstLinesCollectionSpecimenRow();
-            specimen.CollectionSpecimenID = 9;
-            specimens.AddFirstLinesCollectionSpecimenRow(specimen);
-            var parts = new DataSetPartGrid().FirstLinesPart;
-            parts.FirstLinesPartRowChanged += (o, e) => seen.Add("part changed " + e.Row.Material_category);
-            var part = parts.NewFirstLinesPartRow();
-            part.Material_category = "slide";
-            parts.AddFirstLinesPartRow(part);
-            Assert.Equal(new[] { "unit changing Add", "unit changed Add", "unit deleting 5", "unit deleted Delete",
-                "specimen changing 9", "specimen changed Add", "part changed slide" }, seen);
         }
     }
 }

@@ -9,6 +9,8 @@ namespace DiversityCollection.Tests
         public void StartOpensMainWindowAndQuitClosesIt()
         {
             FormCollectionSpecimen shown = null;
+            DiversityWorkbench.Settings.ConnectionString = null;
+            DiversityWorkbench.Settings.WebservicesBaseAddress = null;
             ProgramRun.Run(main =>
             {
                 shown = main;
@@ -18,6 +20,7 @@ namespace DiversityCollection.Tests
             });
             Assert.True(shown.IsDisposed);
             Assert.Equal(ProgramRun.ConnectionString, DiversityWorkbench.Settings.ConnectionString);
+            Assert.Equal(ProgramRun.Setting("WebservicesBaseAddress"), DiversityWorkbench.Settings.WebservicesBaseAddress);
         }
     }
 }

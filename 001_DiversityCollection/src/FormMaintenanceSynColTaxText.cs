@@ -34,7 +34,7 @@ namespace DiversityCollection
         private Dictionary<string, DataTable> _SynColTaxTextNameLists;
 
         /// <summary>
-        /// The rank codes that may stand inside a name, loaded once per database
+        /// The rank codes that may stand inside a name, loaded once per form
         /// </summary>
         private System.Collections.Generic.List<string> _TaxonomicRanks;
 
@@ -102,7 +102,6 @@ namespace DiversityCollection
         {
             string Database = this.comboBoxSynColTaxTextDatabase.Text;
             bool IsDatabase = Database.Length > 0 && !SynchronizeColTaxTextWebservices.Contains(Database);
-            this._TaxonomicRanks = null;
             this.comboBoxSynColTaxTextTaxonNameProject.DataSource = null;
             this.comboBoxSynColTaxTextRank.DataSource = null;
             if (IsDatabase)

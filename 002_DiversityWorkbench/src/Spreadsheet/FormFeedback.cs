@@ -1,3 +1,5 @@
+// Stand-in for the feedback channel of the table editor, which can't be had here: a plain form in which the
+// message is written, with the window and query it concerns; nothing is sent.
 using System.Drawing;
 using System.Windows.Forms;
 

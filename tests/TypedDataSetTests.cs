@@ -117,6 +117,13 @@ namespace DiversityCollection.Tests
             Assert.True(row.IncludeInTransfer);
             Assert.True(row.IsTransferTimeNull());
             UpdateStaleDelete(adapter.GetData, adapter.Update, CacheScalar, "TaxonSynonymySource", "Version", 2);
+            DateTime time = new DateTime(2026, 3, 1, 3, 30, 0), later = time.AddHours(1);
+            Assert.Equal(1, adapter.Insert("TaxonSynonymy_Plants", null, null, null, null, null, null, null, null, time, null, null, null, null, null, null));
+            Assert.Equal(time.TimeOfDay, adapter.GetData().Single().TransferTime);
+            Assert.Equal(1, adapter.Update(null, null, null, null, null, null, null, null, later, null, null, null, null, null, null, "TaxonSynonymy_Plants", null, null, null, null, null, null, null, time, null, null, null, null, null));
+            Assert.Equal(later.TimeOfDay, adapter.GetData().Single().TransferTime);
+            Assert.Equal(1, adapter.Delete("TaxonSynonymy_Plants", null, null, null, null, null, null, null, later, null, null, null, null, null));
+            Assert.Equal(0L, Convert.ToInt64(CacheScalar("SELECT COUNT(*) FROM TaxonSynonymySource")));
         }
 
         [Fact]

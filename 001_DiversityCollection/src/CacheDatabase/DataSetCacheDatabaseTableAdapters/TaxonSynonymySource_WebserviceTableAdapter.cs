@@ -1094,7 +1094,7 @@ FROM            TaxonSynonymySource";
             }
             if ((Original_TransferTime.HasValue == true)) {
                 this.Adapter.DeleteCommand.Parameters[15].Value = ((object)(0));
-                this.Adapter.DeleteCommand.Parameters[16].Value = ((System.DateTime)(Original_TransferTime.Value));
+                this.Adapter.DeleteCommand.Parameters[16].Value = ((System.DateTime)(Original_TransferTime.Value)).TimeOfDay;
             }
             else {
                 this.Adapter.DeleteCommand.Parameters[15].Value = ((object)(1));
@@ -1229,7 +1229,7 @@ FROM            TaxonSynonymySource";
                 this.Adapter.InsertCommand.Parameters[8].Value = ((string)(TransferDays));
             }
             if ((TransferTime.HasValue == true)) {
-                this.Adapter.InsertCommand.Parameters[9].Value = ((System.DateTime)(TransferTime.Value));
+                this.Adapter.InsertCommand.Parameters[9].Value = ((System.DateTime)(TransferTime.Value)).TimeOfDay;
             }
             else {
                 this.Adapter.InsertCommand.Parameters[9].Value = global::System.DBNull.Value;
@@ -1355,7 +1355,7 @@ FROM            TaxonSynonymySource";
                 this.Adapter.UpdateCommand.Parameters[8].Value = ((string)(TransferDays));
             }
             if ((TransferTime.HasValue == true)) {
-                this.Adapter.UpdateCommand.Parameters[9].Value = ((System.DateTime)(TransferTime.Value));
+                this.Adapter.UpdateCommand.Parameters[9].Value = ((System.DateTime)(TransferTime.Value)).TimeOfDay;
             }
             else {
                 this.Adapter.UpdateCommand.Parameters[9].Value = global::System.DBNull.Value;
@@ -1465,7 +1465,7 @@ FROM            TaxonSynonymySource";
             }
             if ((Original_TransferTime.HasValue == true)) {
                 this.Adapter.UpdateCommand.Parameters[31].Value = ((object)(0));
-                this.Adapter.UpdateCommand.Parameters[32].Value = ((System.DateTime)(Original_TransferTime.Value));
+                this.Adapter.UpdateCommand.Parameters[32].Value = ((System.DateTime)(Original_TransferTime.Value)).TimeOfDay;
             }
             else {
                 this.Adapter.UpdateCommand.Parameters[31].Value = ((object)(1));

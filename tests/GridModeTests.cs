@@ -17,13 +17,17 @@ namespace DiversityCollection.Tests
     {
         static int Insert(string sql) => Convert.ToInt32(Db.Scalar(sql + "; SELECT SCOPE_IDENTITY()"));
 
-        /// <summary>A specimen in a project with an event and two units; returns (specimen, first unit, second unit).</summary>
+        /// <summary>A specimen in a project with an event (in Germany on 14.6.2023, in the named area Munich and at coordinates)
+        /// accessioned on 2.3.2024, and two units, the first identified twice; returns (specimen, first unit, second unit).</summary>
         static (int, int, int) Specimen(int project, string accession)
         {
-            int ev = Insert("INSERT INTO CollectionEvent (CollectorsEventNumber, LocalityDescription) VALUES ('E " + accession + "', 'Forest edge')");
-            int s = Insert($"INSERT INTO CollectionSpecimen (CollectionEventID, AccessionNumber) VALUES ({ev}, '{accession}')");
+            int ev = Insert("INSERT INTO CollectionEvent (CollectorsEventNumber, LocalityDescription, CountryCache, CollectionDay, CollectionMonth, CollectionYear) " +
+                "VALUES ('E " + accession + "', 'Forest edge', 'Germany', 14, 6, 2023)");
+            Db.Execute($"INSERT INTO CollectionEventLocalisation (CollectionEventID, LocalisationSystemID, Location1, Location2) VALUES ({ev}, 7, 'Munich', 'http://gazetteer/1'), ({ev}, 8, '11.5', '48.1')");
+            int s = Insert($"INSERT INTO CollectionSpecimen (CollectionEventID, AccessionNumber, AccessionDay, AccessionMonth, AccessionYear) VALUES ({ev}, '{accession}', 2, 3, 2024)");
             Db.Execute($"INSERT INTO CollectionProject (CollectionSpecimenID, ProjectID) VALUES ({s}, {project})");
             int u1 = Insert($"INSERT INTO IdentificationUnit (CollectionSpecimenID, LastIdentificationCache, TaxonomicGroup, OnlyObserved, NumberOfUnits) VALUES ({s}, 'Abies alba', 'plant', 1, 3)");
+            Db.Execute($"INSERT INTO Identification (CollectionSpecimenID, IdentificationUnitID, IdentificationSequence, NameURI) VALUES ({s}, {u1}, 1, 'http://names/1'), ({s}, {u1}, 2, 'http://names/2')");
             int u2 = Insert($"INSERT INTO IdentificationUnit (CollectionSpecimenID, LastIdentificationCache, TaxonomicGroup) VALUES ({s}, 'Lecanora muralis', 'lichen')");
             return (s, u1, u2);
         }
@@ -57,9 +61,12 @@ namespace DiversityCollection.Tests
             Assert.Equal((byte)2, row.Stock);
             Assert.Equal(7, row.Collection);
             Assert.Equal(new DateTime(2024, 5, 6), row.Preparation_date);
-            Assert.True(row.IsCountryNull());
+            Assert.Equal("Germany", row.Country);
+            Assert.Equal((byte)14, row.Collection_day);
+            Assert.Equal("Munich", row.Named_area);
+            Assert.Equal((short)2024, row.Accession_year);
+            Assert.Equal("http://names/2", row.Link_to_DiversityTaxonNames);
             Assert.True(row.IsRelation_is_internalNull());
-            Assert.Throws<StrongTypingException>(() => row.Country);
         }
 
         [Fact]
@@ -75,6 +82,11 @@ namespace DiversityCollection.Tests
             Assert.Equal("plant", first.Taxonomic_group);
             Assert.True(first.Only_observed);
             Assert.True(first.IsMaterial_categoryNull());
+            Assert.Equal("Germany", first.Country);
+            Assert.Equal((byte)14, first.Collection_day);
+            Assert.Equal("Munich", first.Named_area);
+            Assert.Equal((byte)3, first.Accession_month);
+            Assert.Equal("http://names/2", first.Link_to_DiversityTaxonNames);
             Assert.Equal("lichen", second.Taxonomic_group);
             Assert.True(second.IsNumber_of_unitsNull());
             Assert.Equal("herbarium sheets", second.Material_category);
@@ -95,6 +107,11 @@ namespace DiversityCollection.Tests
             Assert.Equal(new DateTime(2024, 5, 6), rows[p1].Preparation_date);
             Assert.Equal("Abies alba", rows[p1].Taxonomic_name);
             Assert.Equal(u1, rows[p1]._IdentificationUnitID);
+            Assert.Equal("Germany", rows[p1].Country);
+            Assert.Equal((byte)14, rows[p1].Collection_day);
+            Assert.Equal("Munich", rows[p1].Named_area);
+            Assert.Equal((byte)2, rows[p1].Accession_day);
+            Assert.Equal("http://names/2", rows[p1].Link_to_DiversityTaxonNames);
             Assert.True(rows[p2].IsTaxonomic_nameNull());
             Assert.True(rows[p2].Is_IdentificationUnitIDNull());
             Assert.True(rows[p1].IsProcessing_date_1Null());

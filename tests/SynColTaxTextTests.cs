@@ -17,7 +17,7 @@ namespace DiversityCollection.Tests
         public SynColTaxTextTests()
         {
             Db.Execute("DELETE FROM Identification; DELETE FROM DiversityTaxonNames.dbo.TaxonNameProject; DELETE FROM DiversityTaxonNames.dbo.TaxonName; " +
-                "DELETE FROM DiversityTaxonNames.dbo.ProjectProxy; " +
+                "DELETE FROM DiversityTaxonNames.dbo.ProjectProxy; DELETE FROM DiversityTaxonNames.dbo.TaxonAcceptedName; " +
                 "INSERT INTO DiversityTaxonNames.dbo.ProjectProxy (ProjectID, Project) VALUES (13, 'Plants'); " +
                 "INSERT INTO DiversityTaxonNames.dbo.TaxonName (NameID, TaxonNameCache, TaxonomicRank) VALUES " +
                 "(1301, 'Abies alba Mill.', 'sp.'), (1302, 'Picea abies (L.) H. Karst.', 'sp.'), (1303, 'Pinus sylvestris L.', 'sp.'), (1304, 'Pinus sylvestris Hook.', 'sp.'); " +
@@ -110,6 +110,21 @@ namespace DiversityCollection.Tests
             Assert.Equal(new[] {
                 "1 Abies alba Mill. " + BaseURL + "1301", "2 Picea abies L. ", "3 Pinus sylvestris L. " + BaseURL + "1303",
                 "4 Pinus sylvestris L. " + BaseURL + "1303", "5 Quercus robur " },
+                Db.Table("SELECT CollectionSpecimenID, TaxonomicName, NameURI FROM Identification ORDER BY CollectionSpecimenID").Rows.Cast<DataRow>()
+                    .Select(r => r[0] + " " + r[1] + " " + r[2]).ToArray());
+        }
+
+        [Fact]
+        public void AnAcceptedNameAfterANameWithoutMatchIsProposedAndWritten()
+        {
+            Db.Execute("INSERT INTO DiversityTaxonNames.dbo.TaxonAcceptedName (NameID, ProjectID, IgnoreButKeepForReference) VALUES (1302, 13, 0)");
+            Identify("Picea abies", "Abies nordmanniana");
+            Search("DiversityTaxonNames", ExcludeAuthors, (form, table) =>
+            {
+                Assert.Equal(new[] { "Picea abies | True | Picea abies (L.) H. Karst. | " + BaseURL + "1302" }, Proposals(table));
+                ProgramRun.Control<Button>(form, "buttonSynColTaxTextUpdate").PerformClick();
+            });
+            Assert.Equal(new[] { "1 Picea abies (L.) H. Karst. " + BaseURL + "1302", "2 Abies nordmanniana " },
                 Db.Table("SELECT CollectionSpecimenID, TaxonomicName, NameURI FROM Identification ORDER BY CollectionSpecimenID").Rows.Cast<DataRow>()
                     .Select(r => r[0] + " " + r[1] + " " + r[2]).ToArray());
         }

@@ -492,10 +492,30 @@ sealed class Translator
             else if (call && f.Kind == TK.Word && f.Up is "COUNT" or "LEN" or "DATEDIFF" or "CHARINDEX" or "DATEPART") h = "int";
             else if (f.Is("CURRENT_TIMESTAMP")) h = "datetime";
             else if (call && f.Is("NEWID")) h = "uniqueidentifier";
+            else if (f.Is("CASE")) h = CaseType(t, a, b);
             else if (Joins(t, a, b)) h = "nvarchar";
             hints.Add(h);
         }
         return hints;
+    }
+
+    /// <summary>Type of a column that is one CASE: that of highest precedence among its THEN and ELSE results other than NULL,
+    /// or null when one of them is no literal.</summary>
+    static string CaseType(List<Token> t, int a, int b)
+    {
+        int end = Lexer.Close(t, a), best = -1;
+        if (end + 1 < b && !t[end + 1].Is("AS") && !(end + 2 == b && t[end + 1].IsName)) return null;
+        string[] order = { "varchar", "int", "numeric" };   // ascending precedence
+        for (int k = a + 1; k < end; k++)
+        {
+            if (t[k].IsOp("(") || t[k].Is("CASE")) k = Lexer.Close(t, k);
+            else if ((t[k].Is("THEN") || t[k].Is("ELSE")) && !t[k + 1].Is("NULL"))
+            {
+                if (!(k + 2 == end || t[k + 2].Is("WHEN") || t[k + 2].Is("ELSE")) || t[k + 1].Kind is not (TK.Str or TK.Num)) return null;
+                best = Math.Max(best, Array.IndexOf(order, t[k + 1].Kind == TK.Str ? "varchar" : t[k + 1].Text.Contains('.') ? "numeric" : "int"));
+            }
+        }
+        return best < 0 ? null : order[best];
     }
 
     /// <summary>Whether the expression joins strings with +: a string literal or a CAST to a character type among its operands.</summary>

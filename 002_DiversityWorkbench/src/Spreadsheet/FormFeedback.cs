@@ -1,5 +1,6 @@
 // Stand-in for the feedback channel of the table editor, which can't be had here: a plain form in which the
 // message is written, with the window and query it concerns; nothing is sent.
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -10,17 +11,30 @@ namespace DiversityWorkbench.Spreadsheet
     /// </summary>
     public class FormFeedback : Form
     {
-        public readonly TextBox TextBoxMessage = new TextBox { Dock = DockStyle.Fill, Multiline = true, ScrollBars = ScrollBars.Vertical };
+        private TextBox _TextBoxMessage = new TextBox();
 
         public FormFeedback(string window, string sql)
         {
-            Text = "Feedback";
-            Size = new Size(500, 300);
-            TextBoxMessage.Text = "Window: " + window + "\r\nQuery: " + sql + "\r\n\r\n";
-            var close = new Button { Text = "Close", Dock = DockStyle.Bottom, DialogResult = DialogResult.OK };
-            close.Click += (s, e) => Close();
-            Controls.Add(TextBoxMessage);
-            Controls.Add(close);
+            this.Text = "Feedback";
+            this.Size = new Size(500, 300);
+            this._TextBoxMessage.Dock = DockStyle.Fill;
+            this._TextBoxMessage.Multiline = true;
+            this._TextBoxMessage.ScrollBars = ScrollBars.Vertical;
+            this._TextBoxMessage.Text = "Window: " + window + "\r\nQuery: " + sql + "\r\n\r\n";
+            Button ButtonClose = new Button();
+            ButtonClose.Text = "Close";
+            ButtonClose.Dock = DockStyle.Bottom;
+            ButtonClose.DialogResult = DialogResult.OK;
+            ButtonClose.Click += this.buttonClose_Click;
+            this.Controls.Add(this._TextBoxMessage);
+            this.Controls.Add(ButtonClose);
+        }
+
+        public TextBox TextBoxMessage { get { return this._TextBoxMessage; } }
+
+        private void buttonClose_Click(object sender, EventArgs e)
+        {
+            this.Close();
         }
     }
 }

@@ -8,15 +8,19 @@ namespace DiversityWorkbench.Spreadsheet
 {
     public class FormMap : Form
     {
-        public readonly ListBox ListBoxCoordinates = new ListBox { Dock = DockStyle.Fill, IntegralHeight = false };
+        private ListBox _ListBoxCoordinates = new ListBox();
 
         public FormMap(string title, List<string> coordinates, Color color)
         {
-            Text = title + " (" + coordinates.Count + ")";
-            Size = new Size(500, 400);
-            ListBoxCoordinates.ForeColor = color;
-            ListBoxCoordinates.Items.AddRange(coordinates.ToArray());
-            Controls.Add(ListBoxCoordinates);
+            this.Text = title + " (" + coordinates.Count + ")";
+            this.Size = new Size(500, 400);
+            this._ListBoxCoordinates.Dock = DockStyle.Fill;
+            this._ListBoxCoordinates.IntegralHeight = false;
+            this._ListBoxCoordinates.ForeColor = color;
+            this._ListBoxCoordinates.Items.AddRange(coordinates.ToArray());
+            this.Controls.Add(this._ListBoxCoordinates);
         }
+
+        public ListBox ListBoxCoordinates { get { return this._ListBoxCoordinates; } }
     }
 }

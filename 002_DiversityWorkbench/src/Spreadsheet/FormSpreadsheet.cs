@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
-using System.Linq;
 using System.Windows.Forms;
 
 namespace DiversityWorkbench.Spreadsheet
@@ -96,42 +95,48 @@ namespace DiversityWorkbench.Spreadsheet
         private ContextMenuStrip contextMenuStripTableMarker;
         private ToolStripMenuItem removeTableToolStripMenuItem;
 
+        #region Parameter
+
         /// <summary>
         /// The modes of buttonEdit, in the order of the images in imageListEditMode
         /// </summary>
-        static readonly string[] EditModes = { "Append", "Clear", "Insert", "Replace", "Overwrite" };
-        const int Append = 0, Clear = 1, Insert = 2, Replace = 3, Overwrite = 4;
+        private enum EditMode { Append, Clear, Insert, Replace, Overwrite }
 
-        private readonly Sheet sheet;
-        private int editMode = Overwrite, rangeStart = -1;
-        private bool saving;
-        private object mapSystem = 8;
-        private Color mapColor = Color.Red, geometryColor = Color.Blue;
+        private Sheet _Sheet;
+        private Form _MainForm;
+        private EditMode _EditMode = EditMode.Overwrite;
+        private int _RangeStart = -1;
+        private bool _Saving;
+        private object _MapSystem = 8;
+        private Color _MapColor = Color.Red;
+        private Color _GeometryColor = Color.Blue;
+
+        #endregion
 
         /// <summary>
         /// The window brought forward by the main-form button
         /// </summary>
-        public Form MainForm { get; set; }
+        public Form MainForm { get { return this._MainForm; } set { this._MainForm = value; } }
 
-        public Sheet Sheet { get { return sheet; } }
+        public Sheet Sheet { get { return this._Sheet; } }
 
         public FormSpreadsheet(Sheet sheet)
         {
             InitializeComponent();
-            SetStyles(tableLayoutPanelMain, "100%", "A A 100%");
-            SetStyles(tableLayoutPanelConnection, string.Join(" ", Enumerable.Range(0, 22).Select(c => c == 13 ? "100%" : "A")), "A A A A");
-            SetStyles(tableLayoutPanelGrids, "100%", "70 100% 26");
-            SetStyles(tableLayoutPanelFilter, "60 100%", "22 24 24");
-            SetStyles(tableLayoutPanelAdding, "60 100%", "100%");
-            this.sheet = sheet;
-            Text = sheet.Main.Name;
-            Connect();
+            SetStyles(this.tableLayoutPanelMain, "100%", "A A 100%");
+            SetStyles(this.tableLayoutPanelConnection, "A A A A A A A A A A A A A 100% A A A A A A A A", "A A A A");
+            SetStyles(this.tableLayoutPanelGrids, "100%", "70 100% 26");
+            SetStyles(this.tableLayoutPanelFilter, "60 100%", "22 24 24");
+            SetStyles(this.tableLayoutPanelAdding, "60 100%", "100%");
+            this._Sheet = sheet;
+            this.Text = sheet.Main.Name;
+            this.Connect();
         }
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (components != null))
-                components.Dispose();
+            if (disposing && (this.components != null))
+                this.components.Dispose();
             base.Dispose(disposing);
         }
 
@@ -142,26 +147,43 @@ namespace DiversityWorkbench.Spreadsheet
         /// </summary>
         private static void SetStyles(TableLayoutPanel panel, string columns, string rows)
         {
-            Func<string, SizeType> type = s => s == "A" ? SizeType.AutoSize : s.EndsWith("%") ? SizeType.Percent : SizeType.Absolute;
-            Func<string, float> size = s => s == "A" ? 0 : float.Parse(s.TrimEnd('%'));
             panel.ColumnStyles.Clear();
             panel.RowStyles.Clear();
-            foreach (var c in columns.Split(' ')) panel.ColumnStyles.Add(new ColumnStyle(type(c), size(c)));
-            foreach (var r in rows.Split(' ')) panel.RowStyles.Add(new RowStyle(type(r), size(r)));
+            foreach (string Column in columns.Split(' '))
+                panel.ColumnStyles.Add(new ColumnStyle(StyleType(Column), StyleSize(Column)));
+            foreach (string Row in rows.Split(' '))
+                panel.RowStyles.Add(new RowStyle(StyleType(Row), StyleSize(Row)));
+        }
+
+        private static SizeType StyleType(string style)
+        {
+            return style == "A" ? SizeType.AutoSize : style.EndsWith("%") ? SizeType.Percent : SizeType.Absolute;
+        }
+
+        private static float StyleSize(string style)
+        {
+            return style == "A" ? 0 : float.Parse(style.TrimEnd('%'));
         }
 
         private void Connect()
         {
             try
             {
-                sheet.ReadColumns();
-                var projects = sheet.Projects();
-                comboBoxProject.DataSource = projects;
-                if (projects.Columns.Count > 1) { comboBoxProject.ValueMember = projects.Columns[0].ColumnName; comboBoxProject.DisplayMember = projects.Columns[1].ColumnName; }
-                toolTip.SetToolTip(buttonConnect, new System.Data.SqlClient.SqlConnectionStringBuilder(sheet.ConnectionString).InitialCatalog);
-                ShowSettings();
+                this._Sheet.ReadColumns();
+                DataTable Projects = this._Sheet.Projects();
+                this.comboBoxProject.DataSource = Projects;
+                if (Projects.Columns.Count > 1)
+                {
+                    this.comboBoxProject.ValueMember = Projects.Columns[0].ColumnName;
+                    this.comboBoxProject.DisplayMember = Projects.Columns[1].ColumnName;
+                }
+                this.toolTip.SetToolTip(this.buttonConnect, new System.Data.SqlClient.SqlConnectionStringBuilder(this._Sheet.ConnectionString).InitialCatalog);
+                this.ShowSettings();
             }
-            catch (Exception ex) { MessageBox.Show(ex.Message, "Connect"); }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Connect");
+            }
         }
 
         /// <summary>
@@ -169,42 +191,56 @@ namespace DiversityWorkbench.Spreadsheet
         /// </summary>
         private void ShowSettings()
         {
-            numericUpDownMaxResults.Value = Math.Max(numericUpDownMaxResults.Minimum, sheet.MaxResults);
-            checkBoxProject.Checked = sheet.RestrictToProject;
-            if (sheet.ProjectID != null && comboBoxProject.ValueMember != "") comboBoxProject.SelectedValue = Convert.ToInt32(sheet.ProjectID);
-            ShowSwitches();
-            labelSetting.Text = sheet.SettingsFile;
-            dataGridViewFilter.Columns.Clear();
-            dataGridViewAdding.Columns.Clear();
-            panelTableMarker.Controls.Clear();
-            foreach (var t in sheet.Visible)
+            this.numericUpDownMaxResults.Value = Math.Max(this.numericUpDownMaxResults.Minimum, this._Sheet.MaxResults);
+            this.checkBoxProject.Checked = this._Sheet.RestrictToProject;
+            if (this._Sheet.ProjectID != null && this.comboBoxProject.ValueMember != "")
+                this.comboBoxProject.SelectedValue = Convert.ToInt32(this._Sheet.ProjectID);
+            this.ShowSwitches();
+            this.labelSetting.Text = this._Sheet.SettingsFile;
+            this.dataGridViewFilter.Columns.Clear();
+            this.dataGridViewAdding.Columns.Clear();
+            this.panelTableMarker.Controls.Clear();
+            foreach (SheetTable Table in this._Sheet.Visible)
             {
-                foreach (var c in t.Columns)
+                foreach (string Column in Table.Columns)
                 {
-                    dataGridViewFilter.Columns.Add(t.ColumnName(c), c);
-                    dataGridViewAdding.Columns.Add(t.ColumnName(c), c);
+                    this.dataGridViewFilter.Columns.Add(Table.ColumnName(Column), Column);
+                    this.dataGridViewAdding.Columns.Add(Table.ColumnName(Column), Column);
                 }
-                panelTableMarker.Controls.Add(new Label { Text = t.Name, Tag = t, BorderStyle = BorderStyle.FixedSingle, TextAlign = ContentAlignment.MiddleLeft, ContextMenuStrip = contextMenuStripTableMarker });
+                Label Marker = new Label();
+                Marker.Text = Table.Name;
+                Marker.Tag = Table;
+                Marker.BorderStyle = BorderStyle.FixedSingle;
+                Marker.TextAlign = ContentAlignment.MiddleLeft;
+                Marker.ContextMenuStrip = this.contextMenuStripTableMarker;
+                this.panelTableMarker.Controls.Add(Marker);
             }
-            if (dataGridViewFilter.Columns.Count > 0) { dataGridViewFilter.Rows.Add(); dataGridViewAdding.Rows.Add(); }
-            foreach (DataGridViewColumn column in dataGridViewFilter.Columns)
+            if (this.dataGridViewFilter.Columns.Count > 0)
             {
-                string filter;
-                if (sheet.Filters.TryGetValue(column.Name, out filter)) dataGridViewFilter[column.Index, 0].Value = filter;
-                int width;
-                column.Width = sheet.Widths.TryGetValue(column.Name, out width) ? width : 100;
+                this.dataGridViewFilter.Rows.Add();
+                this.dataGridViewAdding.Rows.Add();
             }
-            ReadData();
+            foreach (DataGridViewColumn Column in this.dataGridViewFilter.Columns)
+            {
+                string Filter;
+                if (this._Sheet.Filters.TryGetValue(Column.Name, out Filter))
+                    this.dataGridViewFilter[Column.Index, 0].Value = Filter;
+                int SavedWidth;
+                Column.Width = this._Sheet.Widths.TryGetValue(Column.Name, out SavedWidth) ? SavedWidth : 100;
+            }
+            this.ReadData();
         }
 
         private void ShowSwitches()
         {
-            dataGridView.ReadOnly = sheet.ReadOnly;
-            tableLayoutPanelAdding.Enabled = buttonSaveData.Enabled = buttonEdit.Enabled = !sheet.ReadOnly;
-            buttonReadOnly.BackColor = sheet.ReadOnly ? Color.Yellow : SystemColors.Control;
-            toolTip.SetToolTip(buttonReadOnly, sheet.ReadOnly ? "Read only: nothing is written" : "Editable: changes are saved");
-            buttonTimeout.BackColor = sheet.Timeout == 0 ? Color.Yellow : SystemColors.Control;
-            toolTip.SetToolTip(buttonTimeout, sheet.Timeout == 0 ? "No timeout for queries" : "Timeout for queries: " + sheet.Timeout + " s");
+            this.dataGridView.ReadOnly = this._Sheet.ReadOnly;
+            this.tableLayoutPanelAdding.Enabled = !this._Sheet.ReadOnly;
+            this.buttonSaveData.Enabled = !this._Sheet.ReadOnly;
+            this.buttonEdit.Enabled = !this._Sheet.ReadOnly;
+            this.buttonReadOnly.BackColor = this._Sheet.ReadOnly ? Color.Yellow : SystemColors.Control;
+            this.toolTip.SetToolTip(this.buttonReadOnly, this._Sheet.ReadOnly ? "Read only: nothing is written" : "Editable: changes are saved");
+            this.buttonTimeout.BackColor = this._Sheet.Timeout == 0 ? Color.Yellow : SystemColors.Control;
+            this.toolTip.SetToolTip(this.buttonTimeout, this._Sheet.Timeout == 0 ? "No timeout for queries" : "Timeout for queries: " + this._Sheet.Timeout + " s");
         }
 
         /// <summary>
@@ -214,41 +250,69 @@ namespace DiversityWorkbench.Spreadsheet
         {
             try
             {
-                SaveChanges();
-                if (dataGridViewFilter.Rows.Count > 0)
-                    foreach (DataGridViewCell cell in dataGridViewFilter.Rows[0].Cells)
-                        sheet.Filters[cell.OwningColumn.Name] = cell.Value == null ? "" : cell.Value.ToString();
-                sheet.MaxResults = (int)numericUpDownMaxResults.Value;
-                Cursor = Cursors.WaitCursor;
-                saving = true;
-                dataGridView.DataSource = sheet.Read();
-                foreach (DataGridViewColumn column in dataGridView.Columns)
+                this.SaveChanges();
+                if (this.dataGridViewFilter.Rows.Count > 0)
                 {
-                    column.SortMode = DataGridViewColumnSortMode.NotSortable;
-                    if (sheet.Tables.Any(t => t.ColumnName(t.Key) == column.Name)) column.ReadOnly = true;
+                    foreach (DataGridViewCell Cell in this.dataGridViewFilter.Rows[0].Cells)
+                        this._Sheet.Filters[Cell.OwningColumn.Name] = Cell.Value == null ? "" : Cell.Value.ToString();
                 }
-                SyncColumns();
-                labelResultRange.Text = sheet.Data.Rows.Count == 0 ? "0" : (sheet.Offset + 1) + " - " + (sheet.Offset + sheet.Data.Rows.Count);
-                labelResultMax.Text = "of " + sheet.Count;
-                buttonPrevious.Enabled = sheet.Offset > 0;
-                buttonNext.Enabled = sheet.Offset + sheet.Data.Rows.Count < sheet.Count;
+                this._Sheet.MaxResults = (int)this.numericUpDownMaxResults.Value;
+                this.Cursor = Cursors.WaitCursor;
+                this._Saving = true;
+                this.dataGridView.DataSource = this._Sheet.Read();
+                foreach (DataGridViewColumn Column in this.dataGridView.Columns)
+                {
+                    Column.SortMode = DataGridViewColumnSortMode.NotSortable;
+                    if (this.IsKey(Column.Name))
+                        Column.ReadOnly = true;
+                }
+                this.SyncColumns();
+                this.labelResultRange.Text = this._Sheet.Data.Rows.Count == 0 ? "0" : (this._Sheet.Offset + 1) + " - " + (this._Sheet.Offset + this._Sheet.Data.Rows.Count);
+                this.labelResultMax.Text = "of " + this._Sheet.Count;
+                this.buttonPrevious.Enabled = this._Sheet.Offset > 0;
+                this.buttonNext.Enabled = this._Sheet.Offset + this._Sheet.Data.Rows.Count < this._Sheet.Count;
             }
-            catch (Exception ex) { MessageBox.Show(ex.Message, "Read data"); }
-            finally { Cursor = Cursors.Default; saving = false; }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Read data");
+            }
+            finally
+            {
+                this.Cursor = Cursors.Default;
+                this._Saving = false;
+            }
         }
 
         private void SaveChanges()
         {
-            dataGridView.EndEdit();
-            if (sheet.Data == null) return;
-            bool was = saving;
-            saving = true;
+            this.dataGridView.EndEdit();
+            if (this._Sheet.Data == null)
+                return;
+            bool WasSaving = this._Saving;
+            this._Saving = true;
             try
             {
-                foreach (DataRowView row in sheet.Data.DefaultView) row.EndEdit();
-                sheet.Save();
+                foreach (DataRowView RowView in this._Sheet.Data.DefaultView)
+                    RowView.EndEdit();
+                this._Sheet.Save();
             }
-            finally { saving = was; }
+            finally
+            {
+                this._Saving = WasSaving;
+            }
+        }
+
+        /// <summary>
+        /// Whether the column of the grids is the key of one of the sheet's tables
+        /// </summary>
+        private bool IsKey(string column)
+        {
+            foreach (SheetTable Table in this._Sheet.Tables)
+            {
+                if (Table.ColumnName(Table.Key) == column)
+                    return true;
+            }
+            return false;
         }
 
         /// <summary>
@@ -256,98 +320,186 @@ namespace DiversityWorkbench.Spreadsheet
         /// </summary>
         private void SyncColumns()
         {
-            foreach (DataGridViewColumn column in dataGridViewFilter.Columns)
+            foreach (DataGridViewColumn Column in this.dataGridViewFilter.Columns)
             {
-                if (dataGridView.Columns.Contains(column.Name)) dataGridView.Columns[column.Name].Width = column.Width;
-                if (dataGridViewAdding.Columns.Contains(column.Name)) dataGridViewAdding.Columns[column.Name].Width = column.Width;
+                if (this.dataGridView.Columns.Contains(Column.Name))
+                    this.dataGridView.Columns[Column.Name].Width = Column.Width;
+                if (this.dataGridViewAdding.Columns.Contains(Column.Name))
+                    this.dataGridViewAdding.Columns[Column.Name].Width = Column.Width;
             }
-            int x = 0;
-            foreach (Label label in panelTableMarker.Controls)
+            int X = 0;
+            foreach (Label Marker in this.panelTableMarker.Controls)
             {
-                var t = (SheetTable)label.Tag;
-                int width = t.Columns.Where(c => dataGridViewFilter.Columns.Contains(t.ColumnName(c))).Sum(c => dataGridViewFilter.Columns[t.ColumnName(c)].Width);
-                label.SetBounds(x, 0, width, panelTableMarker.Height);
-                x += width;
+                SheetTable Table = (SheetTable)Marker.Tag;
+                int MarkerWidth = 0;
+                foreach (string Column in Table.Columns)
+                {
+                    if (this.dataGridViewFilter.Columns.Contains(Table.ColumnName(Column)))
+                        MarkerWidth += this.dataGridViewFilter.Columns[Table.ColumnName(Column)].Width;
+                }
+                Marker.SetBounds(X, 0, MarkerWidth, this.panelTableMarker.Height);
+                X += MarkerWidth;
             }
-            panelTableMarker.Width = Math.Max(x, 1);
+            this.panelTableMarker.Width = Math.Max(X, 1);
         }
 
         private DataRow Row(int index)
         {
-            return ((DataRowView)dataGridView.Rows[index].DataBoundItem).Row;
+            return ((DataRowView)this.dataGridView.Rows[index].DataBoundItem).Row;
         }
 
         private void SetValue(DataGridViewCell cell, object value)
         {
-            if (cell.ReadOnly || sheet.ReadOnly) return;
-            dataGridView.EndEdit();
-            try { Row(cell.RowIndex)[cell.OwningColumn.DataPropertyName] = value == null || value.ToString() == "" ? DBNull.Value : value; }
-            catch (Exception ex) { cell.ErrorText = ex.Message; }
+            if (cell.ReadOnly || this._Sheet.ReadOnly)
+                return;
+            this.dataGridView.EndEdit();
+            try
+            {
+                this.Row(cell.RowIndex)[cell.OwningColumn.DataPropertyName] = value == null || value.ToString() == "" ? DBNull.Value : value;
+            }
+            catch (Exception ex)
+            {
+                cell.ErrorText = ex.Message;
+            }
         }
 
         /// <summary>
-        /// The selected cells of the column of the current cell
+        /// The selected cells of the column of the current cell, in the order of the rows
         /// </summary>
         private List<DataGridViewCell> MarkedCells()
         {
-            if (dataGridView.CurrentCell == null) return new List<DataGridViewCell>();
-            int column = dataGridView.CurrentCell.ColumnIndex;
-            return dataGridView.SelectedCells.Cast<DataGridViewCell>().Where(c => c.ColumnIndex == column).OrderBy(c => c.RowIndex).ToList();
+            List<DataGridViewCell> Cells = new List<DataGridViewCell>();
+            if (this.dataGridView.CurrentCell == null)
+                return Cells;
+            int ColumnIndex = this.dataGridView.CurrentCell.ColumnIndex;
+            foreach (DataGridViewCell Cell in this.dataGridView.SelectedCells)
+            {
+                if (Cell.ColumnIndex == ColumnIndex)
+                    Cells.Add(Cell);
+            }
+            Cells.Sort(CompareRows);
+            return Cells;
         }
 
+        private static int CompareRows(DataGridViewCell cell, DataGridViewCell other)
+        {
+            return cell.RowIndex.CompareTo(other.RowIndex);
+        }
+
+        /// <summary>
+        /// The values of the column of the current cell, each once and sorted
+        /// </summary>
         private List<string> ColumnValues()
         {
-            if (dataGridView.CurrentCell == null) return new List<string>();
-            int column = dataGridView.CurrentCell.ColumnIndex;
-            return dataGridView.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[column].Value.ToString()).Where(v => v != "").Distinct().OrderBy(v => v).ToList();
+            List<string> Values = new List<string>();
+            if (this.dataGridView.CurrentCell == null)
+                return Values;
+            int ColumnIndex = this.dataGridView.CurrentCell.ColumnIndex;
+            foreach (DataGridViewRow GridRow in this.dataGridView.Rows)
+            {
+                string Value = GridRow.Cells[ColumnIndex].Value.ToString();
+                if (Value != "" && !Values.Contains(Value))
+                    Values.Add(Value);
+            }
+            Values.Sort();
+            return Values;
         }
 
+        /// <summary>
+        /// The selected cells of the grid, copied so that the values can be changed while going through them
+        /// </summary>
+        private DataGridViewCell[] SelectedCells()
+        {
+            DataGridViewCell[] Cells = new DataGridViewCell[this.dataGridView.SelectedCells.Count];
+            this.dataGridView.SelectedCells.CopyTo(Cells, 0);
+            return Cells;
+        }
+
+        private void ClearSelectedCells()
+        {
+            foreach (DataGridViewCell Cell in this.SelectedCells())
+                this.SetValue(Cell, null);
+            this.SaveChanges();
+        }
+
+        /// <summary>
+        /// Copies the rows and columns of the selected cells to the clipboard, tab-separated; the cells are cleared if asked
+        /// </summary>
         private void CopySelection(bool clear)
         {
-            var cells = dataGridView.SelectedCells.Cast<DataGridViewCell>().ToList();
-            if (cells.Count == 0) return;
-            var columns = cells.Select(c => c.ColumnIndex).Distinct().OrderBy(c => c).ToList();
-            Clipboard.SetText(string.Join("\r\n", cells.Select(c => c.RowIndex).Distinct().OrderBy(r => r)
-                .Select(r => string.Join("\t", columns.Select(c => dataGridView[c, r].Selected ? dataGridView[c, r].FormattedValue.ToString() : "")))));
-            if (!clear) return;
-            cells.ForEach(c => SetValue(c, null));
-            SaveChanges();
+            List<int> Columns = new List<int>();
+            List<int> Rows = new List<int>();
+            foreach (DataGridViewCell Cell in this.SelectedCells())
+            {
+                if (!Columns.Contains(Cell.ColumnIndex))
+                    Columns.Add(Cell.ColumnIndex);
+                if (!Rows.Contains(Cell.RowIndex))
+                    Rows.Add(Cell.RowIndex);
+            }
+            if (Rows.Count == 0)
+                return;
+            Columns.Sort();
+            Rows.Sort();
+            List<string> Lines = new List<string>();
+            foreach (int RowIndex in Rows)
+            {
+                List<string> Values = new List<string>();
+                foreach (int ColumnIndex in Columns)
+                    Values.Add(this.dataGridView[ColumnIndex, RowIndex].Selected ? this.dataGridView[ColumnIndex, RowIndex].FormattedValue.ToString() : "");
+                Lines.Add(string.Join("\t", Values));
+            }
+            Clipboard.SetText(string.Join("\r\n", Lines));
+            if (clear)
+                this.ClearSelectedCells();
         }
 
         private void PasteClipboard()
         {
-            if (dataGridView.CurrentCell == null || !Clipboard.ContainsText()) return;
-            var lines = Clipboard.GetText().Replace("\r\n", "\n").TrimEnd('\n').Split('\n');
-            int row = dataGridView.CurrentCell.RowIndex, column = dataGridView.CurrentCell.ColumnIndex;
-            for (int i = 0; i < lines.Length && row + i < dataGridView.Rows.Count; i++)
+            if (this.dataGridView.CurrentCell == null || !Clipboard.ContainsText())
+                return;
+            string[] Lines = Clipboard.GetText().Replace("\r\n", "\n").TrimEnd('\n').Split('\n');
+            int RowIndex = this.dataGridView.CurrentCell.RowIndex;
+            int ColumnIndex = this.dataGridView.CurrentCell.ColumnIndex;
+            for (int i = 0; i < Lines.Length && RowIndex + i < this.dataGridView.Rows.Count; i++)
             {
-                var values = lines[i].Split('\t');
-                for (int j = 0; j < values.Length && column + j < dataGridView.Columns.Count; j++)
-                    SetValue(dataGridView[column + j, row + i], values[j]);
+                string[] Values = Lines[i].Split('\t');
+                for (int j = 0; j < Values.Length && ColumnIndex + j < this.dataGridView.Columns.Count; j++)
+                    this.SetValue(this.dataGridView[ColumnIndex + j, RowIndex + i], Values[j]);
             }
-            SaveChanges();
+            this.SaveChanges();
         }
 
         private void ShowCoordinates(string title, object system, Color color)
         {
-            try { new FormMap(title, sheet.ReadCoordinates(system), color).Show(this); }
-            catch (Exception ex) { MessageBox.Show(ex.Message, title); }
+            try
+            {
+                new FormMap(title, this._Sheet.ReadCoordinates(system), color).Show(this);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, title);
+            }
         }
 
         private void ShowLegend()
         {
-            MessageBox.Show("Map: " + (mapSystem == null ? "all localisations" : "localisation system " + mapSystem) + ", " + mapColor.Name + "\r\nGeometry: all localisations, " + geometryColor.Name, "Legend");
+            MessageBox.Show("Map: " + (this._MapSystem == null ? "all localisations" : "localisation system " + this._MapSystem) + ", " + this._MapColor.Name + "\r\nGeometry: all localisations, " + this._GeometryColor.Name, "Legend");
         }
 
         private Color ChooseColor(Color color)
         {
-            using (var dialog = new ColorDialog { Color = color })
-                return dialog.ShowDialog(this) == DialogResult.OK ? dialog.Color : color;
+            using (ColorDialog Dialog = new ColorDialog())
+            {
+                Dialog.Color = color;
+                if (Dialog.ShowDialog(this) == DialogResult.OK)
+                    return Dialog.Color;
+            }
+            return color;
         }
 
         private void ShowToolTipHelp(Control control, HelpEventArgs hlpevent)
         {
-            MessageBox.Show(toolTip.GetToolTip(control) ?? control.Text, control.Name);
+            MessageBox.Show(this.toolTip.GetToolTip(control) ?? control.Text, control.Name);
             hlpevent.Handled = true;
         }
 
@@ -357,122 +509,132 @@ namespace DiversityWorkbench.Spreadsheet
 
         private void buttonStart_Click(object sender, EventArgs e)
         {
-            sheet.Offset = 0;
-            ReadData();
+            this._Sheet.Offset = 0;
+            this.ReadData();
         }
 
         private void buttonConnect_Click(object sender, EventArgs e)
         {
-            Connect();
+            this.Connect();
         }
 
         private void buttonNext_Click(object sender, EventArgs e)
         {
-            sheet.Offset += sheet.MaxResults;
-            ReadData();
+            this._Sheet.Offset += this._Sheet.MaxResults;
+            this.ReadData();
         }
 
         private void buttonPrevious_Click(object sender, EventArgs e)
         {
-            sheet.Offset = Math.Max(0, sheet.Offset - sheet.MaxResults);
-            ReadData();
+            this._Sheet.Offset = Math.Max(0, this._Sheet.Offset - this._Sheet.MaxResults);
+            this.ReadData();
         }
 
         private void numericUpDownMaxResults_ValueChanged(object sender, EventArgs e)
         {
-            if (sheet != null && sheet.Data != null && sheet.MaxResults != (int)numericUpDownMaxResults.Value) ReadData();
+            if (this._Sheet != null && this._Sheet.Data != null && this._Sheet.MaxResults != (int)this.numericUpDownMaxResults.Value)
+                this.ReadData();
         }
 
         private void buttonFilter_Click(object sender, EventArgs e)
         {
-            dataGridViewFilter.EndEdit();
-            sheet.Offset = 0;
-            ReadData();
+            this.dataGridViewFilter.EndEdit();
+            this._Sheet.Offset = 0;
+            this.ReadData();
         }
 
         private void toolStripMenuItemClear_Click(object sender, EventArgs e)
         {
-            if (dataGridViewFilter.Rows.Count > 0)
-                foreach (DataGridViewCell cell in dataGridViewFilter.Rows[0].Cells) cell.Value = null;
-            buttonFilter_Click(sender, e);
+            if (this.dataGridViewFilter.Rows.Count > 0)
+            {
+                foreach (DataGridViewCell Cell in this.dataGridViewFilter.Rows[0].Cells)
+                    Cell.Value = null;
+            }
+            this.buttonFilter_Click(sender, e);
         }
 
         private void removeToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (dataGridViewFilter.CurrentCell != null) dataGridViewFilter.CurrentCell.Value = null;
+            if (this.dataGridViewFilter.CurrentCell != null)
+                this.dataGridViewFilter.CurrentCell.Value = null;
         }
 
         private void dataGridViewFilter_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.ColumnIndex >= 0 && dataGridView.Rows.Count > 0 && dataGridView.Columns.Contains(dataGridViewFilter.Columns[e.ColumnIndex].Name))
-                dataGridView.CurrentCell = dataGridView[dataGridViewFilter.Columns[e.ColumnIndex].Name, dataGridView.CurrentCell == null ? 0 : dataGridView.CurrentCell.RowIndex];
+            if (e.ColumnIndex < 0 || this.dataGridView.Rows.Count == 0 || !this.dataGridView.Columns.Contains(this.dataGridViewFilter.Columns[e.ColumnIndex].Name))
+                return;
+            int RowIndex = this.dataGridView.CurrentCell == null ? 0 : this.dataGridView.CurrentCell.RowIndex;
+            this.dataGridView.CurrentCell = this.dataGridView[this.dataGridViewFilter.Columns[e.ColumnIndex].Name, RowIndex];
         }
 
         private void dataGridViewFilter_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex < 0) return;
-            dataGridViewFilter.ReadOnly = false;
-            dataGridViewFilter.BeginEdit(true);
+            if (e.RowIndex < 0)
+                return;
+            this.dataGridViewFilter.ReadOnly = false;
+            this.dataGridViewFilter.BeginEdit(true);
         }
 
         private void dataGridViewFilter_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
-            dataGridViewFilter.ReadOnly = true;
+            this.dataGridViewFilter.ReadOnly = true;
         }
 
         private void dataGridViewFilter_CellMouseEnter(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.ColumnIndex >= 0) toolTip.SetToolTip(dataGridViewFilter, "Filter on " + dataGridViewFilter.Columns[e.ColumnIndex].Name + ": a value, a leading <, >, <>, or * as wildcard");
+            if (e.ColumnIndex >= 0)
+                this.toolTip.SetToolTip(this.dataGridViewFilter, "Filter on " + this.dataGridViewFilter.Columns[e.ColumnIndex].Name + ": a value, a leading <, >, <>, or * as wildcard");
         }
 
         private void dataGridViewFilter_ColumnWidthChanged(object sender, DataGridViewColumnEventArgs e)
         {
-            sheet.Widths[e.Column.Name] = e.Column.Width;
-            SyncColumns();
+            this._Sheet.Widths[e.Column.Name] = e.Column.Width;
+            this.SyncColumns();
         }
 
         private void dataGridViewFilter_DataError(object sender, DataGridViewDataErrorEventArgs e)
         {
-            dataGridViewFilter[e.ColumnIndex, e.RowIndex].ErrorText = e.Exception.Message;
+            this.dataGridViewFilter[e.ColumnIndex, e.RowIndex].ErrorText = e.Exception.Message;
         }
 
         private void dataGridViewFilter_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
-            e.Control.ContextMenuStrip = contextMenuStripFilter;
+            e.Control.ContextMenuStrip = this.contextMenuStripFilter;
         }
 
         private void buttonReadOnly_Click(object sender, EventArgs e)
         {
-            SaveChanges();
-            sheet.ReadOnly = !sheet.ReadOnly;
-            ShowSwitches();
-            ReadData();
+            this.SaveChanges();
+            this._Sheet.ReadOnly = !this._Sheet.ReadOnly;
+            this.ShowSwitches();
+            this.ReadData();
         }
 
         private void buttonTimeout_Click(object sender, EventArgs e)
         {
-            sheet.Timeout = sheet.Timeout == 0 ? 30 : 0;
-            ShowSwitches();
+            this._Sheet.Timeout = this._Sheet.Timeout == 0 ? 30 : 0;
+            this.ShowSwitches();
         }
 
         private void buttonGetSQL_Click(object sender, EventArgs e)
         {
-            MessageBox.Show(sheet.Sql, "SQL");
+            MessageBox.Show(this._Sheet.Sql, "SQL");
         }
 
         private void checkBoxProject_Click(object sender, EventArgs e)
         {
-            sheet.RestrictToProject = checkBoxProject.Checked;
-            sheet.ProjectID = comboBoxProject.SelectedValue;
-            sheet.Offset = 0;
-            ReadData();
+            this._Sheet.RestrictToProject = this.checkBoxProject.Checked;
+            this._Sheet.ProjectID = this.comboBoxProject.SelectedValue;
+            this._Sheet.Offset = 0;
+            this.ReadData();
         }
 
         private void comboBoxProject_SelectionChangeCommitted(object sender, EventArgs e)
         {
-            sheet.ProjectID = comboBoxProject.SelectedValue;
-            sheet.Offset = 0;
-            if (sheet.RestrictToProject) ReadData();
+            this._Sheet.ProjectID = this.comboBoxProject.SelectedValue;
+            this._Sheet.Offset = 0;
+            if (this._Sheet.RestrictToProject)
+                this.ReadData();
         }
 
         #endregion
@@ -481,135 +643,182 @@ namespace DiversityWorkbench.Spreadsheet
 
         private void dataGridView_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex < 0 || saving) return;
-            saving = true;
+            if (e.RowIndex < 0 || this._Saving)
+                return;
+            this._Saving = true;
             try
             {
-                ((DataRowView)dataGridView.Rows[e.RowIndex].DataBoundItem).EndEdit();
-                sheet.Save();
+                ((DataRowView)this.dataGridView.Rows[e.RowIndex].DataBoundItem).EndEdit();
+                this._Sheet.Save();
             }
-            catch (Exception ex) { MessageBox.Show(ex.Message, "Save"); }
-            finally { saving = false; }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Save");
+            }
+            finally
+            {
+                this._Saving = false;
+            }
         }
 
         private void buttonSaveData_Click(object sender, EventArgs e)
         {
             try
             {
-                SaveChanges();
-                dataGridViewAdding.EndEdit();
-                if (dataGridViewAdding.Rows.Count > 0 && sheet.Insert(dataGridViewAdding.Columns.Cast<DataGridViewColumn>().ToDictionary(c => c.Name, c => dataGridViewAdding[c.Index, 0].Value)))
+                this.SaveChanges();
+                this.dataGridViewAdding.EndEdit();
+                if (this.dataGridViewAdding.Rows.Count == 0)
+                    return;
+                Dictionary<string, object> Values = new Dictionary<string, object>();
+                foreach (DataGridViewColumn Column in this.dataGridViewAdding.Columns)
+                    Values.Add(Column.Name, this.dataGridViewAdding[Column.Index, 0].Value);
+                if (this._Sheet.Insert(Values))
                 {
-                    buttonAddingClear_Click(sender, e);
-                    ReadData();
+                    this.buttonAddingClear_Click(sender, e);
+                    this.ReadData();
                 }
             }
-            catch (Exception ex) { MessageBox.Show(ex.Message, "Save"); }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Save");
+            }
         }
 
         private void dataGridView_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex >= 0 && e.ColumnIndex >= 0) comboBoxReplace.Tag = dataGridView.Columns[e.ColumnIndex].Name;
+            if (e.RowIndex >= 0 && e.ColumnIndex >= 0)
+                this.comboBoxReplace.Tag = this.dataGridView.Columns[e.ColumnIndex].Name;
         }
 
         private void dataGridView_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
-            if (e.ColumnIndex >= 0 && dataGridView.Columns[e.ColumnIndex].ReadOnly) e.CellStyle.BackColor = SystemColors.Control;
+            if (e.ColumnIndex >= 0 && this.dataGridView.Columns[e.ColumnIndex].ReadOnly)
+                e.CellStyle.BackColor = SystemColors.Control;
         }
 
         private void dataGridView_CellMouseDown(object sender, DataGridViewCellMouseEventArgs e)
         {
-            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
-            rangeStart = e.RowIndex;
-            if (e.Button == MouseButtons.Right && !dataGridView[e.ColumnIndex, e.RowIndex].Selected) dataGridView.CurrentCell = dataGridView[e.ColumnIndex, e.RowIndex];
+            if (e.RowIndex < 0 || e.ColumnIndex < 0)
+                return;
+            this._RangeStart = e.RowIndex;
+            if (e.Button == MouseButtons.Right && !this.dataGridView[e.ColumnIndex, e.RowIndex].Selected)
+                this.dataGridView.CurrentCell = this.dataGridView[e.ColumnIndex, e.RowIndex];
         }
 
         private void dataGridView_CellMouseUp(object sender, DataGridViewCellMouseEventArgs e)
         {
-            if (!checkBoxMarkColumnRange.Checked || e.RowIndex < 0 || e.ColumnIndex < 0 || rangeStart < 0) return;
-            dataGridView.ClearSelection();
-            for (int i = Math.Min(rangeStart, e.RowIndex); i <= Math.Max(rangeStart, e.RowIndex); i++) dataGridView[e.ColumnIndex, i].Selected = true;
+            if (!this.checkBoxMarkColumnRange.Checked || e.RowIndex < 0 || e.ColumnIndex < 0 || this._RangeStart < 0)
+                return;
+            this.dataGridView.ClearSelection();
+            for (int i = Math.Min(this._RangeStart, e.RowIndex); i <= Math.Max(this._RangeStart, e.RowIndex); i++)
+                this.dataGridView[e.ColumnIndex, i].Selected = true;
         }
 
         private void dataGridView_CellMouseEnter(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.ColumnIndex >= 0) toolTip.SetToolTip(dataGridView, dataGridView.Columns[e.ColumnIndex].Name);
+            if (e.ColumnIndex >= 0)
+                this.toolTip.SetToolTip(this.dataGridView, this.dataGridView.Columns[e.ColumnIndex].Name);
         }
 
         private void dataGridView_DataError(object sender, DataGridViewDataErrorEventArgs e)
         {
-            dataGridView[e.ColumnIndex, e.RowIndex].ErrorText = e.Exception.Message;
+            this.dataGridView[e.ColumnIndex, e.RowIndex].ErrorText = e.Exception.Message;
         }
 
         private void dataGridView_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
-            e.Control.ContextMenuStrip = contextMenuStripGrid;
+            e.Control.ContextMenuStrip = this.contextMenuStripGrid;
         }
 
         private void dataGridView_RowHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
-            dataGridView.ClearSelection();
-            foreach (DataGridViewCell cell in dataGridView.Rows[e.RowIndex].Cells) cell.Selected = true;
+            this.dataGridView.ClearSelection();
+            foreach (DataGridViewCell Cell in this.dataGridView.Rows[e.RowIndex].Cells)
+                Cell.Selected = true;
         }
 
         private void dataGridView_RowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
         {
-            TextRenderer.DrawText(e.Graphics, (sheet.Offset + e.RowIndex + 1).ToString(), dataGridView.Font,
-                new Rectangle(e.RowBounds.Left, e.RowBounds.Top, dataGridView.RowHeadersWidth, e.RowBounds.Height), SystemColors.ControlText);
+            TextRenderer.DrawText(e.Graphics, (this._Sheet.Offset + e.RowIndex + 1).ToString(), this.dataGridView.Font,
+                new Rectangle(e.RowBounds.Left, e.RowBounds.Top, this.dataGridView.RowHeadersWidth, e.RowBounds.Height), SystemColors.ControlText);
         }
 
         private void dataGridView_Scroll(object sender, ScrollEventArgs e)
         {
-            if (e.ScrollOrientation != ScrollOrientation.HorizontalScroll) return;
-            dataGridViewFilter.HorizontalScrollingOffset = dataGridViewAdding.HorizontalScrollingOffset = dataGridView.HorizontalScrollingOffset;
-            panelTableMarker.Left = -dataGridView.HorizontalScrollingOffset;
+            if (e.ScrollOrientation != ScrollOrientation.HorizontalScroll)
+                return;
+            this.dataGridViewFilter.HorizontalScrollingOffset = this.dataGridView.HorizontalScrollingOffset;
+            this.dataGridViewAdding.HorizontalScrollingOffset = this.dataGridView.HorizontalScrollingOffset;
+            this.panelTableMarker.Left = -this.dataGridView.HorizontalScrollingOffset;
         }
 
         private void dataGridView_SelectionChanged(object sender, EventArgs e)
         {
-            buttonEdit.Enabled = !sheet.ReadOnly && MarkedCells().Count > 0;
+            this.buttonEdit.Enabled = !this._Sheet.ReadOnly && this.MarkedCells().Count > 0;
         }
 
         private void dataGridView_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.Control && e.KeyCode == Keys.C) CopySelection(false);
-            else if (e.Control && e.KeyCode == Keys.X) CopySelection(true);
-            else if (e.Control && e.KeyCode == Keys.V) PasteClipboard();
-            else if (e.KeyCode == Keys.Delete) { dataGridView.SelectedCells.Cast<DataGridViewCell>().ToList().ForEach(c => SetValue(c, null)); SaveChanges(); }
-            else return;
+            if (e.Control && e.KeyCode == Keys.C)
+                this.CopySelection(false);
+            else if (e.Control && e.KeyCode == Keys.X)
+                this.CopySelection(true);
+            else if (e.Control && e.KeyCode == Keys.V)
+                this.PasteClipboard();
+            else if (e.KeyCode == Keys.Delete)
+                this.ClearSelectedCells();
+            else
+                return;
             e.Handled = true;
         }
 
         private void toolStripMenuItemRemove_Click(object sender, EventArgs e)
         {
-            var rows = dataGridView.SelectedCells.Cast<DataGridViewCell>().Select(c => c.RowIndex).Distinct().Select(Row).ToList();
-            if (rows.Count == 0 || MessageBox.Show("Remove " + rows.Count + " row(s) of " + sheet.Main.Name + "?", "Remove", MessageBoxButtons.YesNo) != DialogResult.Yes) return;
-            try { rows.ForEach(sheet.Delete); }
-            catch (Exception ex) { MessageBox.Show(ex.Message, "Remove"); }
-            ReadData();
+            List<DataRow> Rows = new List<DataRow>();
+            foreach (DataGridViewCell Cell in this.dataGridView.SelectedCells)
+            {
+                if (!Rows.Contains(this.Row(Cell.RowIndex)))
+                    Rows.Add(this.Row(Cell.RowIndex));
+            }
+            if (Rows.Count == 0 || MessageBox.Show("Remove " + Rows.Count + " row(s) of " + this._Sheet.Main.Name + "?", "Remove", MessageBoxButtons.YesNo) != DialogResult.Yes)
+                return;
+            try
+            {
+                foreach (DataRow Removed in Rows)
+                    this._Sheet.Delete(Removed);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Remove");
+            }
+            this.ReadData();
         }
 
         private void useThisRowAsTemplateForNewRowsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (dataGridView.CurrentCell == null || dataGridViewAdding.Rows.Count == 0) return;
-            DataRow row = Row(dataGridView.CurrentCell.RowIndex);
-            foreach (DataGridViewColumn column in dataGridViewAdding.Columns)
-                if (!sheet.Tables.Any(t => t.ColumnName(t.Key) == column.Name)) dataGridViewAdding[column.Index, 0].Value = row[column.Name] == DBNull.Value ? null : row[column.Name].ToString();
+            if (this.dataGridView.CurrentCell == null || this.dataGridViewAdding.Rows.Count == 0)
+                return;
+            DataRow Template = this.Row(this.dataGridView.CurrentCell.RowIndex);
+            foreach (DataGridViewColumn Column in this.dataGridViewAdding.Columns)
+            {
+                if (!this.IsKey(Column.Name))
+                    this.dataGridViewAdding[Column.Index, 0].Value = Template[Column.Name] == DBNull.Value ? null : Template[Column.Name].ToString();
+            }
         }
 
         private void transferValuesToClipboardToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            CopySelection(true);
+            this.CopySelection(true);
         }
 
         private void copyValuesToClipboardToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            CopySelection(false);
+            this.CopySelection(false);
         }
 
         private void insertValesFromClipboardToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            PasteClipboard();
+            this.PasteClipboard();
         }
 
         #endregion
@@ -618,38 +827,50 @@ namespace DiversityWorkbench.Spreadsheet
 
         private void buttonAddingClear_Click(object sender, EventArgs e)
         {
-            if (dataGridViewAdding.Rows.Count > 0)
-                foreach (DataGridViewCell cell in dataGridViewAdding.Rows[0].Cells) cell.Value = null;
+            if (this.dataGridViewAdding.Rows.Count > 0)
+            {
+                foreach (DataGridViewCell Cell in this.dataGridViewAdding.Rows[0].Cells)
+                    Cell.Value = null;
+            }
         }
 
         private void removeToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            if (dataGridViewAdding.CurrentCell != null) dataGridViewAdding.CurrentCell.Value = null;
+            if (this.dataGridViewAdding.CurrentCell != null)
+                this.dataGridViewAdding.CurrentCell.Value = null;
         }
 
         private void dataGridViewAdding_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex >= 0 && e.ColumnIndex >= 0) dataGridViewAdding.BeginEdit(true);
+            if (e.RowIndex >= 0 && e.ColumnIndex >= 0)
+                this.dataGridViewAdding.BeginEdit(true);
         }
 
         private void dataGridViewAdding_CellMouseEnter(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.ColumnIndex >= 0) toolTip.SetToolTip(dataGridViewAdding, "New row: " + dataGridViewAdding.Columns[e.ColumnIndex].Name);
+            if (e.ColumnIndex >= 0)
+                this.toolTip.SetToolTip(this.dataGridViewAdding, "New row: " + this.dataGridViewAdding.Columns[e.ColumnIndex].Name);
         }
 
         private void dataGridViewAdding_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
-            buttonSaveData.BackColor = dataGridViewAdding.Rows[0].Cells.Cast<DataGridViewCell>().Any(c => c.Value != null && c.Value.ToString() != "") ? Color.Yellow : SystemColors.Control;
+            bool Filled = false;
+            foreach (DataGridViewCell Cell in this.dataGridViewAdding.Rows[0].Cells)
+            {
+                if (Cell.Value != null && Cell.Value.ToString() != "")
+                    Filled = true;
+            }
+            this.buttonSaveData.BackColor = Filled ? Color.Yellow : SystemColors.Control;
         }
 
         private void dataGridViewAdding_DataError(object sender, DataGridViewDataErrorEventArgs e)
         {
-            dataGridViewAdding[e.ColumnIndex, e.RowIndex].ErrorText = e.Exception.Message;
+            this.dataGridViewAdding[e.ColumnIndex, e.RowIndex].ErrorText = e.Exception.Message;
         }
 
         private void dataGridViewAdding_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
-            e.Control.ContextMenuStrip = contextMenuStripAdding;
+            e.Control.ContextMenuStrip = this.contextMenuStripAdding;
         }
 
         #endregion
@@ -658,13 +879,13 @@ namespace DiversityWorkbench.Spreadsheet
 
         private void buttonEditMode_Click(object sender, EventArgs e)
         {
-            editMode = (editMode + 1) % EditModes.Length;
-            buttonEditMode.Image = imageListEditMode.Images[editMode];
-            buttonEdit.Image = imageListEditMode.Images[editMode];
-            buttonEdit.Text = EditModes[editMode];
-            comboBoxReplace.Enabled = editMode == Replace;
-            comboBoxReplaceWith.Enabled = editMode != Clear;
-            toolTip.SetToolTip(buttonEditMode, "Edit mode: " + EditModes[editMode]);
+            this._EditMode = (EditMode)(((int)this._EditMode + 1) % Enum.GetValues(typeof(EditMode)).Length);
+            this.buttonEditMode.Image = this.imageListEditMode.Images[(int)this._EditMode];
+            this.buttonEdit.Image = this.imageListEditMode.Images[(int)this._EditMode];
+            this.buttonEdit.Text = this._EditMode.ToString();
+            this.comboBoxReplace.Enabled = this._EditMode == EditMode.Replace;
+            this.comboBoxReplaceWith.Enabled = this._EditMode != EditMode.Clear;
+            this.toolTip.SetToolTip(this.buttonEditMode, "Edit mode: " + this._EditMode);
         }
 
         /// <summary>
@@ -672,53 +893,81 @@ namespace DiversityWorkbench.Spreadsheet
         /// </summary>
         private void buttonEdit_Click(object sender, EventArgs e)
         {
-            string find = comboBoxReplace.Text, with = comboBoxReplaceWith.Text;
-            foreach (var cell in MarkedCells())
+            string Find = this.comboBoxReplace.Text;
+            string With = this.comboBoxReplaceWith.Text;
+            foreach (DataGridViewCell Cell in this.MarkedCells())
             {
-                string value = cell.Value == null || cell.Value == DBNull.Value ? "" : cell.Value.ToString();
-                if (editMode == Replace && (find == "" || !value.Contains(find))) continue;
-                SetValue(cell, editMode == Append ? value + with : editMode == Insert ? with + value : editMode == Replace ? value.Replace(find, with) : editMode == Overwrite ? with : null);
+                string Value = Cell.Value == null || Cell.Value == DBNull.Value ? "" : Cell.Value.ToString();
+                switch (this._EditMode)
+                {
+                    case EditMode.Append:
+                        this.SetValue(Cell, Value + With);
+                        break;
+                    case EditMode.Clear:
+                        this.SetValue(Cell, null);
+                        break;
+                    case EditMode.Insert:
+                        this.SetValue(Cell, With + Value);
+                        break;
+                    case EditMode.Replace:
+                        if (Find != "" && Value.Contains(Find))
+                            this.SetValue(Cell, Value.Replace(Find, With));
+                        break;
+                    case EditMode.Overwrite:
+                        this.SetValue(Cell, With);
+                        break;
+                }
             }
-            try { SaveChanges(); }
-            catch (Exception ex) { MessageBox.Show(ex.Message, "Save"); }
+            try
+            {
+                this.SaveChanges();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Save");
+            }
         }
 
         private void buttonMarkWholeColumn_Click(object sender, EventArgs e)
         {
-            if (dataGridView.CurrentCell == null) return;
-            int column = dataGridView.CurrentCell.ColumnIndex;
-            dataGridView.ClearSelection();
-            foreach (DataGridViewRow row in dataGridView.Rows) row.Cells[column].Selected = true;
+            if (this.dataGridView.CurrentCell == null)
+                return;
+            int ColumnIndex = this.dataGridView.CurrentCell.ColumnIndex;
+            this.dataGridView.ClearSelection();
+            foreach (DataGridViewRow GridRow in this.dataGridView.Rows)
+                GridRow.Cells[ColumnIndex].Selected = true;
         }
 
         private void checkBoxMarkColumnRange_Click(object sender, EventArgs e)
         {
-            rangeStart = dataGridView.CurrentCell == null ? -1 : dataGridView.CurrentCell.RowIndex;
+            this._RangeStart = this.dataGridView.CurrentCell == null ? -1 : this.dataGridView.CurrentCell.RowIndex;
         }
 
         private void comboBoxReplace_DropDown(object sender, EventArgs e)
         {
-            comboBoxReplace.DataSource = ColumnValues();
+            this.comboBoxReplace.DataSource = this.ColumnValues();
         }
 
         private void comboBoxReplaceWith_DropDown(object sender, EventArgs e)
         {
-            if ((string)buttonFixSource.Tag == "X") comboBoxReplaceWith.DataSource = ColumnValues();
+            if ((string)this.buttonFixSource.Tag == "X")
+                this.comboBoxReplaceWith.DataSource = this.ColumnValues();
         }
 
         private void comboBoxReplaceWith_SelectionChangeCommitted(object sender, EventArgs e)
         {
-            toolTip.SetToolTip(comboBoxReplaceWith, comboBoxReplaceWith.SelectedItem as string);
+            this.toolTip.SetToolTip(this.comboBoxReplaceWith, this.comboBoxReplaceWith.SelectedItem as string);
         }
 
         private void comboBoxReplaceWith_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Enter && buttonEdit.Enabled) buttonEdit.PerformClick();
+            if (e.KeyCode == Keys.Enter && this.buttonEdit.Enabled)
+                this.buttonEdit.PerformClick();
         }
 
         private void comboBoxReplaceWith_HelpRequested(object sender, HelpEventArgs hlpevent)
         {
-            ShowToolTipHelp(comboBoxReplaceWith, hlpevent);
+            this.ShowToolTipHelp(this.comboBoxReplaceWith, hlpevent);
         }
 
         /// <summary>
@@ -726,18 +975,18 @@ namespace DiversityWorkbench.Spreadsheet
         /// </summary>
         private void buttonFixSource_Click(object sender, EventArgs e)
         {
-            buttonFixSource.Tag = (string)buttonFixSource.Tag == "X" ? "" : "X";
-            buttonFixSource.BackColor = (string)buttonFixSource.Tag == "X" ? SystemColors.Control : Color.Yellow;
+            this.buttonFixSource.Tag = (string)this.buttonFixSource.Tag == "X" ? "" : "X";
+            this.buttonFixSource.BackColor = (string)this.buttonFixSource.Tag == "X" ? SystemColors.Control : Color.Yellow;
         }
 
         private void buttonFixSource_HelpRequested(object sender, HelpEventArgs hlpevent)
         {
-            ShowToolTipHelp(buttonFixSource, hlpevent);
+            this.ShowToolTipHelp(this.buttonFixSource, hlpevent);
         }
 
         private void showAllSettingsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            MessageBox.Show(sheet.Settings(), "Settings");
+            MessageBox.Show(this._Sheet.Settings(), "Settings");
         }
 
         #endregion
@@ -748,65 +997,95 @@ namespace DiversityWorkbench.Spreadsheet
         {
             try
             {
-                ReadData();
-                sheet.SaveSettings();
+                this.ReadData();
+                this._Sheet.SaveSettings();
             }
-            catch (Exception ex) { MessageBox.Show(ex.Message, "Save settings"); }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Save settings");
+            }
         }
 
         private void buttonSettingsLoad_Click(object sender, EventArgs e)
         {
-            if (!System.IO.File.Exists(sheet.SettingsFile)) { MessageBox.Show("No settings saved in " + sheet.SettingsFile, "Load settings"); return; }
-            SaveChanges();
-            sheet.LoadSettings();
-            ShowSettings();
+            if (!System.IO.File.Exists(this._Sheet.SettingsFile))
+            {
+                MessageBox.Show("No settings saved in " + this._Sheet.SettingsFile, "Load settings");
+                return;
+            }
+            this.SaveChanges();
+            this._Sheet.LoadSettings();
+            this.ShowSettings();
         }
 
         private void buttonSettingsReset_Click(object sender, EventArgs e)
         {
-            SaveChanges();
-            sheet.Reset();
-            ShowSettings();
+            this.SaveChanges();
+            this._Sheet.Reset();
+            this.ShowSettings();
         }
 
         private void buttonResetToFactorySettings_Click(object sender, EventArgs e)
         {
-            if (System.IO.File.Exists(sheet.SettingsFile)) System.IO.File.Delete(sheet.SettingsFile);
-            buttonSettingsReset_Click(sender, e);
+            if (System.IO.File.Exists(this._Sheet.SettingsFile))
+                System.IO.File.Delete(this._Sheet.SettingsFile);
+            this.buttonSettingsReset_Click(sender, e);
         }
 
         private void buttonSettingsAddTable_Click(object sender, EventArgs e)
         {
-            var menu = new ContextMenuStrip();
-            foreach (var t in sheet.Tables.Where(t => !t.Visible))
-                menu.Items.Add(t.Name, null, (s, a) => { SaveChanges(); t.Visible = true; ShowSettings(); });
-            if (menu.Items.Count == 0) menu.Items.Add("All tables are shown").Enabled = false;
-            menu.Show(buttonSettingsAddTable, 0, buttonSettingsAddTable.Height);
+            ContextMenuStrip TableMenu = new ContextMenuStrip();
+            foreach (SheetTable Table in this._Sheet.Tables)
+            {
+                if (!Table.Visible)
+                    TableMenu.Items.Add(Table.Name, null, this.addTableToolStripMenuItem_Click).Tag = Table;
+            }
+            if (TableMenu.Items.Count == 0)
+                TableMenu.Items.Add("All tables are shown").Enabled = false;
+            TableMenu.Show(this.buttonSettingsAddTable, 0, this.buttonSettingsAddTable.Height);
+        }
+
+        private void addTableToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.SaveChanges();
+            ((SheetTable)((ToolStripItem)sender).Tag).Visible = true;
+            this.ShowSettings();
         }
 
         private void removeTableToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            var label = contextMenuStripTableMarker.SourceControl as Label;
-            if (label == null || label.Tag == sheet.Main) return;
-            SaveChanges();
-            ((SheetTable)label.Tag).Visible = false;
-            ShowSettings();
+            Label Marker = this.contextMenuStripTableMarker.SourceControl as Label;
+            if (Marker == null || Marker.Tag == this._Sheet.Main)
+                return;
+            this.SaveChanges();
+            ((SheetTable)Marker.Tag).Visible = false;
+            this.ShowSettings();
         }
 
         private void buttonAdaptColumnWidth_Click(object sender, EventArgs e)
         {
-            dataGridView.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
-            foreach (DataGridViewColumn column in dataGridViewFilter.Columns)
-                if (dataGridView.Columns.Contains(column.Name)) column.Width = Math.Max(dataGridView.Columns[column.Name].Width, TextRenderer.MeasureText(column.HeaderText, dataGridViewFilter.Font).Width + 10);
+            this.dataGridView.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
+            foreach (DataGridViewColumn Column in this.dataGridViewFilter.Columns)
+            {
+                if (this.dataGridView.Columns.Contains(Column.Name))
+                    Column.Width = Math.Max(this.dataGridView.Columns[Column.Name].Width, TextRenderer.MeasureText(Column.HeaderText, this.dataGridViewFilter.Font).Width + 10);
+            }
         }
 
         private void buttonExport_Click(object sender, EventArgs e)
         {
-            saveFileDialog.Filter = "Tab separated (*.txt)|*.txt";
-            saveFileDialog.FileName = sheet.Main.Name + ".txt";
-            if (sheet.Data == null || saveFileDialog.ShowDialog(this) != DialogResult.OK) return;
-            try { sheet.Export(saveFileDialog.FileName); }
-            catch (Exception ex) { MessageBox.Show(ex.Message, "Export"); }
+            this.saveFileDialog.Filter = "Tab separated (*.txt)|*.txt";
+            this.saveFileDialog.FileName = this._Sheet.Main.Name + ".txt";
+            if (this._Sheet.Data == null || this.saveFileDialog.ShowDialog(this) != DialogResult.OK)
+                return;
+            try
+            {
+                this._Sheet.Export(this.saveFileDialog.FileName);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Export");
+            }
         }
 
         #endregion
@@ -815,89 +1094,107 @@ namespace DiversityWorkbench.Spreadsheet
 
         private void buttonShowMap_Click(object sender, EventArgs e)
         {
-            ShowCoordinates("Map", mapSystem, mapColor);
+            this.ShowCoordinates("Map", this._MapSystem, this._MapColor);
         }
 
         private void buttonShowGeometry_Click(object sender, EventArgs e)
         {
-            ShowCoordinates("Geometry", null, geometryColor);
+            this.ShowCoordinates("Geometry", null, this._GeometryColor);
         }
 
         private void buttonSetMapIcons_Click(object sender, EventArgs e)
         {
-            mapColor = ChooseColor(mapColor);
+            this._MapColor = this.ChooseColor(this._MapColor);
         }
 
         private void toolStripButtonMapSymbols_Click(object sender, EventArgs e)
         {
-            mapColor = ChooseColor(mapColor);
+            this._MapColor = this.ChooseColor(this._MapColor);
         }
 
         private void buttonSetGeometryIcons_Click(object sender, EventArgs e)
         {
-            geometryColor = ChooseColor(geometryColor);
+            this._GeometryColor = this.ChooseColor(this._GeometryColor);
         }
 
         private void showLegendToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            ShowLegend();
+            this.ShowLegend();
         }
 
         private void toolStripButtonLegend_Click(object sender, EventArgs e)
         {
-            ShowLegend();
+            this.ShowLegend();
         }
 
         private void tK25ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            mapSystem = 3;
-            toolStripDropDownButtonMap.Image = tK25ToolStripMenuItem.Image;
+            this._MapSystem = 3;
+            this.toolStripDropDownButtonMap.Image = this.tK25ToolStripMenuItem.Image;
         }
 
         private void wGS84ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            mapSystem = 8;
-            toolStripDropDownButtonMap.Image = wGS84ToolStripMenuItem.Image;
+            this._MapSystem = 8;
+            this.toolStripDropDownButtonMap.Image = this.wGS84ToolStripMenuItem.Image;
         }
 
         private void mapToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            mapSystem = null;
-            toolStripDropDownButtonMap.Image = mapToolStripMenuItem.Image;
+            this._MapSystem = null;
+            this.toolStripDropDownButtonMap.Image = this.mapToolStripMenuItem.Image;
         }
 
         private void buttonFeedback_Click(object sender, EventArgs e)
         {
-            new FormFeedback(Text, sheet.Sql).Show(this);
+            new FormFeedback(this.Text, this._Sheet.Sql).Show(this);
         }
 
         private void pictureBoxImage_Click(object sender, EventArgs e)
         {
-            if (pictureBoxImage.Image != null) new Form { Text = Text, BackgroundImage = pictureBoxImage.Image, BackgroundImageLayout = ImageLayout.Zoom }.Show(this);
+            if (this.pictureBoxImage.Image == null)
+                return;
+            Form ImageForm = new Form();
+            ImageForm.Text = this.Text;
+            ImageForm.BackgroundImage = this.pictureBoxImage.Image;
+            ImageForm.BackgroundImageLayout = ImageLayout.Zoom;
+            ImageForm.Show(this);
         }
 
         private void buttonMainForm_Click(object sender, EventArgs e)
         {
-            if (MainForm == null) return;
-            if (MainForm.WindowState == FormWindowState.Minimized) MainForm.WindowState = FormWindowState.Normal;
-            MainForm.BringToFront();
-            MainForm.Activate();
+            if (this._MainForm == null)
+                return;
+            if (this._MainForm.WindowState == FormWindowState.Minimized)
+                this._MainForm.WindowState = FormWindowState.Normal;
+            this._MainForm.BringToFront();
+            this._MainForm.Activate();
         }
 
         private void FormSpreadsheet_FormClosing(object sender, FormClosingEventArgs e)
         {
-            try { SaveChanges(); }
-            catch (Exception ex) { MessageBox.Show(ex.Message, "Save"); }
+            try
+            {
+                this.SaveChanges();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Save");
+            }
         }
 
         private void FormSpreadsheet_SizeChanged(object sender, EventArgs e)
         {
-            SyncColumns();
+            this.SyncColumns();
         }
 
         private void Form_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.F5) { ReadData(); e.Handled = true; }
+            if (e.KeyCode == Keys.F5)
+            {
+                this.ReadData();
+                e.Handled = true;
+            }
         }
 
         #endregion

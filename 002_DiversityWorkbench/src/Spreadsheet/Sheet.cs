@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.IO;
-using System.Linq;
 using System.Text;
 
 namespace DiversityWorkbench.Spreadsheet
@@ -13,24 +12,47 @@ namespace DiversityWorkbench.Spreadsheet
     /// </summary>
     public class SheetTable
     {
-        public readonly string Name, Alias, Key, Column, MainColumn;
-        /// <summary>
-        /// The main table refers to this table (its row is inserted first); otherwise this table refers to the main table
-        /// </summary>
-        public readonly bool MainRefers;
-        /// <summary>
-        /// Only the row with the lowest key is joined to a row of the main table
-        /// </summary>
-        public readonly bool First;
-        public bool Visible = true;
-        public readonly List<string> Columns = new List<string>();
+        private string _Name;
+        private string _Alias;
+        private string _Key;
+        private string _Column;
+        private string _MainColumn;
+        private bool _MainRefers;
+        private bool _First;
+        private bool _Visible = true;
+        private List<string> _Columns = new List<string>();
 
         public SheetTable(string name, string alias, string key, string column = null, string mainColumn = null, bool mainRefers = false, bool first = false)
         {
-            Name = name; Alias = alias; Key = key; Column = column; MainColumn = mainColumn; MainRefers = mainRefers; First = first;
+            this._Name = name;
+            this._Alias = alias;
+            this._Key = key;
+            this._Column = column;
+            this._MainColumn = mainColumn;
+            this._MainRefers = mainRefers;
+            this._First = first;
         }
 
-        public string ColumnName(string column) { return Name + "." + column; }
+        public string Name { get { return this._Name; } }
+        public string Alias { get { return this._Alias; } }
+        public string Key { get { return this._Key; } }
+        public string Column { get { return this._Column; } }
+        public string MainColumn { get { return this._MainColumn; } }
+        /// <summary>
+        /// The main table refers to this table (its row is inserted first); otherwise this table refers to the main table
+        /// </summary>
+        public bool MainRefers { get { return this._MainRefers; } }
+        /// <summary>
+        /// Only the row with the lowest key is joined to a row of the main table
+        /// </summary>
+        public bool First { get { return this._First; } }
+        public bool Visible { get { return this._Visible; } set { this._Visible = value; } }
+        public List<string> Columns { get { return this._Columns; } }
+
+        public string ColumnName(string column)
+        {
+            return this._Name + "." + column;
+        }
     }
 
     /// <summary>
@@ -38,42 +60,97 @@ namespace DiversityWorkbench.Spreadsheet
     /// </summary>
     public class Sheet
     {
-        public readonly string ConnectionString;
-        public readonly List<SheetTable> Tables;
-        public int MaxResults, Offset, Count, Timeout;
-        public bool ReadOnly, RestrictToProject;
-        public object ProjectID;
-        /// <summary>
-        /// ProjectList lists the projects (ID, name); ProjectRestriction is the condition on the project @ProjectID;
-        /// Coordinates lists the coordinates of the main row @ID in the localisation system @System (NULL: all)
-        /// </summary>
-        public string ProjectList, ProjectRestriction, Coordinates, Sql, SettingsFile;
-        public readonly Dictionary<string, string> Filters = new Dictionary<string, string>();
-        public readonly Dictionary<string, int> Widths = new Dictionary<string, int>();
-        public DataTable Data;
+        #region Parameter
+
+        private string _ConnectionString;
+        private List<SheetTable> _Tables;
+        private int _MaxResults;
+        private int _Offset;
+        private int _Count;
+        private int _Timeout;
+        private bool _ReadOnly;
+        private bool _RestrictToProject;
+        private object _ProjectID;
+        private string _ProjectList;
+        private string _ProjectRestriction;
+        private string _Coordinates;
+        private string _Sql;
+        private string _SettingsFile;
+        private Dictionary<string, string> _Filters = new Dictionary<string, string>();
+        private Dictionary<string, int> _Widths = new Dictionary<string, int>();
+        private DataTable _Data;
+
+        #endregion
 
         public Sheet(string connectionString, params SheetTable[] tables)
         {
-            ConnectionString = connectionString;
-            Tables = tables.ToList();
-            Reset();
-            SettingsFile = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "DiversityWorkbench", "Spreadsheet", Main.Name + ".txt");
+            this._ConnectionString = connectionString;
+            this._Tables = new List<SheetTable>(tables);
+            this.Reset();
+            this._SettingsFile = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "DiversityWorkbench", "Spreadsheet", this.Main.Name + ".txt");
         }
 
-        public SheetTable Main { get { return Tables[0]; } }
+        #region Properties
 
-        public IEnumerable<SheetTable> Visible { get { return Tables.Where(t => t.Visible || t == Main); } }
+        public string ConnectionString { get { return this._ConnectionString; } }
+        public List<SheetTable> Tables { get { return this._Tables; } }
+        public int MaxResults { get { return this._MaxResults; } set { this._MaxResults = value; } }
+        public int Offset { get { return this._Offset; } set { this._Offset = value; } }
+        public int Count { get { return this._Count; } }
+        public int Timeout { get { return this._Timeout; } set { this._Timeout = value; } }
+        public bool ReadOnly { get { return this._ReadOnly; } set { this._ReadOnly = value; } }
+        public bool RestrictToProject { get { return this._RestrictToProject; } set { this._RestrictToProject = value; } }
+        public object ProjectID { get { return this._ProjectID; } set { this._ProjectID = value; } }
+        /// <summary>
+        /// Lists the projects (ID, name)
+        /// </summary>
+        public string ProjectList { get { return this._ProjectList; } set { this._ProjectList = value; } }
+        /// <summary>
+        /// The condition on the project @ProjectID
+        /// </summary>
+        public string ProjectRestriction { get { return this._ProjectRestriction; } set { this._ProjectRestriction = value; } }
+        /// <summary>
+        /// Lists the coordinates of the main row @ID in the localisation system @System (NULL: all)
+        /// </summary>
+        public string Coordinates { get { return this._Coordinates; } set { this._Coordinates = value; } }
+        public string Sql { get { return this._Sql; } }
+        public string SettingsFile { get { return this._SettingsFile; } set { this._SettingsFile = value; } }
+        public Dictionary<string, string> Filters { get { return this._Filters; } }
+        public Dictionary<string, int> Widths { get { return this._Widths; } }
+        public DataTable Data { get { return this._Data; } }
+        public SheetTable Main { get { return this._Tables[0]; } }
 
-        SqlConnection Connect()
+        /// <summary>
+        /// The main table, first, and the tables shown
+        /// </summary>
+        public List<SheetTable> Visible
         {
-            var con = new SqlConnection(ConnectionString);
-            con.Open();
-            return con;
+            get
+            {
+                List<SheetTable> Shown = new List<SheetTable>();
+                foreach (SheetTable Table in this._Tables)
+                {
+                    if (Table.Visible || Table == this.Main)
+                        Shown.Add(Table);
+                }
+                return Shown;
+            }
         }
 
-        SqlCommand Command(SqlConnection con, string sql)
+        #endregion
+
+        private SqlConnection Connect()
         {
-            return new SqlCommand(sql, con) { CommandTimeout = Timeout };
+            SqlConnection Connection = new SqlConnection(this._ConnectionString);
+            Connection.Open();
+            return Connection;
+        }
+
+        private SqlCommand NewCommand(SqlConnection connection, string sql)
+        {
+            SqlCommand Command = new SqlCommand(sql, connection);
+            Command.CommandTimeout = this._Timeout;
+            return Command;
         }
 
         /// <summary>
@@ -81,61 +158,93 @@ namespace DiversityWorkbench.Spreadsheet
         /// </summary>
         public void ReadColumns()
         {
-            using (var con = Connect())
-                foreach (var t in Tables)
+            using (SqlConnection Connection = this.Connect())
+            {
+                foreach (SheetTable Table in this._Tables)
                 {
-                    t.Columns.Clear();
-                    var cmd = Command(con, "SELECT COLUMN_NAME FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_NAME = @Table ORDER BY ORDINAL_POSITION");
-                    cmd.Parameters.AddWithValue("@Table", t.Name);
-                    using (var r = cmd.ExecuteReader())
-                        while (r.Read()) t.Columns.Add(r.GetString(0));
+                    Table.Columns.Clear();
+                    SqlCommand Command = this.NewCommand(Connection, "SELECT COLUMN_NAME FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_NAME = @Table ORDER BY ORDINAL_POSITION");
+                    Command.Parameters.AddWithValue("@Table", Table.Name);
+                    using (SqlDataReader Reader = Command.ExecuteReader())
+                    {
+                        while (Reader.Read())
+                            Table.Columns.Add(Reader.GetString(0));
+                    }
                 }
+            }
         }
 
         public DataTable Projects()
         {
-            var projects = new DataTable();
-            if (ProjectList != null)
-                using (var con = Connect())
-                    new SqlDataAdapter(Command(con, ProjectList)).Fill(projects);
-            return projects;
+            DataTable Result = new DataTable();
+            if (this._ProjectList != null)
+            {
+                using (SqlConnection Connection = this.Connect())
+                    new SqlDataAdapter(this.NewCommand(Connection, this._ProjectList)).Fill(Result);
+            }
+            return Result;
         }
 
-        string From()
+        private string From()
         {
-            var sb = new StringBuilder(" FROM [" + Main.Name + "] " + Main.Alias);
-            foreach (var t in Visible.Skip(1))
+            StringBuilder Clause = new StringBuilder(" FROM [" + this.Main.Name + "] " + this.Main.Alias);
+            foreach (SheetTable Table in this.Visible)
             {
-                sb.Append(" LEFT JOIN [" + t.Name + "] " + t.Alias + " ON " + t.Alias + ".[" + t.Column + "] = " + Main.Alias + ".[" + t.MainColumn + "]");
-                if (t.First) sb.Append(" AND " + t.Alias + ".[" + t.Key + "] = (SELECT MIN(F.[" + t.Key + "]) FROM [" + t.Name + "] F WHERE F.[" + t.Column + "] = " + Main.Alias + ".[" + t.MainColumn + "])");
+                if (Table == this.Main)
+                    continue;
+                Clause.Append(" LEFT JOIN [" + Table.Name + "] " + Table.Alias + " ON " + Table.Alias + ".[" + Table.Column + "] = " + this.Main.Alias + ".[" + Table.MainColumn + "]");
+                if (Table.First)
+                    Clause.Append(" AND " + Table.Alias + ".[" + Table.Key + "] = (SELECT MIN(F.[" + Table.Key + "]) FROM [" + Table.Name + "] F WHERE F.[" + Table.Column + "] = " + this.Main.Alias + ".[" + Table.MainColumn + "])");
             }
-            return sb.ToString();
+            return Clause.ToString();
         }
 
         /// <summary>
         /// The conditions of the filters (a leading operator, * or % for LIKE, else equal) and of the project, their values as parameters
         /// </summary>
-        string Where(SqlCommand cmd)
+        private string Where(SqlCommand command)
         {
-            var conditions = new List<string>();
-            foreach (var t in Visible)
-                foreach (var c in t.Columns)
-                {
-                    string value;
-                    if (!Filters.TryGetValue(t.ColumnName(c), out value) || value.Trim() == "") continue;
-                    string op = new[] { "<>", "<=", ">=", "<", ">", "=" }.FirstOrDefault(o => value.StartsWith(o)) ?? "";
-                    value = value.Substring(op.Length).Trim();
-                    if (op == "" && (value.Contains("*") || value.Contains("%"))) { op = "LIKE"; value = value.Replace("*", "%"); }
-                    string p = "@F" + cmd.Parameters.Count;
-                    conditions.Add(t.Alias + ".[" + c + "] " + (op == "" ? "=" : op) + " " + p);
-                    cmd.Parameters.AddWithValue(p, value);
-                }
-            if (RestrictToProject && ProjectID != null && ProjectRestriction != null)
+            List<string> Conditions = new List<string>();
+            foreach (SheetTable Table in this.Visible)
             {
-                conditions.Add(ProjectRestriction);
-                cmd.Parameters.AddWithValue("@ProjectID", ProjectID);
+                foreach (string Column in Table.Columns)
+                {
+                    string Value;
+                    if (!this._Filters.TryGetValue(Table.ColumnName(Column), out Value) || Value.Trim() == "")
+                        continue;
+                    string Operator = LeadingOperator(Value);
+                    Value = Value.Substring(Operator.Length).Trim();
+                    if (Operator == "" && (Value.Contains("*") || Value.Contains("%")))
+                    {
+                        Operator = "LIKE";
+                        Value = Value.Replace("*", "%");
+                    }
+                    else if (Operator == "")
+                        Operator = "=";
+                    string Parameter = "@F" + command.Parameters.Count;
+                    Conditions.Add(Table.Alias + ".[" + Column + "] " + Operator + " " + Parameter);
+                    command.Parameters.AddWithValue(Parameter, Value);
+                }
             }
-            return conditions.Count == 0 ? "" : " WHERE " + string.Join(" AND ", conditions);
+            if (this._RestrictToProject && this._ProjectID != null && this._ProjectRestriction != null)
+            {
+                Conditions.Add(this._ProjectRestriction);
+                command.Parameters.AddWithValue("@ProjectID", this._ProjectID);
+            }
+            return Conditions.Count == 0 ? "" : " WHERE " + string.Join(" AND ", Conditions);
+        }
+
+        /// <summary>
+        /// The comparison operator a filter starts with, or an empty string
+        /// </summary>
+        private static string LeadingOperator(string filter)
+        {
+            foreach (string Operator in new string[] { "<>", "<=", ">=", "<", ">", "=" })
+            {
+                if (filter.StartsWith(Operator))
+                    return Operator;
+            }
+            return "";
         }
 
         /// <summary>
@@ -143,21 +252,27 @@ namespace DiversityWorkbench.Spreadsheet
         /// </summary>
         public DataTable Read()
         {
-            using (var con = Connect())
+            using (SqlConnection Connection = this.Connect())
             {
-                var count = Command(con, "");
-                count.CommandText = "SELECT COUNT(*)" + From() + Where(count);
-                Count = Convert.ToInt32(count.ExecuteScalar());
-                var cmd = Command(con, "");
-                string where = Where(cmd);
-                var columns = Visible.SelectMany(t => t.Columns.Select(c => t.Alias + ".[" + c + "] AS [" + t.ColumnName(c) + "]"));
-                cmd.CommandText = Sql = "SELECT " + string.Join(", ", columns) + From() + where + " ORDER BY " + Main.Alias + ".[" + Main.Key + "] OFFSET @Offset ROWS FETCH NEXT @MaxResults ROWS ONLY";
-                cmd.Parameters.AddWithValue("@Offset", Offset);
-                cmd.Parameters.AddWithValue("@MaxResults", MaxResults);
-                Data = new DataTable();
-                new SqlDataAdapter(cmd).Fill(Data);
+                SqlCommand CountCommand = this.NewCommand(Connection, "");
+                CountCommand.CommandText = "SELECT COUNT(*)" + this.From() + this.Where(CountCommand);
+                this._Count = Convert.ToInt32(CountCommand.ExecuteScalar());
+                SqlCommand Command = this.NewCommand(Connection, "");
+                string Conditions = this.Where(Command);
+                List<string> Columns = new List<string>();
+                foreach (SheetTable Table in this.Visible)
+                {
+                    foreach (string Column in Table.Columns)
+                        Columns.Add(Table.Alias + ".[" + Column + "] AS [" + Table.ColumnName(Column) + "]");
+                }
+                this._Sql = "SELECT " + string.Join(", ", Columns) + this.From() + Conditions + " ORDER BY " + this.Main.Alias + ".[" + this.Main.Key + "] OFFSET @Offset ROWS FETCH NEXT @MaxResults ROWS ONLY";
+                Command.CommandText = this._Sql;
+                Command.Parameters.AddWithValue("@Offset", this._Offset);
+                Command.Parameters.AddWithValue("@MaxResults", this._MaxResults);
+                this._Data = new DataTable();
+                new SqlDataAdapter(Command).Fill(this._Data);
             }
-            return Data;
+            return this._Data;
         }
 
         /// <summary>
@@ -165,30 +280,48 @@ namespace DiversityWorkbench.Spreadsheet
         /// </summary>
         public int Save()
         {
-            if (Data == null || Data.GetChanges() == null) return 0;
-            var rows = Data.Rows.Cast<DataRow>().Where(r => r.RowState == DataRowState.Modified).ToList();
-            if (ReadOnly) { rows.ForEach(r => r.RejectChanges()); return 0; }
-            int n = 0;
-            using (var con = Connect())
-                foreach (DataRow row in rows)
+            if (this._Data == null || this._Data.GetChanges() == null)
+                return 0;
+            List<DataRow> Rows = new List<DataRow>();
+            foreach (DataRow Row in this._Data.Rows)
+            {
+                if (Row.RowState == DataRowState.Modified)
+                    Rows.Add(Row);
+            }
+            if (this._ReadOnly)
+            {
+                foreach (DataRow Row in Rows)
+                    Row.RejectChanges();
+                return 0;
+            }
+            int Saved = 0;
+            using (SqlConnection Connection = this.Connect())
+            {
+                foreach (DataRow Row in Rows)
                 {
-                    foreach (var t in Visible.Where(t => row[t.ColumnName(t.Key)] != DBNull.Value))
+                    foreach (SheetTable Table in this.Visible)
                     {
-                        var cmd = Command(con, "");
-                        var sets = new List<string>();
-                        foreach (var c in t.Columns.Where(c => c != t.Key && !Equals(row[t.ColumnName(c), DataRowVersion.Original], row[t.ColumnName(c)])))
+                        if (Row[Table.ColumnName(Table.Key)] == DBNull.Value)
+                            continue;
+                        SqlCommand Command = this.NewCommand(Connection, "");
+                        List<string> Sets = new List<string>();
+                        foreach (string Column in Table.Columns)
                         {
-                            cmd.Parameters.AddWithValue("@P" + sets.Count, row[t.ColumnName(c)]);
-                            sets.Add("[" + c + "] = @P" + sets.Count);
+                            if (Column == Table.Key || object.Equals(Row[Table.ColumnName(Column), DataRowVersion.Original], Row[Table.ColumnName(Column)]))
+                                continue;
+                            Command.Parameters.AddWithValue("@P" + Sets.Count, Row[Table.ColumnName(Column)]);
+                            Sets.Add("[" + Column + "] = @P" + Sets.Count);
                         }
-                        if (sets.Count == 0) continue;
-                        cmd.CommandText = "UPDATE [" + t.Name + "] SET " + string.Join(", ", sets) + " WHERE [" + t.Key + "] = @Key";
-                        cmd.Parameters.AddWithValue("@Key", row[t.ColumnName(t.Key)]);
-                        n += cmd.ExecuteNonQuery();
+                        if (Sets.Count == 0)
+                            continue;
+                        Command.CommandText = "UPDATE [" + Table.Name + "] SET " + string.Join(", ", Sets) + " WHERE [" + Table.Key + "] = @Key";
+                        Command.Parameters.AddWithValue("@Key", Row[Table.ColumnName(Table.Key)]);
+                        Saved += Command.ExecuteNonQuery();
                     }
-                    row.AcceptChanges();
+                    Row.AcceptChanges();
                 }
-            return n;
+            }
+            return Saved;
         }
 
         /// <summary>
@@ -196,38 +329,54 @@ namespace DiversityWorkbench.Spreadsheet
         /// </summary>
         public bool Insert(IDictionary<string, object> values)
         {
-            if (ReadOnly) return false;
-            using (var con = Connect())
+            if (this._ReadOnly)
+                return false;
+            using (SqlConnection Connection = this.Connect())
             {
-                foreach (var t in Visible.Skip(1).Where(t => t.MainRefers))
+                foreach (SheetTable Table in this.Visible)
                 {
-                    object key = InsertRow(con, t, values, null, null);
-                    if (key != null) values[Main.ColumnName(t.MainColumn)] = key;
+                    if (Table == this.Main || !Table.MainRefers)
+                        continue;
+                    object Key = this.InsertRow(Connection, Table, values, null, null);
+                    if (Key != null)
+                        values[this.Main.ColumnName(Table.MainColumn)] = Key;
                 }
-                object id = InsertRow(con, Main, values, null, null);
-                if (id == null) return false;
-                foreach (var t in Visible.Skip(1).Where(t => !t.MainRefers))
-                    InsertRow(con, t, values, t.Column, id);
+                object ID = this.InsertRow(Connection, this.Main, values, null, null);
+                if (ID == null)
+                    return false;
+                foreach (SheetTable Table in this.Visible)
+                {
+                    if (Table != this.Main && !Table.MainRefers)
+                        this.InsertRow(Connection, Table, values, Table.Column, ID);
+                }
             }
             return true;
         }
 
-        object InsertRow(SqlConnection con, SheetTable t, IDictionary<string, object> values, string link, object linkValue)
+        private object InsertRow(SqlConnection connection, SheetTable table, IDictionary<string, object> values, string link, object linkValue)
         {
-            var cmd = Command(con, "");
-            var columns = new List<string>();
-            foreach (var c in t.Columns)
+            SqlCommand Command = this.NewCommand(connection, "");
+            List<string> Columns = new List<string>();
+            foreach (string Column in table.Columns)
             {
-                object v;
-                if (c == t.Key || c == link || !values.TryGetValue(t.ColumnName(c), out v) || v == null || v.ToString() == "") continue;
-                cmd.Parameters.AddWithValue("@P" + columns.Count, v);
-                columns.Add(c);
+                object Value;
+                if (Column == table.Key || Column == link || !values.TryGetValue(table.ColumnName(Column), out Value) || Value == null || Value.ToString() == "")
+                    continue;
+                Command.Parameters.AddWithValue("@P" + Columns.Count, Value);
+                Columns.Add("[" + Column + "]");
             }
-            if (columns.Count == 0) return null;
-            if (link != null) { cmd.Parameters.AddWithValue("@P" + columns.Count, linkValue); columns.Add(link); }
-            cmd.CommandText = "INSERT INTO [" + t.Name + "] (" + string.Join(", ", columns.Select(c => "[" + c + "]")) + ") VALUES ("
-                + string.Join(", ", columns.Select((c, i) => "@P" + i)) + "); SELECT SCOPE_IDENTITY()";
-            return cmd.ExecuteScalar();
+            if (Columns.Count == 0)
+                return null;
+            if (link != null)
+            {
+                Command.Parameters.AddWithValue("@P" + Columns.Count, linkValue);
+                Columns.Add("[" + link + "]");
+            }
+            List<string> Parameters = new List<string>();
+            foreach (SqlParameter Parameter in Command.Parameters)
+                Parameters.Add(Parameter.ParameterName);
+            Command.CommandText = "INSERT INTO [" + table.Name + "] (" + string.Join(", ", Columns) + ") VALUES (" + string.Join(", ", Parameters) + "); SELECT SCOPE_IDENTITY()";
+            return Command.ExecuteScalar();
         }
 
         /// <summary>
@@ -235,14 +384,24 @@ namespace DiversityWorkbench.Spreadsheet
         /// </summary>
         public void Delete(DataRow row)
         {
-            if (ReadOnly) return;
-            using (var con = Connect())
-                foreach (var t in Visible.Skip(1).Where(t => !t.MainRefers).Concat(new[] { Main }))
+            if (this._ReadOnly)
+                return;
+            using (SqlConnection Connection = this.Connect())
+            {
+                foreach (SheetTable Table in this.Visible)
                 {
-                    var cmd = Command(con, "DELETE FROM [" + t.Name + "] WHERE [" + (t == Main ? t.Key : t.Column) + "] = @Key");
-                    cmd.Parameters.AddWithValue("@Key", row[Main.ColumnName(t == Main ? t.Key : t.MainColumn)]);
-                    cmd.ExecuteNonQuery();
+                    if (Table != this.Main && !Table.MainRefers)
+                        this.DeleteRows(Connection, Table.Name, Table.Column, row[this.Main.ColumnName(Table.MainColumn)]);
                 }
+                this.DeleteRows(Connection, this.Main.Name, this.Main.Key, row[this.Main.ColumnName(this.Main.Key)]);
+            }
+        }
+
+        private void DeleteRows(SqlConnection connection, string table, string column, object key)
+        {
+            SqlCommand Command = this.NewCommand(connection, "DELETE FROM [" + table + "] WHERE [" + column + "] = @Key");
+            Command.Parameters.AddWithValue("@Key", key);
+            Command.ExecuteNonQuery();
         }
 
         /// <summary>
@@ -250,18 +409,29 @@ namespace DiversityWorkbench.Spreadsheet
         /// </summary>
         public List<string> ReadCoordinates(object system)
         {
-            var lines = new List<string>();
-            if (Coordinates == null || Data == null) return lines;
-            using (var con = Connect())
-                foreach (DataRow row in Data.Rows)
+            List<string> Lines = new List<string>();
+            if (this._Coordinates == null || this._Data == null)
+                return Lines;
+            using (SqlConnection Connection = this.Connect())
+            {
+                foreach (DataRow Row in this._Data.Rows)
                 {
-                    var cmd = Command(con, Coordinates);
-                    cmd.Parameters.AddWithValue("@ID", row[Main.ColumnName(Main.Key)]);
-                    cmd.Parameters.AddWithValue("@System", system ?? DBNull.Value);
-                    using (var r = cmd.ExecuteReader())
-                        while (r.Read()) lines.Add(string.Join("\t", Enumerable.Range(0, r.FieldCount).Select(i => r[i].ToString())));
+                    SqlCommand Command = this.NewCommand(Connection, this._Coordinates);
+                    Command.Parameters.AddWithValue("@ID", Row[this.Main.ColumnName(this.Main.Key)]);
+                    Command.Parameters.AddWithValue("@System", system ?? DBNull.Value);
+                    using (SqlDataReader Reader = Command.ExecuteReader())
+                    {
+                        while (Reader.Read())
+                        {
+                            string[] Values = new string[Reader.FieldCount];
+                            for (int i = 0; i < Reader.FieldCount; i++)
+                                Values[i] = Reader[i].ToString();
+                            Lines.Add(string.Join("\t", Values));
+                        }
+                    }
                 }
-            return lines;
+            }
+            return Lines;
         }
 
         /// <summary>
@@ -269,51 +439,97 @@ namespace DiversityWorkbench.Spreadsheet
         /// </summary>
         public void Export(string file)
         {
-            var lines = new List<string> { string.Join("\t", Data.Columns.Cast<DataColumn>().Select(c => c.ColumnName)) };
-            lines.AddRange(Data.Rows.Cast<DataRow>().Select(r => string.Join("\t", r.ItemArray.Select(v => v.ToString().Replace("\t", " ").Replace("\r", " ").Replace("\n", " ")))));
-            File.WriteAllLines(file, lines);
+            List<string> Lines = new List<string>();
+            List<string> Values = new List<string>();
+            foreach (DataColumn Column in this._Data.Columns)
+                Values.Add(Column.ColumnName);
+            Lines.Add(string.Join("\t", Values));
+            foreach (DataRow Row in this._Data.Rows)
+            {
+                Values.Clear();
+                foreach (object Value in Row.ItemArray)
+                    Values.Add(Value.ToString().Replace("\t", " ").Replace("\r", " ").Replace("\n", " "));
+                Lines.Add(string.Join("\t", Values));
+            }
+            File.WriteAllLines(file, Lines);
         }
 
         public string Settings()
         {
-            var lines = new List<string> { "MaxResults\t" + MaxResults, "ReadOnly\t" + ReadOnly, "Timeout\t" + Timeout, "RestrictToProject\t" + RestrictToProject, "Project\t" + ProjectID };
-            lines.AddRange(Tables.Where(t => !t.Visible).Select(t => "Hidden\t" + t.Name));
-            lines.AddRange(Filters.Where(f => f.Value != "").Select(f => "Filter\t" + f.Key + "\t" + f.Value));
-            lines.AddRange(Widths.Select(w => "Width\t" + w.Key + "\t" + w.Value));
-            return string.Join(Environment.NewLine, lines);
+            List<string> Lines = new List<string> { "MaxResults\t" + this._MaxResults, "ReadOnly\t" + this._ReadOnly, "Timeout\t" + this._Timeout, "RestrictToProject\t" + this._RestrictToProject, "Project\t" + this._ProjectID };
+            foreach (SheetTable Table in this._Tables)
+            {
+                if (!Table.Visible)
+                    Lines.Add("Hidden\t" + Table.Name);
+            }
+            foreach (KeyValuePair<string, string> Filter in this._Filters)
+            {
+                if (Filter.Value != "")
+                    Lines.Add("Filter\t" + Filter.Key + "\t" + Filter.Value);
+            }
+            foreach (KeyValuePair<string, int> Width in this._Widths)
+                Lines.Add("Width\t" + Width.Key + "\t" + Width.Value);
+            return string.Join(Environment.NewLine, Lines);
         }
 
         public void SaveSettings()
         {
-            Directory.CreateDirectory(Path.GetDirectoryName(SettingsFile));
-            File.WriteAllText(SettingsFile, Settings());
+            Directory.CreateDirectory(Path.GetDirectoryName(this._SettingsFile));
+            File.WriteAllText(this._SettingsFile, this.Settings());
         }
 
         public void LoadSettings()
         {
-            Reset();
-            foreach (var p in File.ReadAllLines(SettingsFile).Select(l => l.Split('\t')))
-                switch (p[0])
+            this.Reset();
+            foreach (string Line in File.ReadAllLines(this._SettingsFile))
+            {
+                string[] Parts = Line.Split('\t');
+                switch (Parts[0])
                 {
-                    case "MaxResults": MaxResults = int.Parse(p[1]); break;
-                    case "ReadOnly": ReadOnly = bool.Parse(p[1]); break;
-                    case "Timeout": Timeout = int.Parse(p[1]); break;
-                    case "RestrictToProject": RestrictToProject = bool.Parse(p[1]); break;
-                    case "Project": ProjectID = p[1] == "" ? null : p[1]; break;
-                    case "Hidden": Tables.Where(t => t.Name == p[1]).ToList().ForEach(t => t.Visible = false); break;
-                    case "Filter": Filters[p[1]] = p[2]; break;
-                    case "Width": Widths[p[1]] = int.Parse(p[2]); break;
+                    case "MaxResults":
+                        this._MaxResults = int.Parse(Parts[1]);
+                        break;
+                    case "ReadOnly":
+                        this._ReadOnly = bool.Parse(Parts[1]);
+                        break;
+                    case "Timeout":
+                        this._Timeout = int.Parse(Parts[1]);
+                        break;
+                    case "RestrictToProject":
+                        this._RestrictToProject = bool.Parse(Parts[1]);
+                        break;
+                    case "Project":
+                        this._ProjectID = Parts[1] == "" ? null : Parts[1];
+                        break;
+                    case "Hidden":
+                        foreach (SheetTable Table in this._Tables)
+                        {
+                            if (Table.Name == Parts[1])
+                                Table.Visible = false;
+                        }
+                        break;
+                    case "Filter":
+                        this._Filters[Parts[1]] = Parts[2];
+                        break;
+                    case "Width":
+                        this._Widths[Parts[1]] = int.Parse(Parts[2]);
+                        break;
                 }
+            }
         }
 
         public void Reset()
         {
-            MaxResults = 50; Timeout = 30; Offset = 0;
-            ReadOnly = RestrictToProject = false;
-            ProjectID = null;
-            Tables.ForEach(t => t.Visible = true);
-            Filters.Clear();
-            Widths.Clear();
+            this._MaxResults = 50;
+            this._Timeout = 30;
+            this._Offset = 0;
+            this._ReadOnly = false;
+            this._RestrictToProject = false;
+            this._ProjectID = null;
+            foreach (SheetTable Table in this._Tables)
+                Table.Visible = true;
+            this._Filters.Clear();
+            this._Widths.Clear();
         }
     }
 }

@@ -130,6 +130,31 @@ namespace DiversityCollection.Tests
         }
 
         [Fact]
+        public void AChosenRankFindsTheNameOfThatRank()
+        {
+            Db.Execute("INSERT INTO DiversityTaxonNames.dbo.TaxonName (NameID, TaxonNameCache, TaxonomicRank) VALUES (1305, 'Abies Mill.', 'gen.'); " +
+                "INSERT INTO DiversityTaxonNames.dbo.TaxonNameProject (NameID, ProjectID) VALUES (1305, 13)");
+            Identify("Abies");
+            Search("DiversityTaxonNames", form =>
+            {
+                ExcludeAuthors(form);
+                ProgramRun.Control<ComboBox>(form, "comboBoxSynColTaxTextRank").SelectedValue = "gen.";
+            }, (form, table) => Assert.Equal(new[] { "Abies | True | Abies Mill. | " + BaseURL + "1305" }, Proposals(table)));
+        }
+
+        [Fact]
+        public void AFailingWebServiceShowsTheErrorAndCountsNoMatches()
+        {
+            Identify("Boletus edulis Bull.", "Amanita muscaria");
+            Search("IndexFungorum", form => DiversityWorkbench.Settings.WebservicesBaseAddress = "http://127.0.0.1:1/", (form, table) =>
+            {
+                Assert.Equal("No matches found", ProgramRun.Control<Label>(form, "labelSynColTaxCheckText").Text);
+                Assert.Empty(table.Rows);
+                Assert.Single(ProgramRun.Messages);
+            });
+        }
+
+        [Fact]
         public void WebServiceSearchFindsNamesAndShortensANameUntilItFindsOne()
         {
             Identify("Boletus edulis Bull.", "Amanita muscaria (L.) Lam. 1783", "Russula");

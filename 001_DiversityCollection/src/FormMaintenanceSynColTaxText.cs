@@ -420,7 +420,7 @@ namespace DiversityCollection
                             // "sp." a third part joins the search name, and under other ranks the
                             // fourth part becomes the infraspecific epithet.
                             Rank = "sp."; // the default rank is set to species
-                            if (this.comboBoxSynColTaxTextRank.SelectedIndex > -1 && this.comboBoxSynColTaxTextRank.SelectedText != null && this.comboBoxSynColTaxTextRank.SelectedText.Length > 0)
+                            if (this.comboBoxSynColTaxTextRank.SelectedIndex > -1 && this.comboBoxSynColTaxTextRank.Text != null && this.comboBoxSynColTaxTextRank.Text.Length > 0)
                                 Rank = this.comboBoxSynColTaxTextRank.SelectedValue.ToString();
                             else
                             {
@@ -442,46 +442,46 @@ namespace DiversityCollection
                                         break;
                                     }
                                 }
-                                for (int i = 0; i < parts.Length; i++)
+                            }
+                            for (int i = 0; i < parts.Length; i++)
+                            {
+                                if (SearchName.Length > 0 && !SearchName.EndsWith(" "))
+                                    SearchName += " ";
+                                if (parts[i] == "x")
+                                    isHybrid = true;
+                                // The first two parts, genus and epithet, always go into the
+                                // search name unchanged.
+                                if (i <= 1)
+                                    SearchName += parts[i];
+                                else if (i > 1)
                                 {
-                                    if (SearchName.Length > 0 && !SearchName.EndsWith(" "))
-                                        SearchName += " ";
-                                    if (parts[i] == "x")
-                                        isHybrid = true;
-                                    // The first two parts, genus and epithet, always go into the
-                                    // search name unchanged.
-                                    if (i <= 1)
-                                        SearchName += parts[i];
-                                    else if (i > 1)
+                                    // A third or later part that starts with an upper-case
+                                    // letter or "(" is taken as the start of the author. The
+                                    // rest of the name is replaced by "%" and parsing stops
+                                    // there.
+                                    if (
+                                        parts[i][0].ToString() == parts[i][0].ToString().ToUpper() && Char.IsLetter(parts[i][0])
+                                        || parts[i][0].ToString() == "("
+                                        )
                                     {
-                                        // A third or later part that starts with an upper-case
-                                        // letter or "(" is taken as the start of the author. The
-                                        // rest of the name is replaced by "%" and parsing stops
-                                        // there.
-                                        if (
-                                            parts[i][0].ToString() == parts[i][0].ToString().ToUpper() && Char.IsLetter(parts[i][0])
-                                            || parts[i][0].ToString() == "("
-                                            )
-                                        {
-                                            SearchName += "%";
-                                            break;
-                                        }
-                                        else if (i == 2)
-                                        {
-                                            if (Rank == "sp.")
-                                                SearchName += parts[i];
-                                        }
-                                        else if (i == 3)
-                                        {
-                                            // For non-species ranks the fourth part is the
-                                            // infraspecific epithet and is matched exactly with
-                                            // @Infra. For hybrids at species rank it is kept in
-                                            // the name.
-                                            if (Rank != "sp.")
-                                                Infra = parts[i];
-                                            else if (isHybrid && i == 3)
-                                                SearchName += parts[i];
-                                        }
+                                        SearchName += "%";
+                                        break;
+                                    }
+                                    else if (i == 2)
+                                    {
+                                        if (Rank == "sp.")
+                                            SearchName += parts[i];
+                                    }
+                                    else if (i == 3)
+                                    {
+                                        // For non-species ranks the fourth part is the
+                                        // infraspecific epithet and is matched exactly with
+                                        // @Infra. For hybrids at species rank it is kept in
+                                        // the name.
+                                        if (Rank != "sp.")
+                                            Infra = parts[i];
+                                        else if (isHybrid && i == 3)
+                                            SearchName += parts[i];
                                     }
                                 }
                             }
@@ -1095,7 +1095,14 @@ namespace DiversityCollection
                     progressBarSynColTaxText.Value = i_Processed;
                 }
             }
-            catch (System.Exception) { }
+            catch (System.Exception ex)
+            {
+                DiversityWorkbench.ExceptionHandling.WriteToErrorLogFile(ex);
+                System.Windows.Forms.MessageBox.Show(ex.Message);
+                for (int i = i_Processed; i < this._dtSynColTaxText.Rows.Count; i++)
+                    if (!ListOfDataRowsWithoutResult.Contains(this._dtSynColTaxText.Rows[i]))
+                        ListOfDataRowsWithoutResult.Add(this._dtSynColTaxText.Rows[i]);
+            }
             // Rows without a result are removed after the loop so the table is not changed while
             // it is being enumerated.
             foreach (System.Data.DataRow r in ListOfDataRowsWithoutResult)

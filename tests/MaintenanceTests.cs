@@ -102,6 +102,31 @@ namespace DiversityCollection.Tests
         }
 
         [Fact]
+        public void AFailingRemovalClaimsNoEventAsDeleted()
+        {
+            InsertEvent("E1", "sa", "2026-01-10", false);
+            InsertEvent("E2", "sa", "2026-01-10", false);
+            Db.Execute("DROP TABLE CollectionEventRegulation");
+            try
+            {
+                OpenMaintenance("tabPageRemoveOrphanedData", "tabPageOrphanedEvent", form =>
+                {
+                    ProgramRun.Control<CheckBox>(form, "checkBoxUnrelatedEventDataRestrictDate").Checked = false;
+                    ProgramRun.Control<Button>(form, "buttonFindUnrelatedEventData").PerformClick();
+                    Assert.Equal("2 unrelated events", ProgramRun.Control<Label>(form, "labelUnrelatedEventDataResult").Text);
+                    ProgramRun.Control<Button>(form, "buttonDeleteUnrelatedEventData").PerformClick();
+                    Assert.Equal("Deleted 0", ProgramRun.Control<Label>(form, "labelUnrelatedEventDataResult").Text);
+                });
+            }
+            finally
+            {
+                Db.Execute("CREATE TABLE [dbo].[CollectionEventRegulation] ([CollectionEventID] int NOT NULL, [Regulation] nvarchar(400) NOT NULL, " +
+                    "CONSTRAINT [PK_CollectionEventRegulation] PRIMARY KEY ([CollectionEventID], [Regulation]))");
+            }
+            Assert.Equal(new[] { "E1", "E2" }, RemainingEvents());
+        }
+
+        [Fact]
         public void FindWithADateRangeListsOnlyEventsChangedWithinIt()
         {
             InsertEvent("E1", "sa", "2026-01-10 18:00:00", false);

@@ -24,7 +24,7 @@ namespace DiversityCollection.MaintenanceWizzards
         /// <param name="RestrictToDateend">if not empty (yyyy-MM-dd), only events last changed on or before this day</param>
         /// <param name="NumberOfDays">0 lists the events and removes nothing; a positive count lists and removes
         /// only events last changed more than that many days ago; a negative count removes all events found</param>
-        /// <param name="dt">the events found, and removed unless NumberOfDays is 0</param>
+        /// <param name="dt">the events found, and removed unless NumberOfDays is 0; null if the search or the removal failed</param>
         /// <returns>true if the search and the removal ran without error</returns>
         public static bool DeleteUnrelatedEventData(string RestrictToUser, string RestrictToDatestart, string RestrictToDateend, int NumberOfDays, out DataTable dt)
         {
@@ -78,6 +78,7 @@ namespace DiversityCollection.MaintenanceWizzards
             catch (Exception ex)
             {
                 ExceptionHandling.WriteToErrorLogFile(ex, SQL);
+                dt = null;
                 return false;
             }
         }

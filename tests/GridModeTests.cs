@@ -44,7 +44,7 @@ namespace DiversityCollection.Tests
         public void SpecimenAdapterReturnsTheProjectsSpecimensWithFirstUnitsAndPart()
         {
             var (s, u1, u2) = Specimen(3251, "GM-1");
-            Part(s, u1, 2);
+            Part(s, u1, 2.5);
             var (other, _, _) = Specimen(3252, "GM-2");
             var rows = new SpecimenAdapter().GetData().Cast<DataSetCollectionSpecimenGridMode.FirstLinesCollectionSpecimenRow>().ToList();
             Assert.DoesNotContain(rows, r => r.CollectionSpecimenID == other);
@@ -58,7 +58,7 @@ namespace DiversityCollection.Tests
             Assert.Equal((short)3, row.Number_of_units);
             Assert.True(row.Only_observed);
             Assert.True(row.IsOnly_observed_of_second_organismNull());
-            Assert.Equal((byte)2, row.Stock);
+            Assert.Equal(2.5, row.Stock);
             Assert.Equal(7, row.Collection);
             Assert.Equal(new DateTime(2024, 5, 6), row.Preparation_date);
             Assert.Equal("Germany", row.Country);
@@ -73,7 +73,7 @@ namespace DiversityCollection.Tests
         public void UnitAdapterReturnsEachUnitWithItsPart()
         {
             var (s, u1, u2) = Specimen(1, "GU-1");
-            Part(s, u2, 1);
+            Part(s, u2, 2.5);
             var table = new UnitAdapter().GetData();
             var first = table.FindByIdentificationUnitID(u1);
             var second = table.FindByIdentificationUnitID(u2);
@@ -91,6 +91,7 @@ namespace DiversityCollection.Tests
             Assert.True(second.IsNumber_of_unitsNull());
             Assert.Equal("herbarium sheets", second.Material_category);
             Assert.Equal("Box 4", second.Storage_location);
+            Assert.Equal(2.5, second.Stock);
             Assert.True(second.IsAnalysis_0Null());
             Assert.Null(table.FindByIdentificationUnitID(-1));
         }

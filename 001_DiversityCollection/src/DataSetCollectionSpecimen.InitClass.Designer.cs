@@ -497,7 +497,7 @@ public partial class DataSetCollectionSpecimen : System.Data.DataSet {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public CollectionSpecimenPartRow AddCollectionSpecimenPartRow(CollectionSpecimenRow parentCollectionSpecimenRowByFK_CollectionStorage_CollectionSpecimen, int SpecimenPartID, int DerivedFromSpecimenPartID, string PreparationMethod, System.DateTime PreparationDate, string AccessionNumber, string PartSublabel, int CollectionID, string MaterialCategory, string StorageLocation, byte Stock, string Notes) {
+        public CollectionSpecimenPartRow AddCollectionSpecimenPartRow(CollectionSpecimenRow parentCollectionSpecimenRowByFK_CollectionStorage_CollectionSpecimen, int SpecimenPartID, int DerivedFromSpecimenPartID, string PreparationMethod, System.DateTime PreparationDate, string AccessionNumber, string PartSublabel, int CollectionID, string MaterialCategory, string StorageLocation, double Stock, string Notes) {
             CollectionSpecimenPartRow rowCollectionSpecimenPartRow = ((CollectionSpecimenPartRow)(this.NewRow()));
             object[] columnValuesArray = new object[] {
                     null,

@@ -971,10 +971,10 @@ namespace DiversityCollection {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public byte Stock {
+            public double Stock {
                 get {
                     try {
-                        return ((byte)(this[this.tableFirstLinesCollectionSpecimen.StockColumn]));
+                        return ((double)(this[this.tableFirstLinesCollectionSpecimen.StockColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für Spalte Stock in Tabelle FirstLinesCollectionSpecimen ist DBNull.", e);

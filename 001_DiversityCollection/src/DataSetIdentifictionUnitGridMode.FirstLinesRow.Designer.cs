@@ -1635,10 +1635,10 @@ namespace DiversityCollection {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public byte Stock {
+            public double Stock {
                 get {
                     try {
-                        return ((byte)(this[this.tableFirstLinesUnit.StockColumn]));
+                        return ((double)(this[this.tableFirstLinesUnit.StockColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für Spalte Stock in Tabelle FirstLinesUnit ist DBNull.", e);

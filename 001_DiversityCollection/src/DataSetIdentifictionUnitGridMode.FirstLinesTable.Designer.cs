@@ -112,7 +112,7 @@ namespace DiversityCollection {
                         int Collection, 
                         string Material_category, 
                         string Storage_location, 
-                        byte Stock, 
+                        double Stock, 
                         string Preparation_method, 
                         System.DateTime Preparation_date, 
                         string Notes_for_part, 
@@ -680,7 +680,7 @@ namespace DiversityCollection {
                 base.Columns.Add(this.columnMaterial_category);
                 this.columnStorage_location = new global::System.Data.DataColumn("Storage_location", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStorage_location);
-                this.columnStock = new global::System.Data.DataColumn("Stock", typeof(byte), null, global::System.Data.MappingType.Element);
+                this.columnStock = new global::System.Data.DataColumn("Stock", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStock);
                 this.columnPreparation_method = new global::System.Data.DataColumn("Preparation_method", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPreparation_method);

@@ -107,6 +107,20 @@ namespace DiversityCollection.Tests
         }
 
         [Fact]
+        public void AFilterOnADateColumnComparesTheValueAsADate()
+        {
+            InsertSpecimens("M-1", "M-2");
+            Db.Execute("UPDATE CollectionSpecimen SET AccessionDate = '2019-05-01' WHERE AccessionNumber = 'M-1'; UPDATE CollectionSpecimen SET AccessionDate = '2020-01-01' WHERE AccessionNumber = 'M-2'");
+            OpenEditor(form =>
+            {
+                Filter(form, "CollectionSpecimen.AccessionDate", "2019-05-01");
+                Assert.Equal(new[] { "M-1" }, Shown(form));
+                Filter(form, "CollectionSpecimen.AccessionDate", "<>2019-05-01");
+                Assert.Equal(new[] { "M-2" }, Shown(form));
+            });
+        }
+
+        [Fact]
         public void AnEditIsSavedToItsTableAndNothingIsWrittenInReadOnlyMode()
         {
             InsertSpecimens("M-1", "M-2");

@@ -120,6 +120,17 @@ sealed partial class Session : IDisposable
 
     // ---- what the translator asks ----
     public bool IsDb(string name) => Catalog.Dbs.ContainsKey(name);
+    /// <summary>The declared type of a table's or view's column (in another database if named), or null when there is none.</summary>
+    public string ColumnType(string db, string table, string column)
+    {
+        using var cmd = C.CreateCommand();
+        bool other = db != null && !db.Equals(Db, StringComparison.OrdinalIgnoreCase);
+        cmd.CommandText = $"SELECT type FROM pragma_table_info($table{(other ? ", $db" : "")}) WHERE name = $column COLLATE NOCASE";
+        cmd.Parameters.AddWithValue("$table", table);
+        cmd.Parameters.AddWithValue("$column", column);
+        if (other) cmd.Parameters.AddWithValue("$db", Catalog.Dbs[db].Name);
+        return cmd.ExecuteScalar() as string;
+    }
     public string TableVar(string v) => frame.Vars.TryGetValue(v, out var x) && x.Type == "table" ? (string)x.Value : null;
     public FuncDef FindFunc(string db, string name)
     {

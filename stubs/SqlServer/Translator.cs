@@ -219,12 +219,59 @@ sealed class Translator
             if (t.IsOp("(") && i + 2 < b && Hints.Contains(T[i + 1].Text) && T[i + 2].IsOp(")")) { i += 3; continue; }
             if (t.Is("COLLATE")) { i += 2; continue; }
             if (t.Is("OPTION") && i + 1 < b && T[i + 1].IsOp("(")) { i = Lexer.Close(T, i + 1) + 1; continue; }
+            int dated = DateComparison(i, b, sb);
+            if (dated > i) { i = dated; continue; }
             if (OperandAt(i, a)) { var part = new StringBuilder(); i = Additive(i, b, part); Add(sb, part.ToString()); continue; }
             Add(sb, t.Kind == TK.Word ? t.Up : t.Text == "!<" ? ">=" : t.Text == "!>" ? "<=" : t.Text);
             i++;
         }
         if (limit != null) sb.Append(" LIMIT ").Append(limit);
         return sb.ToString();
+    }
+
+    static readonly HashSet<string> Comparisons = new() { "=", "<>", "!=", "<", ">", "<=", ">=" };
+
+    /// <summary>A datetime column compared with a string (literal or parameter) at i, in either order: the string is compared as a date,
+    /// as SQL Server converts it before it compares. Returns the index after the comparison, or i when there is none.</summary>
+    int DateComparison(int i, int b, StringBuilder sb)
+    {
+        bool Column(int k) => k < b && (T[k].Kind == TK.Name || (T[k].Kind == TK.Word && !Keywords.Contains(T[k].Text)));
+        bool Text(int k) => k < b && T[k].Kind is TK.Str or TK.Var;
+        bool Compares(int k) => k < b && T[k].Kind == TK.Op && Comparisons.Contains(T[k].Text);
+        bool Ends(int k) => k >= b || !(T[k].Kind == TK.Op && T[k].Text is "+" or "-" or "*" or "/" or "%" or "&" or "|" or "." or "(");
+        if (Column(i))
+        {
+            var (parts, j) = Chain(i);
+            if (!Compares(j) || !Text(j + 1) || !Ends(j + 2) || !IsDateColumn(parts)) return i;
+            Add(sb, Emit(i, j) + " " + T[j].Text + " __datetime(" + Emit(j + 1, j + 2) + ", NULL, 0)");
+            return j + 2;
+        }
+        if (Text(i) && Compares(i + 1) && Column(i + 2))
+        {
+            var (parts, j) = Chain(i + 2);
+            if (!Ends(j) || !IsDateColumn(parts)) return i;
+            Add(sb, "__datetime(" + Emit(i, i + 1) + ", NULL, 0) " + T[i + 1].Text + " " + Emit(i + 2, j));
+            return j;
+        }
+        return i;
+    }
+
+    /// <summary>Whether the column (with its table or alias, if given) is a datetime column of a table the statement names.</summary>
+    bool IsDateColumn(List<string> column)
+    {
+        string qualifier = column.Count > 1 ? column[^2] : null;
+        for (int k = 0; k + 1 < T.Count; k++)
+        {
+            if (!(T[k].Kind == TK.Word && T[k].Up is "FROM" or "JOIN" or "UPDATE" or "INTO") || !T[k + 1].IsName) continue;
+            var (table, j) = Chain(k + 1);
+            if (j < T.Count && T[j].IsOp("(")) continue;
+            if (j < T.Count && T[j].Is("AS")) j++;
+            string alias = j < T.Count && T[j].IsName && !(T[j].Kind == TK.Word && Keywords.Contains(T[j].Text)) ? T[j].Text : table[^1];
+            if (qualifier != null && !qualifier.Equals(alias, StringComparison.OrdinalIgnoreCase) && !qualifier.Equals(table[^1], StringComparison.OrdinalIgnoreCase)) continue;
+            string type = S.ColumnType(table.Count >= 3 && S.IsDb(table[0]) ? table[0] : null, table[^1], column[^1]);
+            if (type != null) return type.ToLowerInvariant() is "datetime" or "smalldatetime" or "datetime2" or "date";
+        }
+        return false;
     }
 
     int Additive(int i, int b, StringBuilder sb)

@@ -196,6 +196,18 @@ namespace DiversityCollection.Tests
             InsertPlace("USA", "Springfield", null);
             InsertPlace("Austria", "Vienna", null);
             InsertPlace("Germany", "Munich", 1);
+            OpenSynchronize("tabPageCollGaz", "tabPageSynColGazText", form =>
+            {
+                var country = ProgramRun.Control<ComboBox>(form, "comboBoxGazetteerCountry");
+                var countryInGazetteer = ProgramRun.Control<ComboBox>(form, "comboBoxGazetteerCountryInGazetteer");
+                Assert.Equal(new[] { "Austria", "Germany", "USA" }, country.Items.Cast<string>());
+                Assert.Equal(new[] { "Australia", "Austria", "Germany", "USA" }, countryInGazetteer.Items.Cast<string>());
+                country.Text = "USA";
+                countryInGazetteer.Text = "USA";
+                ProgramRun.Control<Button>(form, "buttonGazetteerStartQuery").PerformClick();
+                Assert.Equal(new[] { "Springfield 1 USA" }, ((DataTable)ProgramRun.Control<DataGridView>(form, "dataGridViewGazetteer").DataSource).Rows.Cast<DataRow>()
+                    .Select(r => r["Place"] + " " + r["Candidates"] + " " + r["Country"]).ToArray());
+            });
             DataTable list = QueryAndUpdate((form, grid) => ProgramRun.Control<Button>(form, "buttonGazetteerAcceptUnique").PerformClick());
             Assert.Equal(new[] { "Graz 1 Austria", "Springfield 2 Australia", "Springfield 2 USA", "Vienna 0 " },
                 list.Rows.Cast<DataRow>().Select(r => r["Place"] + " " + r["Candidates"] + " " + r["Country"]).ToArray());

@@ -145,17 +145,19 @@ namespace DiversityCollection.Tests
         }
 
         [Fact]
-        public void SelectingSetPlaceAndCountryFillsItsProjectList()
+        public void TheListsAndOptionsOfTheTabsAreReadyWhenTheFormOpens()
         {
-            Db.Execute("INSERT INTO ProjectProxy (ProjectID, Project) VALUES (2, 'Lowlands'), (1, 'Andes')");
+            Db.Execute("INSERT INTO ProjectProxy (ProjectID, Project) VALUES (2, 'Lowlands'), (1, 'Andes'); DELETE FROM [DiversityGazetteer].[dbo].[Place]; " +
+                "INSERT INTO [DiversityGazetteer].[dbo].[Place] (PlaceID, Name, Country) VALUES (1, 'Graz', 'Austria'), (2, 'Springfield', 'USA')");
             OpenMaintenance("tabPageEvents", form =>
             {
-                var events = ProgramRun.Control<TabControl>(form, "tabControlCollectionEvent");
-                var projects = ProgramRun.Control<ComboBox>(form, "comboBoxSetPlaceProject");
-                events.SelectedTab = ProgramRun.Control<TabPage>(form, "tabPageCoordinates");
-                Assert.Empty(projects.Items);
-                events.SelectedTab = ProgramRun.Control<TabPage>(form, "tabPageSetPlaceAndCountry");
-                Assert.Equal(new[] { "Andes", "Lowlands" }, projects.Items.Cast<DataRowView>().Select(r => r["Project"].ToString()));
+                Assert.Equal(new[] { "Andes", "Lowlands" }, ProgramRun.Control<ComboBox>(form, "comboBoxSetPlaceProject").Items.Cast<DataRowView>().Select(r => r["Project"].ToString()));
+                Assert.Equal(new[] { "", "Andes", "Lowlands" }, ProgramRun.Control<ComboBox>(form, "comboBoxNagoyaProject").Items.Cast<DataRowView>().Select(r => r["Project"].ToString()));
+                Assert.Equal(new[] { "Austria", "USA" }, ProgramRun.Control<ComboBox>(form, "comboBoxSynColGazCountry").Items.Cast<string>());
+                ProgramRun.Control<TabControl>(form, "tabControlMain").SelectedTab = ProgramRun.Control<TabPage>(form, "tabPageSynchronize");
+                ProgramRun.Control<TabControl>(form, "tabControlSynchronize").SelectedTab = ProgramRun.Control<TabPage>(form, "tabPageCollGaz");
+                ProgramRun.Control<TabControl>(form, "tabControlSynColGaz").SelectedTab = ProgramRun.Control<TabPage>(form, "tabPageSynColGazText");
+                Assert.True(ProgramRun.Control<CheckBox>(form, "checkBoxGazetteerAddAccNr").Visible);
             });
         }
     }

@@ -66,8 +66,6 @@ namespace DiversityCollection
                 MessageBox.Show(ex.Message);
             }
             this.comboBoxNagoyaCountry.Text = Country;
-            if (this.comboBoxNagoyaProject.Items.Count == 0)
-                this.FillProjectList(this.comboBoxNagoyaProject, true);
         }
 
         private void dateTimePickerNagoyaCollectionDate_CloseUp(object sender, EventArgs e)

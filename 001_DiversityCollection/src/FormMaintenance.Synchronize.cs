@@ -32,6 +32,7 @@ namespace DiversityCollection
                 this.FillList(this.comboBoxSynColExsProject, Projects);
                 this.FillList(this.comboBoxSynColGazProject, Projects);
                 this.FillList(this.comboBoxGazetteerForProject, Projects);
+                this.comboBoxGazetteerCountry.Items.AddRange(this.EventCountries().ToArray());
                 DataTable dt = new DataTable();
                 using (SqlDataAdapter ad = new SqlDataAdapter("SELECT LocalisationSystemID, LocalisationSystemName FROM LocalisationSystem ORDER BY LocalisationSystemID", DiversityWorkbench.Settings.ConnectionString))
                     ad.Fill(dt);
@@ -45,6 +46,11 @@ namespace DiversityCollection
             }
             this.comboBoxSynColGazTarget.Items.AddRange(new object[] { "Country of the linked place", "Name of the linked place" });
             this.SynColGazSetTarget(0);
+            if (this.comboBoxGazetteerDatabase.Items.Count > 0)
+            {
+                this.comboBoxSynColGazDatabase_SelectionChangeCommitted(this.comboBoxSynColGazDatabase, EventArgs.Empty);
+                this.comboBoxGazetteerDatabase_SelectionChangeCommitted(this.comboBoxGazetteerDatabase, EventArgs.Empty);
+            }
         }
 
         /// <summary>
@@ -61,6 +67,14 @@ namespace DiversityCollection
         private List<string> EventCountries()
         {
             return this.ListOfValues("SELECT DISTINCT CountryCache FROM CollectionEvent WHERE CountryCache <> '' ORDER BY CountryCache");
+        }
+
+        /// <summary>
+        /// The countries of the places in the gazetteer database
+        /// </summary>
+        private List<string> GazetteerCountries(string Database)
+        {
+            return this.ListOfValues("SELECT DISTINCT Country FROM [" + Database + "].[dbo].Place WHERE Country <> '' ORDER BY Country");
         }
 
         /// <summary>
@@ -422,8 +436,7 @@ namespace DiversityCollection
             try
             {
                 this.comboBoxSynColGazCountry.Items.Clear();
-                this.comboBoxSynColGazCountry.Items.AddRange(this.ListOfValues("SELECT DISTINCT Country FROM [" + this.comboBoxSynColGazDatabase.Text + "].[dbo].Place " +
-                    "WHERE Country <> '' ORDER BY Country").ToArray());
+                this.comboBoxSynColGazCountry.Items.AddRange(this.GazetteerCountries(this.comboBoxSynColGazDatabase.Text).ToArray());
             }
             catch (Exception ex)
             {
@@ -470,6 +483,15 @@ namespace DiversityCollection
         {
             this.GazetteerClear();
             this.checkBoxGazetteerAddAccNr.Visible = true;
+            try
+            {
+                this.comboBoxGazetteerCountryInGazetteer.Items.Clear();
+                this.comboBoxGazetteerCountryInGazetteer.Items.AddRange(this.GazetteerCountries(this.comboBoxGazetteerDatabase.Text).ToArray());
+            }
+            catch (Exception ex)
+            {
+                DiversityWorkbench.ExceptionHandling.WriteToErrorLogFile(ex);
+            }
         }
 
         private void dataGridViewGazetteer_CellClick(object sender, DataGridViewCellEventArgs e)
@@ -537,6 +559,7 @@ namespace DiversityCollection
             }
             string Prefix = "[" + this.comboBoxGazetteerDatabase.Text + "].[dbo].";
             bool AccNr = this.checkBoxGazetteerAddAccNr.Checked;
+            string GazetteerCountry = this.comboBoxGazetteerCountryInGazetteer.Text;
             SqlCommand cmd = new SqlCommand();
             cmd.CommandText = "SELECT L.CollectionEventID, L.LocalisationSystemID, L.Location1 AS Place" + (AccNr ? ", S.AccessionNumber" : "") +
                 " FROM CollectionEventLocalisation L" + (AccNr ? " LEFT OUTER JOIN CollectionSpecimen S ON S.CollectionEventID = L.CollectionEventID" : "") +
@@ -545,6 +568,11 @@ namespace DiversityCollection
             string Project = ProjectRestriction(this.comboBoxGazetteerForProject, cmd);
             if (Project.Length > 0)
                 cmd.CommandText += " AND EXISTS (SELECT * FROM CollectionSpecimen S WHERE S.CollectionEventID = L.CollectionEventID" + Project + ")";
+            if (this.comboBoxGazetteerCountry.Text.Length > 0)
+            {
+                cmd.CommandText += " AND EXISTS (SELECT * FROM CollectionEvent E WHERE E.CollectionEventID = L.CollectionEventID AND E.CountryCache = @Country)";
+                cmd.Parameters.AddWithValue("@Country", this.comboBoxGazetteerCountry.Text);
+            }
             cmd.CommandText += " ORDER BY L.Location1, L.CollectionEventID";
             try
             {
@@ -556,8 +584,10 @@ namespace DiversityCollection
                 dt.Columns.Add("NameURI", typeof(string));
                 dt.Columns.Add("Update", typeof(bool)).SetOrdinal(0);
                 SqlCommand cmdCandidates = new SqlCommand("SELECT G.Name, G.Country, U.BaseURL + CAST(G.PlaceID AS varchar(50)) AS NameURI " +
-                    "FROM " + Prefix + "Place G, " + Prefix + "ViewBaseURL U WHERE G.Name = @Name ORDER BY G.Country, G.PlaceID");
+                    "FROM " + Prefix + "Place G, " + Prefix + "ViewBaseURL U WHERE G.Name = @Name" + (GazetteerCountry.Length > 0 ? " AND G.Country = @Country" : "") + " ORDER BY G.Country, G.PlaceID");
                 cmdCandidates.Parameters.Add(new SqlParameter("@Name", SqlDbType.NVarChar, 255));
+                if (GazetteerCountry.Length > 0)
+                    cmdCandidates.Parameters.AddWithValue("@Country", GazetteerCountry);
                 Dictionary<string, DataTable> Candidates = new Dictionary<string, DataTable>();
                 this.progressBarGazetteer.Maximum = dtPlaces.Rows.Count;
                 this.progressBarGazetteer.Value = 0;

@@ -18,6 +18,9 @@ namespace DiversityCollection
         {
             InitializeComponent();
             this.SynchronizeFillLists();
+            this.FillProjectList(this.comboBoxNagoyaProject, true);
+            this.tabControlCollectionEvent_Selecting(this.tabControlCollectionEvent, new TabControlCancelEventArgs(this.tabControlCollectionEvent.SelectedTab,
+                this.tabControlCollectionEvent.SelectedIndex, false, TabControlAction.Selecting));
         }
 
         private void buttonFindUnrelatedEventData_Click(object sender, EventArgs e)
